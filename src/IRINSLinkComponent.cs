@@ -1,0 +1,20 @@
+using System.Runtime.Serialization.Formatters;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.CodeDom.Compiler;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core;
+using Welririx.Core.Exceptions;
+using System.Xml.Serialization;
+using Welririx.Core.Logging;
+using Welririx.Core.Attributes;
+namespace Welririx.AssetManagement.Reservoir 
+{
+	/// <summary>
+	/// Public contract of the link component; it adds nothing to the base interface.
+	/// </summary>
+	public interface IRINSLinkComponent : IRINSLinkComponentBase
+	{
+	}
+
+}

@@ -1,0 +1,42 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Client;
+using Welririx.Core.Data;
+using Welririx.Core.Data.SQL;
+using Welririx.Core.Security;
+using Welririx.AssetManagement;
+using Welririx.AssetManagement.Spatial;
+
+
+namespace Welririx.AssetManagement.Reservoir
+{
+  /// <summary>
+  /// The RMSServiceInspectionObservationCollection class is a Core Component Collection.
+  /// </summary>
+	[Serializable]
+	public class RMSServiceInspectionObservationCollection : RMSServiceInspectionObservationCollectionBase, 
+		IRMSServiceInspectionObservationCollection
+	{
+    #region Constructors
+
+		/// <summary>
+		/// Create new RMSServiceInspectionObservation Collection
+		/// </summary>
+		public RMSServiceInspectionObservationCollection ()
+		{
+
+		}
+
+    /// <summary>
+    /// Hydrate a RMSServiceInspectionObservationCollection from the given Serialization info.
+    /// </summary>
+    /// <param name="info">The SerializationInfo of the component.</param>
+    /// <param name="context">The StreamingContext of the component.</param>
+    public RMSServiceInspectionObservationCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+      base(info, context)
+    {
+    }
+		#endregion
+	}
+}
