@@ -14,7 +14,7 @@ namespace Welririx.AssetManagement.Reservoir
 	/// Internal step inside its own transaction.
 	/// </summary>
 	[Serializable]
-	public class ReservoirCalcConstantType : ReservoirCalcConstantTypeBase, IReservoirCalcConstantType, IReservoirCalcConstantTypeBase, IComponentCode, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
+	public class ReservoirCalcConstantType : ReservoirCalcConstantTypeBase, IReservoirCalcConstantType, IReservoirCalcConstantTypeBase, IComponentCode, Welririx.Core.Business.IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
 	{
 		
 		/// <summary>

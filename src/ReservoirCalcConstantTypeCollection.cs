@@ -13,7 +13,7 @@ namespace Welririx.AssetManagement.Reservoir
 	/// A loadable collection of constant type codes; all behaviour comes from its base class.
 	/// </summary>
 	[Serializable]
-	public class ReservoirCalcConstantTypeCollection : ReservoirCalcConstantTypeCollectionBase, IReservoirCalcConstantTypeCollection, IReservoirCalcConstantTypeCollectionBase, IComponentCodeCollection, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, IListSource
+	public class ReservoirCalcConstantTypeCollection : ReservoirCalcConstantTypeCollectionBase, IReservoirCalcConstantTypeCollection, IReservoirCalcConstantTypeCollectionBase, IComponentCodeCollection, IComponentCollection, Welririx.Core.Business.IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, IListSource
 	{
 		
 		public ReservoirCalcConstantTypeCollection()

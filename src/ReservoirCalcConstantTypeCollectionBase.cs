@@ -15,7 +15,7 @@ namespace Welririx.AssetManagement.Reservoir
 {
 	
 	[GeneratedCode("Northwind Tools - Utility Edition Rev 8.4.0.0", "8.4.0.0")]
-	public class ReservoirCalcConstantTypeCollectionBase : ComponentCodeCollection, IReservoirCalcConstantTypeCollectionBase, IComponentCodeCollection, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IPager, ICollection, IXmlSerializable, ITransactable, IStateManager, IEnumerable, IListSource
+	public class ReservoirCalcConstantTypeCollectionBase : ComponentCodeCollection, IReservoirCalcConstantTypeCollectionBase, IComponentCodeCollection, IComponentCollection, Welririx.Core.Business.IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IPager, ICollection, IXmlSerializable, ITransactable, IStateManager, IEnumerable, IListSource
 	{
 		private ReservoirCalcConstantTypeBase.ReservoirCalcConstantTypeBaseData _reservoirCalcConstantTypeBaseData = new ReservoirCalcConstantTypeBase.ReservoirCalcConstantTypeBaseData();
 		

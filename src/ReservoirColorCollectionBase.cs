@@ -13,11 +13,8 @@ namespace Welririx.AssetManagement.Reservoir
     using Welririx.Core.Attributes;
     using info = Welririx.Core.Information.License;
     using Welririx.Core.Business;
-    using Welririx.Core.Configuration.Structure;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Data.Accessor;
-    using Welririx.Core.Logging;
     #endregion
 
     /// <summary>

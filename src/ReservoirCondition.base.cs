@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DB;
-using Welririx.Core.DblError;
 
 namespace Welririx.AssetManagement.Reservoir
 {

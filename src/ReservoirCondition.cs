@@ -5,9 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DB;
-using Welririx.Core.DblError;
-using Welririx.Core.Reporting;
 
 namespace Welririx.AssetManagement.Reservoir
 {

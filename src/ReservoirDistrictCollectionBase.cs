@@ -7,10 +7,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement.Business;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Reservoir

@@ -6,9 +6,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.Serialization;
-using Welririx.Core.XmlSerializers;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Reservoir

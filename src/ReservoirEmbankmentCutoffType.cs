@@ -6,10 +6,6 @@ using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Core.Configuration;
-using Welririx.Core.ErrorHandling;
-using Welririx.Core.Environment;
 using Welririx.AssetManagement;
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -7,14 +7,8 @@ using System.Security.Permissions;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Orm;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Core.Configuration;
-using Welririx.Core.ErrorHandling;
-using Welririx.Core.Environment;
 using Welririx.AssetManagement;
-using Attachments;
 namespace Welririx.AssetManagement.Reservoir
 {
 	/// <summary>

@@ -6,8 +6,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Biz.Component;
-using Welririx.Biz.Component.Collections;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -1,10 +1,8 @@
 using System;
 using Welririx.AssetManagement.Reservoir;
 using Welririx.Core;
-using Welririx.Core.Batch;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.UI;
 
 namespace Welririx.AssetManagement.Reservoir {
     /// <summary>

@@ -2,12 +2,8 @@ using System;
 using System.Data.Common;
 using Welririx.AssetManagement.Reservoir;
 using Welririx.Core;
-using Welririx.Core.Batch;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.UI;
 
 namespace Welririx.AssetManagement.Reservoir {
     /// <summary>

@@ -5,13 +5,7 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
-using Welririx.Core.Localization;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Security;
-using Welririx.Core.Session;
 
 
 namespace Welririx.AssetManagement.Reservoir

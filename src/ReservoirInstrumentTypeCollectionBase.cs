@@ -6,13 +6,7 @@ using System.Security.Permissions;
 using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
-using Welririx.Core.Localization;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Security;
-using Welririx.Core.Session;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 

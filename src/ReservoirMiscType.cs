@@ -1,5 +1,4 @@
 using System;
-using Welririx.Collections;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

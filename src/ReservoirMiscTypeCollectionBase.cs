@@ -1,11 +1,9 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using Welririx.Collections;
 using Welririx.Core.Attributes;
 using Core = Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using NU = Welririx.Core.Utility.Numbers;

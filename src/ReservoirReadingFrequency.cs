@@ -1,14 +1,8 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Attachments;
-using Welririx.Core.Components;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.Components.Dataflow;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -9,7 +9,6 @@ namespace Welririx.AssetManagement.Reservoir
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
     using Welririx.Core.Data.Paging;
     using Welririx.Core.Attributes;
 

@@ -6,7 +6,6 @@ namespace Welririx.AssetManagement.Reservoir
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
     using Welririx.Core.Attributes;
     using Welririx.Core.Data.Paging;
     /// <summary>

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 

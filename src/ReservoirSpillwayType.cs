@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Database;
 using Welririx.Core.Business;
 namespace Welririx.AssetManagement.Reservoir
 {

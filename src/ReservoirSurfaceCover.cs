@@ -3,10 +3,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Configuration;
-using Welririx.Core.Xml;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.Reservoir

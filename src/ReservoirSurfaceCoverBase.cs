@@ -4,10 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Configuration;
-using Welririx.Core.Xml;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.Reservoir

@@ -5,12 +5,10 @@ namespace Welririx.AssetManagement.Reservoir
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Core.Security;
     using System.Xml.Serialization;
     using System.Data.SqlTypes;
     using System.Runtime.Serialization;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Collections;
     using AssetManagement;
 
     // Generated ReservoirTunnelGalleryCollectionBase

@@ -6,7 +6,6 @@ namespace Welririx.AssetManagement.Reservoir
 {
 	using System;
 	using Welririx.Core;
-	using Welririx.Core.Logging;
 
 	/// <summary>
 	///  Reservoir Type identifies the type of a reservoir.

@@ -10,10 +10,6 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
-	using Welririx.Core.SystemAccess;
-	using Welririx.Core.Utilities;
-	using Welririx.Core.Validation;
 	using CoreValidation = Welririx.Core.Validation;
 
 

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Attachments;
 
 namespace Welririx.AssetManagement.Reservoir
 {

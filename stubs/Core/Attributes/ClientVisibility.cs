@@ -1,0 +1,52 @@
+// Stand-in for the platform (Welririx.Core.Attributes): marks how far a member is shown to clients.
+using System;
+
+namespace Welririx.Core.Attributes
+{
+  public static class ClientVisibility
+  {
+    /// <summary>Visibility levels. They only label members; the stand-in reads none of them.</summary>
+    public enum VisibilityLevel
+    {
+      None = 0,
+      BaseClientAccess,
+      ClientOnly,
+      ComponentMethodOnly,
+      Data,
+      DataTransport,
+      Environment,
+      Extended,
+      Framework,
+      FrameworkTypesAndMobile,
+      Full,
+      IMlucClientApi,
+      InterfaceExtended,
+      Internal,
+      InternalWCF,
+      NeverVisible,
+      NoProperties,
+      Private,
+      Public,
+      Restricted,
+      RestrictedComponent,
+      Server,
+      Summary,
+      VisibleToAll,
+    }
+  }
+
+  [AttributeUsage( AttributeTargets.All, AllowMultiple = true )]
+  public class ClientVisibilityAttribute : Attribute
+  {
+    public ClientVisibilityAttribute()
+    {
+    }
+
+    public ClientVisibilityAttribute( ClientVisibility.VisibilityLevel level )
+    {
+      VisibilityLevel = level;
+    }
+
+    public ClientVisibility.VisibilityLevel VisibilityLevel { get; set; }
+  }
+}

@@ -1,0 +1,135 @@
+// Stand-in for the platform (Welririx.Core.Data): the schema that the generated components describe
+// their tables with, and the relations between tables.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Welririx.Core.Data
+{
+  /// <summary>How a table is used. Values only label the table; the stand-in reads none of them.</summary>
+  [Flags]
+  public enum TableType : long
+  {
+    None = 0,
+    Base = 1L << 0,
+    ChildTableVM = 1L << 1,
+    Code = 1L << 2,
+    ComponentCode = 1L << 3,
+    Data = 1L << 4,
+    Logging = 1L << 5,
+    LookupStandardLogging = 1L << 6,
+    LookupTable = 1L << 7,
+    MultiPurposeCode = 1L << 8,
+    Normal = 1L << 9,
+    Null = 1L << 10,
+    PublicView = 1L << 11,
+    StandardTable = 1L << 12,
+    System = 1L << 13,
+    Table = 1L << 14,
+  }
+
+  /// <summary>A table: its columns, primary key and CommonIDs.</summary>
+  [Serializable]
+  public class SchemaTable
+  {
+    public string Name { get; set; }
+    public string Owner { get; set; }
+    public string CommonID { get; set; }
+    public string ProductFamily { get; set; }
+    public bool HasNullRec { get; set; }
+    public string Moniker { get; set; }
+    public TableType TableType { get; set; }
+
+    /// <summary>The columns by name, in the order they were added.</summary>
+    public SchemaColumnCollection Columns { get; } = new SchemaColumnCollection();
+
+    public List<string> PrimaryKeyColl { get; } = new List<string>();
+
+    public List<string> UniqueConstraintColl { get; } = new List<string>();
+
+    /// <summary>The column whose CommonID is given, or null.</summary>
+    public SchemaColumn ColumnByCommonID( string commonId )
+    {
+      return Columns.Values.FirstOrDefault( c => string.Equals( c.CommonID, commonId, StringComparison.OrdinalIgnoreCase ) );
+    }
+  }
+
+  /// <summary>Columns by name, keeping the order they were added in.</summary>
+  [Serializable]
+  public class SchemaColumnCollection
+  {
+    private readonly List<SchemaColumn> _ordered = new List<SchemaColumn>();
+    private readonly Dictionary<string, SchemaColumn> _byName = new Dictionary<string, SchemaColumn>( StringComparer.OrdinalIgnoreCase );
+
+    public void Add( string name, SchemaColumn column )
+    {
+      if ( _byName.TryGetValue( name, out SchemaColumn old ) )
+      {
+        _ordered.Remove( old );
+      }
+      _byName[name] = column;
+      _ordered.Add( column );
+    }
+
+    public bool ContainsKey( string name ) => _byName.ContainsKey( name );
+
+    public SchemaColumn this[string name] => _byName.TryGetValue( name, out SchemaColumn c ) ? c : null;
+
+    public IEnumerable<SchemaColumn> Values => _ordered;
+
+    public int Count => _ordered.Count;
+  }
+
+  /// <summary>A column: name, CommonID, data type (V text, T date and time, I integer, F float, L long text).</summary>
+  [Serializable]
+  public class SchemaColumn
+  {
+    public string Name { get; set; }
+    public string CommonID { get; set; }
+    public string DataType { get; set; }
+    public SchemaTable ParentObject { get; set; }
+    public int Length { get; set; }
+    public int UseSearchOrder { get; set; }
+    public int ShowSearchOrder { get; set; }
+    public string DefaultValue { get; set; }
+    public bool HasCheckConstraint { get; set; }
+    public string Key { get; set; }
+
+    /// <summary>The table this column refers to, as product family and table.</summary>
+    public string FKey { get; set; }
+    public string FKeyAsCommonID { get; set; }
+    public string FKeyColName { get; set; }
+  }
+
+  /// <summary>A column of a table.</summary>
+  [Serializable]
+  public class DBRef
+  {
+    public DBRef( string table, string column )
+    {
+      Table = table;
+      Column = column;
+    }
+
+    public string Table { get; }
+    public string Column { get; }
+  }
+
+  /// <summary>A foreign-key relation between two tables.</summary>
+  [Serializable]
+  public class CRelation
+  {
+    public string Name { get; set; }
+    public string FromProdFamAndTable { get; set; }
+    public string FromKey { get; set; }
+    public string ToProdFamAndTable { get; set; }
+    public string ToKey { get; set; }
+    public string CommonID { get; set; }
+  }
+
+  /// <summary>Relations by name.</summary>
+  [Serializable]
+  public class RelationPool : Dictionary<string, CRelation>
+  {
+  }
+}

@@ -1,0 +1,122 @@
+// Stand-in for the platform (Welririx.Core): the result of an operation, a list of entries.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Welririx.Core
+{
+  public enum ResultSeverity
+  {
+    Success = 0,
+    Information,
+    Warning,
+    Error,
+    Critical,
+    Fatal,
+  }
+
+  /// <summary>One entry of a result: code, severity, and a message or an exception.</summary>
+  [Serializable]
+  public class ResultEntry
+  {
+    public ResultEntry( long code, ResultSeverity severity, string message, Exception exception )
+    {
+      Code = code;
+      Severity = severity;
+      Message = message ?? exception?.Message ?? string.Empty;
+      Exception = exception;
+    }
+
+    public long Code { get; }
+    public ResultSeverity Severity { get; }
+    public string Message { get; }
+    public Exception Exception { get; }
+
+    public bool IsSuccess => Severity <= ResultSeverity.Warning;
+
+    public override string ToString() => $"{Severity} {Code}: {Message}";
+  }
+
+  /// <summary>A list of result entries; a result is a success while none of its entries is an error.</summary>
+  [Serializable]
+  public class Result
+  {
+    private readonly List<ResultEntry> _entries = new List<ResultEntry>();
+
+    public Result()
+    {
+    }
+
+    public Result( long code, ResultSeverity severity, string message )
+    {
+      _entries.Add( new ResultEntry( code, severity, message, null ) );
+    }
+
+    public Result( long code, ResultSeverity severity, Exception exception )
+    {
+      _entries.Add( new ResultEntry( code, severity, null, exception ) );
+    }
+
+    /// <summary>A new result holding one success entry.</summary>
+    public static Result Success => new Result( ResultCode.Success, ResultSeverity.Success, "Success" );
+
+    /// <summary>A new result saying that no row was found; it is not an error.</summary>
+    public static Result NoDataFound => new Result( ResultCode.NoDataFound, ResultSeverity.Warning, "No data found" );
+
+    public bool IsSuccess => _entries.All( e => e.IsSuccess );
+
+    public int Count => _entries.Count;
+
+    public ResultEntry this[int index] => _entries[index];
+
+    /// <summary>Appends the entries of another result and returns this result.</summary>
+    public Result Add( Result other )
+    {
+      if ( other != null && !ReferenceEquals( other, this ) )
+      {
+        _entries.AddRange( other._entries );
+        // A plain success entry carries nothing once the result holds another entry.
+        if ( _entries.Any( e => !IsPlainSuccess( e ) ) )
+        {
+          _entries.RemoveAll( IsPlainSuccess );
+        }
+      }
+      return this;
+    }
+
+    private static bool IsPlainSuccess( ResultEntry entry )
+    {
+      return entry.Code == ResultCode.Success && entry.Severity == ResultSeverity.Success;
+    }
+
+    public static Result operator +( Result left, Result right )
+    {
+      Result joined = new Result();
+      if ( left != null )
+      {
+        joined.Add( left );
+      }
+      joined.Add( right );
+      return joined;
+    }
+
+    public override string ToString() => string.Join( "; ", _entries );
+  }
+
+  /// <summary>Result codes that the platform reports.</summary>
+  public static class ResultCode
+  {
+    public const long Success = 0;
+    public const long NoDataFound = 100;
+
+    /// <summary>GetChild made a new child (it was neither in memory nor loaded).</summary>
+    public const long LAZY_LOAD_CREATE = 30;
+
+    /// <summary>GetChild handed back the child that it already held in memory.</summary>
+    public const long CHILD_IN_MEMORY = 31;
+
+    public const long InvalidTransaction = 2040;
+    public const long DatabaseError = 2050;
+    public const long SetDataValueUnknownName = 28012;
+  }
+}

@@ -1,0 +1,64 @@
+// Stand-in for the platform's server application (Welririx.Core): holds the database setting that the
+// host gives, and makes components by moniker (the full name of a type in the loaded assemblies).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.Core
+{
+  /// <summary>The user a component works for.</summary>
+  [Serializable]
+  public class UserInfo
+  {
+    public string UserName { get; set; }
+  }
+
+  public static class ServerApplication
+  {
+    private static readonly Dictionary<string, Type> s_types = new Dictionary<string, Type>();
+
+    /// <summary>Opens the SQLite database file that components read and write.</summary>
+    public static void OpenDatabase( string path ) => Database.Open( path );
+
+    public static void CloseDatabase() => Database.Close();
+
+    /// <summary>A new component of the type the moniker names, or null when no loaded type has that name.</summary>
+    public static IComponent NewComponent( string moniker, UserInfo userInfo )
+    {
+      Type type = FindType( moniker );
+      if ( type == null || !typeof( IComponent ).IsAssignableFrom( type ) || type.IsAbstract )
+      {
+        return null;
+      }
+      IComponent component = (IComponent)Activator.CreateInstance( type );
+      if ( component is Component c )
+      {
+        c.UserInfo = userInfo;
+      }
+      return component;
+    }
+
+    public static IComponent NewComponent( string moniker ) => NewComponent( moniker, (UserInfo)null );
+
+    private static Type FindType( string moniker )
+    {
+      lock ( s_types )
+      {
+        if ( !s_types.TryGetValue( moniker, out Type type ) )
+        {
+          type = AppDomain.CurrentDomain.GetAssemblies()
+            .Select( a => a.GetType( moniker, false ) )
+            .FirstOrDefault( t => t != null );
+          if ( type != null )
+          {
+            s_types[moniker] = type;
+          }
+        }
+        return type;
+      }
+    }
+  }
+}
