@@ -11,7 +11,6 @@ namespace Welririx.AssetManagement.Reservoir
 
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using info = Welririx.Core.Information.License;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;

@@ -11,7 +11,6 @@ namespace Welririx.AssetManagement.Reservoir
 
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using info = Welririx.Core.Information.License;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
@@ -130,7 +129,7 @@ namespace Welririx.AssetManagement.Reservoir
                     _reservoirColorBaseData.CODE = value;
                 }
                 if (bOkToFireArgs)
-                    ((Component)this).NotifyParent();
+                    ((Welririx.Core.Business.Component)this).NotifyParent();
                 if (bOkToFireDetailed)
                     InternalOnPropertyChanged("CODE", _reservoirColorBaseData.CODE);
             }
@@ -237,7 +236,7 @@ namespace Welririx.AssetManagement.Reservoir
                             NotifyParent();
                             InternalOnPropertyChanged("CODE", _reservoirColorBaseData.CODE);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             ((ComponentData<ReservoirColorBase.ReservoirColorBaseData>)_reservoirColorBaseData).SetNull("CODE");
                         }

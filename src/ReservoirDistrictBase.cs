@@ -474,6 +474,14 @@ namespace Welririx.AssetManagement.Reservoir
             }
         }
 
+        /// <summary>
+        /// The names of the table's columns.
+        /// </summary>
+        public static class Columns
+        {
+            public const string Code = "CODE";
+        }
+
         [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0"), Serializable]
         public class ReservoirDistrictBaseData : ComponentCodeData<ReservoirDistrictBase.ReservoirDistrictBaseData>, IComponentCodeData
         {

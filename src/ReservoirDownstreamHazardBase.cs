@@ -18,7 +18,7 @@ namespace Welririx.AssetManagement.Reservoir
 
 		[Serializable()]
 		[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-		public class ReservoirDownstreamHazardBaseData : ComponentCodeData<ReservoirDownstreamHazardBaseData>
+		public class ReservoirDownstreamHazardBaseData : ComponentCodeData<ReservoirDownstreamHazardBaseData>, IComponentCodeData
 		{
 			public ReservoirDownstreamHazardBaseData() : base(8) { }
             // IComponentCodeData required properties

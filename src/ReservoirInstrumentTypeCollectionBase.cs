@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement.Reservoir
           bNotifyParent = true;
         }
 
-        if (Component.IsEmptyValue(value))
+        if (Welririx.Core.Business.Component.IsEmptyValue(value))
         {
           _reservoirInstrumentTypeBaseData.SetNull("CODE");
           _reservoirInstrumentTypeBaseData.CODE = NullDefault.StringDefault;
@@ -179,7 +179,7 @@ namespace Welririx.AssetManagement.Reservoir
             NotifyParent();
             InternalOnPropertyChanged("CODE", _reservoirInstrumentTypeBaseData.CODE);
           }
-          if (Component.IsEmptyValue(value))
+          if (Welririx.Core.Business.Component.IsEmptyValue(value))
           {
             _reservoirInstrumentTypeBaseData.SetNull("CODE");              
           }

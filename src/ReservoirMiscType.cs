@@ -2,7 +2,6 @@ using System;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using NU = Welririx.Core.Utility.Numbers;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -3,7 +3,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using NU = Welririx.Core.Utility.Numbers;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -6,8 +6,6 @@ using Core = Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using NU = Welririx.Core.Utility.Numbers;
-using ST = Welririx.Core.Utility.Strings;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -76,7 +74,7 @@ namespace Welririx.AssetManagement.Reservoir
 					this.IsLoaded = false;
 					_notifyparent = true;
 				}
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					InternalComponentData.SetNull("CODE");
 					_reservoirMiscTypeBaseData.CODE = Welririx.Core.Business.NullDefault.StringDefault;
@@ -166,7 +164,7 @@ namespace Welririx.AssetManagement.Reservoir
 							NotifyParent();
 							InternalOnPropertyChanged("CODE", _reservoirMiscTypeBaseData.CODE);
 						}
-						if (Component.IsEmptyValue(value))
+						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 						{
 							InternalComponentData.SetNull("CODE");
 						}

@@ -13,8 +13,22 @@ namespace Welririx.AssetManagement.Reservoir
     /// ReservoirServiceStatus entity that describes the code, in or out of service, the effective date, the expired date
     /// </summary>
     [Serializable]
-    public class ReservoirServiceStatus : ReservoirServiceStatusBase
+    public class ReservoirServiceStatus : ReservoirServiceStatusBase, IReservoirServiceStatus
     {
+        #region Constants
+
+        /// <summary>
+        /// The moniker of this component.
+        /// </summary>
+        public const string COMPONENT_NAME = "Welririx.AssetManagement.Reservoir.ReservoirServiceStatus";
+
+        /// <summary>
+        /// The name under which an asset keeps this component as its child.
+        /// </summary>
+        public const string ROLE_NAME = "ServiceStatus";
+
+        #endregion
+
         #region Constructor(s)
         /// <summary>
         /// Initializes a new instance of the ReservoirServiceStatus class.

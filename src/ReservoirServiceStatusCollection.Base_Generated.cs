@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement.Reservoir
                     this.IsLoaded = false;
                     setNotNullAndNotifyParent = true;
                 }
-                if (Component.IsEmptyValue(value))
+                if (Welririx.Core.Business.Component.IsEmptyValue(value))
                 {
                     _reservoirServiceStatusBaseData.SetNull("CODE");
                     _reservoirServiceStatusBaseData.CODE = NullDefault.StringDefault;
@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.Reservoir
                             this.NotifyParent();
                             this.InternalOnPropertyChanged("CODE", _reservoirServiceStatusBaseData.CODE);
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _reservoirServiceStatusBaseData.SetNull("CODE");
                         }

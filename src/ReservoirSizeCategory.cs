@@ -19,6 +19,20 @@ namespace Welririx.AssetManagement.Reservoir
 	[Serializable]
 	public class ReservoirSizeCategory : ReservoirSizeCategoryBase, IReservoirSizeCategory
 	{
+		#region Constants
+
+		/// <summary>
+		/// The moniker of this component.
+		/// </summary>
+		public const string COMPONENT_NAME = "Welririx.AssetManagement.Reservoir.ReservoirSizeCategory";
+
+		/// <summary>
+		/// The name under which an asset keeps this component as its child.
+		/// </summary>
+		public const string ROLE_NAME = "SizeCategory";
+
+		#endregion
+
 		#region Constructors
 
 		public ReservoirSizeCategory()

@@ -298,7 +298,7 @@ namespace Welririx.AssetManagement.Reservoir
                             _reservoirTunnelGalleryBaseData.ADDBY = (string) value;
                             InternalOnPropertyChanged("ADDBY", _reservoirTunnelGalleryBaseData.ADDBY); 
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _reservoirTunnelGalleryBaseData.SetNull("ADDBY");
                         }
@@ -325,7 +325,7 @@ namespace Welririx.AssetManagement.Reservoir
                             _reservoirTunnelGalleryBaseData.ADDDTTM = (System.DateTime) value;
                             InternalOnPropertyChanged("ADDDTTM", _reservoirTunnelGalleryBaseData.ADDDTTM); 
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _reservoirTunnelGalleryBaseData.SetNull("ADDDTTM");
                         }
@@ -351,7 +351,7 @@ namespace Welririx.AssetManagement.Reservoir
                             NotifyParent();
                             InternalOnPropertyChanged("CODE", _reservoirTunnelGalleryBaseData.CODE); 
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _reservoirTunnelGalleryBaseData.SetNull("CODE");
                         }
@@ -378,7 +378,7 @@ namespace Welririx.AssetManagement.Reservoir
                             _reservoirTunnelGalleryBaseData.DESCRIPT = (string) value;
                             InternalOnPropertyChanged("DESCRIPT", _reservoirTunnelGalleryBaseData.DESCRIPT); 
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _reservoirTunnelGalleryBaseData.SetNull("DESCRIPT");
                         }
@@ -405,7 +405,7 @@ namespace Welririx.AssetManagement.Reservoir
                             _reservoirTunnelGalleryBaseData.EFFDATE = (System.DateTime) value;
                             InternalOnPropertyChanged("EFFDATE", _reservoirTunnelGalleryBaseData.EFFDATE); 
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _reservoirTunnelGalleryBaseData.SetNull("EFFDATE");
                         }
@@ -432,7 +432,7 @@ namespace Welririx.AssetManagement.Reservoir
                             _reservoirTunnelGalleryBaseData.EXPDATE = (System.DateTime) value;
                             InternalOnPropertyChanged("EXPDATE", _reservoirTunnelGalleryBaseData.EXPDATE); 
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _reservoirTunnelGalleryBaseData.SetNull("EXPDATE");
                         }
@@ -459,7 +459,7 @@ namespace Welririx.AssetManagement.Reservoir
                             _reservoirTunnelGalleryBaseData.MODBY = (string) value;
                             InternalOnPropertyChanged("MODBY", _reservoirTunnelGalleryBaseData.MODBY); 
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _reservoirTunnelGalleryBaseData.SetNull("MODBY");
                         }
@@ -486,7 +486,7 @@ namespace Welririx.AssetManagement.Reservoir
                             _reservoirTunnelGalleryBaseData.MODDTTM = (System.DateTime) value;
                             InternalOnPropertyChanged("MODDTTM", _reservoirTunnelGalleryBaseData.MODDTTM); 
                         }
-                        if (Component.IsEmptyValue(value))
+                        if (Welririx.Core.Business.Component.IsEmptyValue(value))
                         {
                             _reservoirTunnelGalleryBaseData.SetNull("MODDTTM");
                         }

@@ -13,6 +13,20 @@ namespace Welririx.AssetManagement.Reservoir
 	[Serializable()]
 	public class ReservoirType : ReservoirTypeBase, IReservoirType
 	{
+		#region Constants
+
+		/// <summary>
+		/// The moniker of this component.
+		/// </summary>
+		public const string COMPONENT_NAME = "Welririx.AssetManagement.Reservoir.ReservoirType";
+
+		/// <summary>
+		/// The name under which an asset keeps this component as its child.
+		/// </summary>
+		public const string ROLE_NAME = "UnitType";
+
+		#endregion
+
 
 		#region Construction
 

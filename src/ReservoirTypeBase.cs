@@ -10,7 +10,6 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using CoreValidation = Welririx.Core.Validation;
 
 
 	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

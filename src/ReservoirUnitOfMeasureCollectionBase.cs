@@ -81,7 +81,7 @@ namespace Welririx.AssetManagement.Reservoir
 			}
 		}
 
-		[ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.BaseClientAccess)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.BaseClientAccess)]
         public override Welririx.Core.Business.IComponentData UnderlyingDataStore
         {
             get {return _reservoirUnitOfMeasureBaseData;}

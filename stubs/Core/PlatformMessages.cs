@@ -18,6 +18,9 @@ namespace Welririx.Core
       ["Component_ErrorUnknownMoniker"] = "No component is named {0}.",
     };
 
+    /// <summary>The text for the key, unformatted; null when there is no text.</summary>
+    public static string Text( string key ) => s_texts.TryGetValue( key ?? string.Empty, out string text ) ? text : null;
+
     /// <summary>The text for the key with its arguments; the key itself when there is no text.</summary>
     public static string Format( string key, params string[] args )
     {

@@ -13,6 +13,9 @@ namespace Welririx.Core
     Error,
     Critical,
     Fatal,
+
+    /// <summary>An internal error of a component (an exception it caught).</summary>
+    Int_Error,
   }
 
   /// <summary>One entry of a result: code, severity, and a message or an exception.</summary>

@@ -201,12 +201,38 @@ namespace Welririx.Core.Business
     }
 
     /// <summary>Tells the parent that this child changed.</summary>
-    protected void NotifyParent()
+    public void NotifyParent()
     {
       if ( Parent != null )
       {
         Parent.IsValid = false;
       }
+    }
+
+    /// <summary>Puts the value into the column's field when it is of the field's type and differs.</summary>
+    protected void CopyValue<T>( ref T target, object value )
+    {
+      if ( value is T typed && !Equals( target, typed ) )
+      {
+        target = typed;
+        IsValid = false;
+      }
+    }
+
+    /// <summary>Whether the named column is an integer key that Add numbers when it is empty.</summary>
+    protected bool IsKeyGenerated( string name )
+    {
+      return KeyColumns.Any( k => string.Equals( k.Column, name, StringComparison.OrdinalIgnoreCase ) ) &&
+        DataStoreColumns.Of( UnderlyingDataStore ).TryGetValue( name, out MemberInfo member ) &&
+        DataStoreColumns.TypeOf( member ) == typeof( int );
+    }
+
+    /// <summary>Whether the named column holds spatial (map) data; the stand-in keeps no map layer, so none does.</summary>
+    protected bool IsSpatialProperty( string name ) => false;
+
+    /// <summary>Tells the map's calculated-line behaviour that spatial data changed; the stand-in has none to tell.</summary>
+    protected void TriggerCalcLine()
+    {
     }
 
     #endregion
