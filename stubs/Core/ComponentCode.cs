@@ -80,6 +80,18 @@ namespace Welririx.Core
       set { SetDataValue( _expireColumn, value ); }
     }
 
+    /// <summary>A code row needs its code.</summary>
+    protected override Result CheckAllRequired()
+    {
+      Result result = base.CheckAllRequired();
+      if ( IsNull( _codeColumn ) || string.IsNullOrWhiteSpace( Code ) )
+      {
+        result = result.Add( new Result( ResultCode.ComponentErrorRequired, ResultSeverity.Error,
+          LoadLocalString( "Component_ErrorRequired", _codeColumn, GetType().Name ) ) );
+      }
+      return result;
+    }
+
     /// <summary>Whether the code is in force today; the generated classes state the rule.</summary>
     public abstract bool IsEffective { get; }
 

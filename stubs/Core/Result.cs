@@ -118,6 +118,7 @@ namespace Welririx.Core
     /// <summary>GetChild handed back the child that it already held in memory.</summary>
     public const long CHILD_IN_MEMORY = 31;
 
+    public const long ComponentErrorRequired = 2030;
     public const long InvalidTransaction = 2040;
     public const long DatabaseError = 2050;
     public const long SetDataValueUnknownName = 28012;

@@ -13,7 +13,6 @@ namespace Welririx.Core
   [Serializable]
   public class UserInfo
   {
-    public string UserName { get; set; }
   }
 
   public static class ServerApplication
@@ -24,6 +23,9 @@ namespace Welririx.Core
     public static void OpenDatabase( string path ) => Database.Open( path );
 
     public static void CloseDatabase() => Database.Close();
+
+    /// <summary>Loads a module's assembly by name, so that its components can be made by moniker.</summary>
+    public static void LoadModule( string assemblyName ) => Assembly.Load( assemblyName );
 
     /// <summary>A new component of the type the moniker names, or null when no loaded type has that name.</summary>
     public static IComponent NewComponent( string moniker, UserInfo userInfo )
@@ -49,9 +51,7 @@ namespace Welririx.Core
       {
         if ( !s_types.TryGetValue( moniker, out Type type ) )
         {
-          type = AppDomain.CurrentDomain.GetAssemblies()
-            .Select( a => a.GetType( moniker, false ) )
-            .FirstOrDefault( t => t != null );
+          type = Search( moniker );
           if ( type != null )
           {
             s_types[moniker] = type;
@@ -59,6 +59,13 @@ namespace Welririx.Core
         }
         return type;
       }
+    }
+
+    private static Type Search( string moniker )
+    {
+      return AppDomain.CurrentDomain.GetAssemblies()
+        .Select( a => a.GetType( moniker, false ) )
+        .FirstOrDefault( t => t != null );
     }
   }
 }

@@ -105,6 +105,8 @@ namespace Welririx.Core.Data
       s_transactionNames.RemoveAt( level );
       if ( level == 0 )
       {
+        // Tables made inside the transaction are gone with it.
+        s_knownTables.Clear();
         s_transaction.Rollback();
         s_transaction.Dispose();
         s_transaction = null;
@@ -141,7 +143,7 @@ namespace Welririx.Core.Data
       {
         string[] key = primaryKey.Where( k => list.Any( c => Same( c.Name, k ) ) ).ToArray();
         string sql = $"CREATE TABLE IF NOT EXISTS {Quote( table )} (" +
-          string.Join( ", ", list.Select( c => Quote( c.Name ) + " " + SqlType( c.DataType ) ) ) +
+          string.Join( ", ", list.Select( c => Quote( c.Name ) + " " + SqlType( c.DataType ) + ( key.Any( k => Same( k, c.Name ) ) ? " NOT NULL" : "" ) ) ) +
           ( key.Length > 0 ? ", PRIMARY KEY (" + string.Join( ", ", key.Select( Quote ) ) + ")" : "" ) + ")";
         Execute( sql, new Dictionary<string, object>() );
         s_knownTables.Add( table );

@@ -1,0 +1,60 @@
+// The start: a short host program. It opens the SQLite database file it is given, creates the
+// module's components by moniker through the platform stand-in, runs them and prints what came back.
+using System;
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace ReservoirExample
+{
+  public static class Program
+  {
+    private const string Module = "Welririx.AssetManagement.Reservoir.";
+
+    public static int Main( string[] args )
+    {
+      if ( args.Length != 1 )
+      {
+        Console.Error.WriteLine( "usage: ReservoirExample <sqlite database file>" );
+        return 2;
+      }
+      ServerApplication.LoadModule( "Welririx.AssetManagement.Reservoir" );
+      ServerApplication.OpenDatabase( args[0] );
+      try
+      {
+        CodeTable();
+      }
+      finally
+      {
+        ServerApplication.CloseDatabase();
+      }
+      return 0;
+    }
+
+    private static IComponent New( string className ) => ServerApplication.NewComponent( Module + className, new UserInfo() );
+
+    private static void Print( string what, Result result ) => Console.WriteLine( $"{what}: {( result.IsSuccess ? "ok" : "FAILED" )} [{result}]" );
+
+    /// <summary>A code table: add a code, load it back, list the table, delete the code.</summary>
+    private static void CodeTable()
+    {
+      IComponentCode district = (IComponentCode)New( "ReservoirDistrict" );
+      district.Code = "N";
+      district.Description = "North district";
+      district.EffectiveDate = DateTime.Today.AddYears( -1 );
+      Print( "add district N", district.Add() );
+
+      IComponentCode loaded = (IComponentCode)New( "ReservoirDistrict" );
+      loaded.Code = "N";
+      Console.WriteLine( $"load district N: {loaded.Description}, effective {loaded.IsEffective}" );
+
+      IComponentCollection districts = (IComponentCollection)New( "ReservoirDistrictCollection" );
+      Print( "list districts", districts.Load() );
+      foreach ( IComponentCode code in districts )
+      {
+        Console.WriteLine( $"  {code.Code}: {code.Description}" );
+      }
+
+      Print( "delete district N", loaded.Delete() );
+    }
+  }
+}
