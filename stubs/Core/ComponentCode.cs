@@ -14,7 +14,6 @@ namespace Welririx.Core.Business
     string Description { get; set; }
     DateTime EffectiveDate { get; set; }
     DateTime ExpireDate { get; set; }
-    bool IsEffective { get; }
   }
 
   public interface IComponentCodeCollection : IComponentCollection
@@ -93,7 +92,7 @@ namespace Welririx.Core
     }
 
     /// <summary>Whether the code is in force today; the generated classes state the rule.</summary>
-    public abstract bool IsEffective { get; }
+    public abstract override bool IsEffective { get; }
 
     /// <summary>The columns every code table has.</summary>
     public interface IComponentCodeData : IComponentData

@@ -16,6 +16,8 @@ namespace Welririx.Core
 
     /// <summary>An internal error of a component (an exception it caught).</summary>
     Int_Error,
+    Severe,
+    ValidationError,
   }
 
   /// <summary>One entry of a result: code, severity, and a message or an exception.</summary>
@@ -60,6 +62,28 @@ namespace Welririx.Core
       _entries.Add( new ResultEntry( code, severity, null, exception ) );
     }
 
+    public Result( long code, ResultSeverity severity, string message, Exception exception )
+    {
+      _entries.Add( new ResultEntry( code, severity, message, exception ) );
+    }
+
+    /// <summary>An error with the given code and message.</summary>
+    public Result( long code, string message )
+      : this( code, ResultSeverity.Error, message )
+    {
+    }
+
+    /// <summary>A result raised by the given component; the stand-in does not keep the source.</summary>
+    public Result( object source, long code, ResultSeverity severity, string message )
+      : this( code, severity, message )
+    {
+    }
+
+    public Result( object source, long code, ResultSeverity severity, string message, Exception exception )
+      : this( code, severity, message, exception )
+    {
+    }
+
     /// <summary>A new result holding one success entry.</summary>
     public static Result Success => new Result( ResultCode.Success, ResultSeverity.Success, "Success" );
 
@@ -67,6 +91,9 @@ namespace Welririx.Core
     public static Result NoDataFound => new Result( ResultCode.NoDataFound, ResultSeverity.Warning, "No data found" );
 
     public bool IsSuccess => _entries.All( e => e.IsSuccess );
+
+    /// <summary>Whether one of the entries says that no row was found.</summary>
+    public bool IsNoDataFound => _entries.Any( e => e.Code == ResultCode.NoDataFound );
 
     public int Count => _entries.Count;
 

@@ -45,6 +45,12 @@ namespace Welririx.Core
 
     public static IComponent NewComponent( string moniker ) => NewComponent( moniker, (UserInfo)null );
 
+    /// <summary>A new component by moniker; the stand-in takes no construction context.</summary>
+    public static IComponent NewComponent( string moniker, object context, UserInfo userInfo ) => NewComponent( moniker, userInfo );
+
+    /// <summary>The server's date and time.</summary>
+    public static DateTime GetDateNow() => DateTime.Now;
+
     private static Type FindType( string moniker )
     {
       lock ( s_types )

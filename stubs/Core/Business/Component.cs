@@ -27,6 +27,7 @@ namespace Welririx.Core.Business
     IComponentData UnderlyingDataStore { get; }
     bool IsLoaded { get; set; }
     bool IsValid { get; set; }
+    bool IsEffective { get; }
   }
 
   /// <summary>A component that the host may run without its validation step.</summary>
@@ -38,6 +39,7 @@ namespace Welririx.Core.Business
   public interface IReadOnlyComponent
   {
     Result Load();
+    bool IsLoaded { get; }
   }
 
   public interface ITransactable
@@ -100,6 +102,9 @@ namespace Welririx.Core.Business
     /// <summary>Columns that identify a row besides the key.</summary>
     public List<DBRef> IDColumns { get; } = new List<DBRef>();
 
+    /// <summary>How the component's rows hang on a parent table; the stand-in only keeps them.</summary>
+    public List<DBParentLinkage> ParentLinkages { get; } = new List<DBParentLinkage>();
+
     public UserInfo UserInfo { get; set; }
 
     /// <summary>The component that holds this one as a child.</summary>
@@ -127,6 +132,9 @@ namespace Welririx.Core.Business
 
     /// <summary>The product licence the component belongs to; the stand-in checks no licence.</summary>
     public virtual string SystemLicense => string.Empty;
+
+    /// <summary>Whether the component is in force today; a component without dates always is, the generated classes state their own rule.</summary>
+    public virtual bool IsEffective => true;
 
     #endregion
 

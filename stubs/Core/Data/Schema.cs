@@ -99,6 +99,9 @@ namespace Welririx.Core.Data
     public string FKey { get; set; }
     public string FKeyAsCommonID { get; set; }
     public string FKeyColName { get; set; }
+
+    /// <summary>The table the column's values are kept with in the platform's reference data; a label only.</summary>
+    public string RefTable { get; set; }
   }
 
   /// <summary>A column of a table.</summary>
@@ -113,6 +116,22 @@ namespace Welririx.Core.Data
 
     public string Table { get; }
     public string Column { get; }
+  }
+
+  /// <summary>How a child table's column hangs on a parent table's column; a label only.</summary>
+  [Serializable]
+  public class DBParentLinkage
+  {
+    public DBParentLinkage( string column, string parentColumn, string parentTable )
+    {
+      Column = column;
+      ParentColumn = parentColumn;
+      ParentTable = parentTable;
+    }
+
+    public string Column { get; }
+    public string ParentColumn { get; }
+    public string ParentTable { get; }
   }
 
   /// <summary>A foreign-key relation between two tables.</summary>
