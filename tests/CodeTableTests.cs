@@ -9,6 +9,9 @@ namespace Reservoir.Tests
 {
   public class CodeTableTests : DatabaseTest
   {
+    /// <summary>The codes stored in a code table, less its null record (the blank code that stands for no value).</summary>
+    private static long Codes( string table ) => Rows( table ) - 1;
+
     private IComponentCode NewCode( string className, string code, string description = null )
     {
       IComponentCode row = New<IComponentCode>( className );
@@ -46,7 +49,7 @@ namespace Reservoir.Tests
       Assert.Equal( "North district", NewCode( "ReservoirDistrict", "N" ).Description );
 
       Assert.True( NewCode( "ReservoirDistrict", "N" ).Delete().IsSuccess );
-      Assert.Equal( 0, Rows( "RESERVOIRDISTRICT" ) );
+      Assert.Equal( 0, Codes( "RESERVOIRDISTRICT" ) );
       Assert.Equal( ResultCode.NoDataFound, NewCode( "ReservoirDistrict", "N" ).LoadByKey()[0].Code );
     }
 
@@ -59,7 +62,7 @@ namespace Reservoir.Tests
       Result duplicate = NewCode( "ReservoirDistrict", "N", "Again" ).Add();
       Assert.False( duplicate.IsSuccess );
       Assert.Contains( Enumerable.Range( 0, duplicate.Count ), i => duplicate[i].Code == 2031 );
-      Assert.Equal( 1, Rows( "RESERVOIRDISTRICT" ) );
+      Assert.Equal( 1, Codes( "RESERVOIRDISTRICT" ) );
       Assert.Equal( "North", NewCode( "ReservoirDistrict", "N" ).Description );
 
       // Updating or deleting a code that is not there fails and changes nothing.
@@ -67,7 +70,7 @@ namespace Reservoir.Tests
       missing.Description = "South";
       Assert.False( missing.Update().IsSuccess );
       Assert.False( NewCode( "ReservoirDistrict", "S" ).Delete().IsSuccess );
-      Assert.Equal( 1, Rows( "RESERVOIRDISTRICT" ) );
+      Assert.Equal( 1, Codes( "RESERVOIRDISTRICT" ) );
 
       // The next change runs in a transaction of its own again.
       Assert.True( NewCode( "ReservoirDistrict", "S", "South" ).Add().IsSuccess );
@@ -97,6 +100,8 @@ namespace Reservoir.Tests
       future.EffectiveDate = DateTime.Today.AddDays( 1 );
       Assert.True( future.Add().IsSuccess );
 
+      // The blank code is the table's null record: a reference to it is valid, and it is not listed.
+      Assert.True( NewCode( "ReservoirSizeCategory", " " ).CheckInDatabase().IsSuccess );
       IComponentCollection all = New<IComponentCollection>( "ReservoirSizeCategoryCollection" );
       Assert.True( all.Load().IsSuccess );
       Assert.Equal( new[] { "L:False", "M:False", "S:True" },
@@ -118,7 +123,7 @@ namespace Reservoir.Tests
 
       IComponentCode empty = NewCode( "ReservoirDistrict", "", "Nameless" );
       Assert.False( empty.Add().IsSuccess );
-      Assert.Equal( 0, Rows( "RESERVOIRDISTRICT" ) );
+      Assert.Equal( 0, Codes( "RESERVOIRDISTRICT" ) );
     }
 
     public static TheoryData<string, string> CodeClasses => new TheoryData<string, string>

@@ -374,7 +374,7 @@ namespace Welririx.AssetManagement
 
     protected override Result GetTheSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = AssetTable, CommonID = "Asset", ProductFamily = "AssetManagement", Moniker = GetType().FullName };
+      oTable = new SchemaTable { Name = AssetTable, CommonID = "Asset", ProductFamily = "AssetManagement", HasNullRec = true, Moniker = GetType().FullName };
       oTable.Columns.Add( "COMPKEY", new SchemaColumn { Name = "COMPKEY", CommonID = "AssetKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
       oTable.Columns.Add( "COMPTYPE", new SchemaColumn { Name = "COMPTYPE", CommonID = "AssetType", DataType = "I", ParentObject = oTable } );
       oTable.PrimaryKeyColl.Add( "COMPKEY" );

@@ -84,7 +84,7 @@ namespace Welririx.Property
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "ADDRESS", CommonID = "Property.Address", ProductFamily = "Property", Moniker = "Welririx.Property.Address" };
+      oTable = new SchemaTable { Name = "ADDRESS", CommonID = "Property.Address", ProductFamily = "Property", HasNullRec = true, Moniker = "Welririx.Property.Address" };
       oTable.Columns.Add( "ADDRKEY", new SchemaColumn { Name = "ADDRKEY", CommonID = "AddressKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
       oTable.PrimaryKeyColl.Add( "ADDRKEY" );
       return Result.Success;

@@ -120,7 +120,7 @@ namespace Welririx.Property
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "PARCEL", CommonID = "Property.Parcel", ProductFamily = "Property", Moniker = "Welririx.Property.Parcel" };
+      oTable = new SchemaTable { Name = "PARCEL", CommonID = "Property.Parcel", ProductFamily = "Property", HasNullRec = true, Moniker = "Welririx.Property.Parcel" };
       oTable.Columns.Add( "PRCLKEY", new SchemaColumn { Name = "PRCLKEY", CommonID = "ParcelKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
       oTable.Columns.Add( "PARCELID", new SchemaColumn { Name = "PARCELID", CommonID = "ParcelID", DataType = "V", Length = 30, ParentObject = oTable } );
       oTable.PrimaryKeyColl.Add( "PRCLKEY" );

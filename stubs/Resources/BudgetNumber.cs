@@ -88,7 +88,7 @@ namespace Welririx.Resources
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "BUDGETNUMBER", CommonID = "BudgetNumber", ProductFamily = "Resources", Moniker = "Welririx.Resources.BudgetNumber" };
+      oTable = new SchemaTable { Name = "BUDGETNUMBER", CommonID = "BudgetNumber", ProductFamily = "Resources", HasNullRec = true, Moniker = "Welririx.Resources.BudgetNumber" };
       oTable.Columns.Add( "BUDGETNUMBERKEY", new SchemaColumn { Name = "BUDGETNUMBERKEY", CommonID = "BudgetNumberKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
       oTable.PrimaryKeyColl.Add( "BUDGETNUMBERKEY" );
       return Result.Success;

@@ -88,7 +88,7 @@ namespace Welririx.Resources
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "CNTCTID", CommonID = "ContactIdentity", ProductFamily = "Resources", Moniker = "Welririx.Resources.ContactIdentity" };
+      oTable = new SchemaTable { Name = "CNTCTID", CommonID = "ContactIdentity", ProductFamily = "Resources", HasNullRec = true, Moniker = "Welririx.Resources.ContactIdentity" };
       oTable.Columns.Add( "IDKEY", new SchemaColumn { Name = "IDKEY", CommonID = "IdentityKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
       oTable.PrimaryKeyColl.Add( "IDKEY" );
       return Result.Success;

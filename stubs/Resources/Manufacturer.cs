@@ -88,7 +88,7 @@ namespace Welririx.Resources
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "MFG", CommonID = "Manufacturer", ProductFamily = "Resources", Moniker = "Welririx.Resources.Manufacturer" };
+      oTable = new SchemaTable { Name = "MFG", CommonID = "Manufacturer", ProductFamily = "Resources", HasNullRec = true, Moniker = "Welririx.Resources.Manufacturer" };
       oTable.Columns.Add( "MFGKEY", new SchemaColumn { Name = "MFGKEY", CommonID = "ManufacturerKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
       oTable.PrimaryKeyColl.Add( "MFGKEY" );
       return Result.Success;

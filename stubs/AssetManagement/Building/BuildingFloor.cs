@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement.Building
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "BLDGFLOR", CommonID = "AssetManagement.Building.BuildingFloor", ProductFamily = "AssetManagement.Building", Moniker = "Welririx.AssetManagement.Building.BuildingFloor" };
+      oTable = new SchemaTable { Name = "BLDGFLOR", CommonID = "AssetManagement.Building.BuildingFloor", ProductFamily = "AssetManagement.Building", HasNullRec = true, Moniker = "Welririx.AssetManagement.Building.BuildingFloor" };
       oTable.Columns.Add( "BLDGDTLKEY", new SchemaColumn { Name = "BLDGDTLKEY", CommonID = "FloorDetailKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
       oTable.PrimaryKeyColl.Add( "BLDGDTLKEY" );
       return Result.Success;

@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement.Building
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "BLDGROOM", CommonID = "AssetManagement.Building.BuildingRoom", ProductFamily = "AssetManagement.Building", Moniker = "Welririx.AssetManagement.Building.BuildingRoom" };
+      oTable = new SchemaTable { Name = "BLDGROOM", CommonID = "AssetManagement.Building.BuildingRoom", ProductFamily = "AssetManagement.Building", HasNullRec = true, Moniker = "Welririx.AssetManagement.Building.BuildingRoom" };
       oTable.Columns.Add( "BLDGDTLKEY", new SchemaColumn { Name = "BLDGDTLKEY", CommonID = "RoomDetailKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
       oTable.PrimaryKeyColl.Add( "BLDGDTLKEY" );
       return Result.Success;

@@ -278,15 +278,17 @@ namespace Welririx.Core.Business
     }
 
     /// <summary>The columns of the table: from the schema, or else from the data store.</summary>
-    private List<SchemaColumn> TableColumns( out List<string> primaryKey )
+    private List<SchemaColumn> TableColumns( out List<string> primaryKey, out bool hasNullRecord )
     {
       primaryKey = KeyColumns.Select( k => k.Column ).ToList();
+      hasNullRecord = false;
       if ( GetTheSchemaTable( out SchemaTable table ).IsSuccess && table != null && table.Columns.Count > 0 )
       {
         if ( table.PrimaryKeyColl.Count > 0 )
         {
           primaryKey = table.PrimaryKeyColl.ToList();
         }
+        hasNullRecord = table.HasNullRec;
         return table.Columns.Values.ToList();
       }
       return DataStoreColumns.Of( UnderlyingDataStore ).Select( m => new SchemaColumn
@@ -307,11 +309,24 @@ namespace Welririx.Core.Business
     /// <summary>Makes the component's table when it is missing.</summary>
     internal void EnsureTable() => PersistedColumns();
 
+    /// <summary>
+    /// The key of the table's null record, when its schema says it has one: the row that a reference
+    /// with no value points to (a blank code, or the integer key 1).
+    /// </summary>
+    internal bool NullRecord( out string keyColumn, out object key )
+    {
+      List<SchemaColumn> columns = TableColumns( out List<string> primaryKey, out bool hasNullRecord );
+      SchemaColumn column = primaryKey.Count == 1 ? columns.FirstOrDefault( c => string.Equals( c.Name, primaryKey[0], StringComparison.OrdinalIgnoreCase ) ) : null;
+      keyColumn = column?.Name;
+      key = column == null ? null : Database.NullRecordKey( column.DataType );
+      return hasNullRecord && column != null;
+    }
+
     /// <summary>Makes sure the table exists and returns the columns that the data store holds and the table has.</summary>
     private List<MemberInfo> PersistedColumns()
     {
-      List<SchemaColumn> columns = TableColumns( out List<string> primaryKey );
-      Database.EnsureTable( TableName, columns, primaryKey );
+      List<SchemaColumn> columns = TableColumns( out List<string> primaryKey, out bool hasNullRecord );
+      Database.EnsureTable( TableName, columns, primaryKey, hasNullRecord );
       Dictionary<string, MemberInfo> members = DataStoreColumns.Of( UnderlyingDataStore );
       return columns.Where( c => members.ContainsKey( c.Name ) ).Select( c => members[c.Name] ).ToList();
     }
@@ -497,10 +512,13 @@ namespace Welririx.Core.Business
       _loadTried = true;
     }
 
-    /// <summary>Checks that the component's row exists; an empty key is a null reference and passes.</summary>
+    /// <summary>
+    /// Checks that the component's row exists. A key that was never set refers to nothing and passes;
+    /// a reference with no value points to the table's null record.
+    /// </summary>
     public virtual Result CheckInDatabase()
     {
-      if ( KeyColumns.All( k => IsNull( k.Column ) || IsBlank( GetDataValue( k.Column ) ) ) )
+      if ( KeyColumns.All( k => IsNull( k.Column ) ) )
       {
         return Result.Success;
       }
@@ -516,8 +534,6 @@ namespace Welririx.Core.Business
       return new Result( ResultCode.NoDataFound, ResultSeverity.Error,
         LoadLocalString( "Component_ErrorRecordNotFound", GetType().Name, KeyText() ) );
     }
-
-    private static bool IsBlank( object value ) => IsEmptyValue( value ) || ( value is string s && s.Trim().Length == 0 );
 
     private string KeyText() => string.Join( ", ", KeyColumns.Select( k => k.Column + "=" + Convert.ToString( GetDataValue( k.Column ) ) ) );
 

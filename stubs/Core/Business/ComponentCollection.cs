@@ -84,6 +84,12 @@ namespace Welririx.Core.Business
           parameters["@f" + ( terms.Count - 1 )] = DataStoreColumns.Get( filter, column.Value );
         }
       }
+      if ( NullRecord( out string nullKeyColumn, out object nullKey ) )
+      {
+        // The null record stands for "no value"; it is not one of the table's rows to list.
+        terms.Add( Database.Quote( nullKeyColumn ) + " <> @f" + terms.Count );
+        parameters["@f" + ( terms.Count - 1 )] = nullKey;
+      }
       string where = terms.Count > 0 ? " WHERE " + string.Join( " AND ", terms ) : string.Empty;
       string table = Database.Quote( TableName );
       TotalCount = Convert.ToInt32( Database.Scalar( $"SELECT COUNT(*) FROM {table}{where}", parameters ) );

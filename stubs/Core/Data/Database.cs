@@ -135,17 +135,27 @@ namespace Welririx.Core.Data
 
     #region Tables
 
-    /// <summary>Creates the table from its schema when missing, and adds columns that the schema has and the table lacks.</summary>
-    public static void EnsureTable( string table, IEnumerable<SchemaColumn> columns, IEnumerable<string> primaryKey )
+    /// <summary>
+    /// Creates the table from its schema when missing, with its null record when the schema has one,
+    /// and adds columns that the schema has and the table lacks.
+    /// </summary>
+    public static void EnsureTable( string table, IEnumerable<SchemaColumn> columns, IEnumerable<string> primaryKey, bool hasNullRecord )
     {
       List<SchemaColumn> list = columns.ToList();
       if ( !s_knownTables.Contains( table ) )
       {
         string[] key = primaryKey.Where( k => list.Any( c => Same( c.Name, k ) ) ).ToArray();
+        bool created = TableColumns( table ).Count == 0;
         string sql = $"CREATE TABLE IF NOT EXISTS {Quote( table )} (" +
           string.Join( ", ", list.Select( c => Quote( c.Name ) + " " + SqlType( c.DataType ) + ( key.Any( k => Same( k, c.Name ) ) ? " NOT NULL" : "" ) ) ) +
           ( key.Length > 0 ? ", PRIMARY KEY (" + string.Join( ", ", key.Select( Quote ) ) + ")" : "" ) + ")";
         Execute( sql, new Dictionary<string, object>() );
+        if ( created && hasNullRecord && key.Length == 1 )
+        {
+          SchemaColumn keyColumn = list.First( c => Same( c.Name, key[0] ) );
+          Execute( $"INSERT INTO {Quote( table )} ({Quote( keyColumn.Name )}) VALUES (@key)",
+            new Dictionary<string, object> { ["@key"] = NullRecordKey( keyColumn.DataType ) } );
+        }
         s_knownTables.Add( table );
       }
       HashSet<string> existing = new HashSet<string>( TableColumns( table ), StringComparer.OrdinalIgnoreCase );
@@ -168,6 +178,12 @@ namespace Welririx.Core.Data
         }
       }
       return names;
+    }
+
+    /// <summary>The key of a null record: 1 for an integer key, a blank for a text key.</summary>
+    public static object NullRecordKey( string dataType )
+    {
+      return SqlType( dataType ) == "INTEGER" ? (object)1 : " ";
     }
 
     private static string SqlType( string dataType )
