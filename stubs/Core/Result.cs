@@ -85,15 +85,24 @@ namespace Welririx.Core
     }
 
     /// <summary>A new result holding one success entry.</summary>
-    public static Result Success => new Result( ResultCode.Success, ResultSeverity.Success, "Success" );
+    public static Result Success => new Result( Welririx.Core.ResultCode.Success, ResultSeverity.Success, "Success" );
 
     /// <summary>A new result saying that no row was found; it is not an error.</summary>
-    public static Result NoDataFound => new Result( ResultCode.NoDataFound, ResultSeverity.Warning, "No data found" );
+    public static Result NoDataFound => new Result( Welririx.Core.ResultCode.NoDataFound, ResultSeverity.Warning, "No data found" );
+
+    // Other names the generated classes give the code of a child that GetChild made new.
+    public const long SUCCESS = Welririx.Core.ResultCode.LAZY_LOAD_CREATE;
+    public const long SUCCESSWITHERROR = Welririx.Core.ResultCode.LAZY_LOAD_CREATE;
+
+    public static class ResultCode
+    {
+      public const long CHILD_RECEIVED_FROM_DATABASE = Welririx.Core.ResultCode.LAZY_LOAD_CREATE;
+    }
 
     public bool IsSuccess => _entries.All( e => e.IsSuccess );
 
     /// <summary>Whether one of the entries says that no row was found.</summary>
-    public bool IsNoDataFound => _entries.Any( e => e.Code == ResultCode.NoDataFound );
+    public bool IsNoDataFound => _entries.Any( e => e.Code == Welririx.Core.ResultCode.NoDataFound );
 
     public int Count => _entries.Count;
 
@@ -116,7 +125,7 @@ namespace Welririx.Core
 
     private static bool IsPlainSuccess( ResultEntry entry )
     {
-      return entry.Code == ResultCode.Success && entry.Severity == ResultSeverity.Success;
+      return entry.Code == Welririx.Core.ResultCode.Success && entry.Severity == ResultSeverity.Success;
     }
 
     public static Result operator +( Result left, Result right )
@@ -144,6 +153,12 @@ namespace Welririx.Core
 
     /// <summary>GetChild handed back the child that it already held in memory.</summary>
     public const long CHILD_IN_MEMORY = 31;
+
+    // Other names the generated classes give the code of a child that GetChild made new.
+    public const long COMPONENT_ERRORCOMPONENTLOAD = LAZY_LOAD_CREATE;
+    public const long NOTLOADED = LAZY_LOAD_CREATE;
+    public const long NO_RECORD_FOUND = LAZY_LOAD_CREATE;
+    public const long ComponentNotFoundInCollection = LAZY_LOAD_CREATE;
 
     public const long ComponentErrorRequired = 2030;
     public const long InvalidTransaction = 2040;

@@ -62,6 +62,16 @@ namespace Welririx.Core.Business
     Insert,
     Update,
     Delete,
+
+    // Other names the generated classes give the status of a component being added.
+    Create = Insert,
+    kCreate = Insert,
+    New = Insert,
+    InsertInProgress = Insert,
+    UNCHECKED_INSERTS = Insert,
+    AddPending = Insert,
+    ComponentProcess = Insert,
+    Temporary = Insert,
   }
 
   [Serializable]
