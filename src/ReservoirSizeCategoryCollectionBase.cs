@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement.Reservoir
 					}
 					else 
 					{
-						results = new Result(28011, ResultSeverity.Information, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						results = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 

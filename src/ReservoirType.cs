@@ -82,10 +82,10 @@ namespace Welririx.AssetManagement.Reservoir
 				}
 				catch (Exception ex)
 				{
-					// An exception from AddInternal rolls back before the error is added, so the
+					// An exception from AddInternal rolls back before the warning is added, so the
 					// Result carries both outcomes.
 					result += RollBackTransaction("A_1030_3711");
-					result += new Result(2031, ResultSeverity.Error, ex);
+					result += new Result(2031, ResultSeverity.Warning, ex);
 				}
 			}
 
@@ -99,7 +99,7 @@ namespace Welririx.AssetManagement.Reservoir
 		public override Result Update()
 		{
 			Result result = Result.Success;
-			// Same pattern as Add, with its own transaction name and error code 2032.
+			// Same pattern as Add, with its own transaction name and warning code 2032.
 			result = BeginTransaction("U_1030_3711");
 			if (result.IsSuccess)
 			{
@@ -118,7 +118,7 @@ namespace Welririx.AssetManagement.Reservoir
 				catch (Exception ex)
 				{
 					result += RollBackTransaction("U_1030_3711");
-					result += new Result(2032, ResultSeverity.Error, ex);
+					result += new Result(2032, ResultSeverity.Warning, ex);
 				}
 			}
 
@@ -132,7 +132,7 @@ namespace Welririx.AssetManagement.Reservoir
 		public override Result Delete()
 		{
 			Result result = Result.Success;
-			// Same pattern as Add, with its own transaction name and error code 2033.
+			// Same pattern as Add, with its own transaction name and warning code 2033.
 			result = BeginTransaction("D_1030_3711");
 			if (result.IsSuccess)
 			{
@@ -151,7 +151,7 @@ namespace Welririx.AssetManagement.Reservoir
 				catch (Exception ex)
 				{
 					result += RollBackTransaction("D_1030_3711");
-					result += new Result(2033, ResultSeverity.Error, ex);
+					result += new Result(2033, ResultSeverity.Warning, ex);
 				}
 			}
 

@@ -121,6 +121,10 @@ namespace Reservoir.Tests
       Assert.False( wrongType.IsSuccess );
       Assert.Equal( NullDefault.DateTimeDefault, district.EffectiveDate );
 
+      // Every class reports a wrong value as a failure, whichever severity name it gives it.
+      Assert.False( NewCode( "ReservoirType", "T" ).SetDataValue( "DESCRIPT", 42 ).IsSuccess );
+      Assert.False( New<IComponent>( "ReservoirSizeCategoryCollection" ).SetDataValue( "CODE", 42 ).IsSuccess );
+
       IComponentCode empty = NewCode( "ReservoirDistrict", "", "Nameless" );
       Assert.False( empty.Add().IsSuccess );
       Assert.Equal( 0, Codes( "RESERVOIRDISTRICT" ) );

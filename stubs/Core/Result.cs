@@ -5,19 +5,39 @@ using System.Linq;
 
 namespace Welririx.Core
 {
+  /// <summary>
+  /// How bad an entry is. Only Success and Information entries leave a result successful: the
+  /// generated classes report invalid values, missing records and caught exceptions under every
+  /// other name, Warning included.
+  /// </summary>
   public enum ResultSeverity
   {
     Success = 0,
     Information,
     Warning,
+    WARNING,
+    Medium,
+    Deferred,
     Error,
+    ERROR,
+    kError,
+    Error_Level_,
+    ResultSeverity_Error,
+    ValidationError,
+    Int_Error,
+    Exception,
+    Unexpected,
+    Unhandled,
+    SystemError,
+    Stop,
+    High,
+    Severe,
+    SevereError,
+    ErrorSevere,
     Critical,
     Fatal,
-
-    /// <summary>An internal error of a component (an exception it caught).</summary>
-    Int_Error,
-    Severe,
-    ValidationError,
+    FATAL,
+    FatalError,
   }
 
   /// <summary>One entry of a result: code, severity, and a message or an exception.</summary>
@@ -37,7 +57,7 @@ namespace Welririx.Core
     public string Message { get; }
     public Exception Exception { get; }
 
-    public bool IsSuccess => Severity <= ResultSeverity.Warning;
+    public bool IsSuccess => Severity <= ResultSeverity.Information;
 
     public override string ToString() => $"{Severity} {Code}: {Message}";
   }
@@ -88,7 +108,7 @@ namespace Welririx.Core
     public static Result Success => new Result( Welririx.Core.ResultCode.Success, ResultSeverity.Success, "Success" );
 
     /// <summary>A new result saying that no row was found; it is not an error.</summary>
-    public static Result NoDataFound => new Result( Welririx.Core.ResultCode.NoDataFound, ResultSeverity.Warning, "No data found" );
+    public static Result NoDataFound => new Result( Welririx.Core.ResultCode.NoDataFound, ResultSeverity.Information, "No data found" );
 
     // Other names the generated classes give the code of a child that GetChild made new.
     public const long SUCCESS = Welririx.Core.ResultCode.LAZY_LOAD_CREATE;
