@@ -6,7 +6,7 @@ using Welririx.Core.Business;
 
 namespace ReservoirExample
 {
-  public static class Program
+  public static partial class Program
   {
     private const string Module = "Welririx.AssetManagement.Reservoir.";
 
@@ -22,6 +22,18 @@ namespace ReservoirExample
       try
       {
         CodeTable();
+        Reservoir();
+        Embankment();
+        Spillway();
+        StorageBasin();
+        Instrument();
+        Miscellaneous();
+        ReservoirInspections();
+        EmbankmentInspections();
+        InstrumentInspections();
+        MiscellaneousInspections();
+        StorageBasinInspections();
+        SpillwayInspections();
       }
       finally
       {
@@ -29,6 +41,20 @@ namespace ReservoirExample
       }
       return 0;
     }
+
+    // Each part of the module runs in a file of its own (example/<Part>.cs).
+    static partial void Reservoir();
+    static partial void Embankment();
+    static partial void Spillway();
+    static partial void StorageBasin();
+    static partial void Instrument();
+    static partial void Miscellaneous();
+    static partial void ReservoirInspections();
+    static partial void EmbankmentInspections();
+    static partial void InstrumentInspections();
+    static partial void MiscellaneousInspections();
+    static partial void StorageBasinInspections();
+    static partial void SpillwayInspections();
 
     private static IComponent New( string className ) => ServerApplication.NewComponent( Module + className, new UserInfo() );
 
