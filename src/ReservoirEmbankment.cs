@@ -35,9 +35,9 @@ namespace Welririx.AssetManagement.Reservoir
     		    {
 			        get
 			        {
-						// GetChild fills this out parameter, which is cast without a null check.
+						// GetChild fills this ref parameter, which is cast without a null check.
 						IComponent component = null;
-			            Result result = base.GetChild("Welririx.AssetManagement.Reservoir.REMBServiceInspectionCollection", "ServiceInspections", out component);
+			            Result result = base.GetChild("Welririx.AssetManagement.Reservoir.REMBServiceInspectionCollection", "ServiceInspections", ref component);
 						// A first entry code of 30 from GetChild is the only case where the
 						// collection gets its Asset key set from this record's COMPKEY; any other
 						// code returns the component as it came back.

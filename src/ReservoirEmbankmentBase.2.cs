@@ -4,11 +4,6 @@ namespace Welririx.AssetManagement.Reservoir {
 	using System.ComponentModel;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.PgmStartup;
-	using Welririx.Core.SQLStorage;
-	using Welririx.Core.Validation;
-	using Welririx.Core.BusinessRules;
-	using Welririx.Attachments;
 	using Welririx.AssetManagement;
 	
 	/// <summary>

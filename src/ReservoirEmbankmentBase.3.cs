@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Attachments;
 
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;

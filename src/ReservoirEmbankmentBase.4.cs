@@ -2,10 +2,7 @@ using System.Xml.Serialization;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Enums;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Extensions;
 
 
 namespace Welririx.AssetManagement.Reservoir

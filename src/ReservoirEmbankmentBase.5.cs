@@ -1,15 +1,11 @@
 using System.CodeDom.Compiler;
 
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 
 using Welririx.AssetManagement;
 using sd = System.Data;
-using ComponentAction=Welririx.Core.Business.ComponentAction;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -1,17 +1,9 @@
 using System.Xml.Serialization ;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Caching;
 using Welririx.AssetManagement;
 using Welririx.Core.Data ;
-using Welririx.Core.Data.PersistenceMap ;
-using Welririx.Core.Scripting ;
-using Welririx.Core.Security ;
-using Welririx.Core.Workflow ;
-using Welririx.Org ;
-using Welririx.StringTable ;
 using System.CodeDom.Compiler;
-using Welririx.Logging;
 
 namespace Welririx.AssetManagement.Reservoir
 {

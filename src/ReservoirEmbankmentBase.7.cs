@@ -3,13 +3,8 @@ namespace Welririx.AssetManagement.Reservoir {
 	using System.Xml.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.States;
-	using Welririx.Core.Base;
 	using Welririx.AssetManagement.Reservoir;
 	using Welririx.AssetManagement;
-	using Welririx.AssetManagement.IDataAccess;
-	using Welririx.AssetManagement.Descriptions.Properties;
-	using Welririx.AssetManagement.Descriptions;
 	using Business = Welririx.AssetManagement.Reservoir;
 
 	public abstract partial class ReservoirEmbankmentBase : SimpleAsset, IReservoirEmbankmentBase {

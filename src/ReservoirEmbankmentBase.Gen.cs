@@ -2,7 +2,6 @@ namespace Welririx.AssetManagement.Reservoir
 {
 	using System;
 	using System.Collections;// for XML serialization
-	using System.ComponentModel;
 	using System.Xml;
 	using System.Xml.Schema;// for XML serialization
 	using System.Xml.Serialization;// for XML serialization
@@ -11,20 +10,14 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.UtilityClasses;
 	using Welririx.AssetManagement;
 	
-	using Welririx.Core.Collections;
-	using Welririx.Core.Queries;
-	using Welririx.AssetManagement.IAsset30;
 
 	/// <summary>
 	/// Defines a ReservoirEmbankmentBase 
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public abstract class ReservoirEmbankmentBase : SimpleAsset, IReservoirEmbankmentBase
+	public abstract partial class ReservoirEmbankmentBase : SimpleAsset, IReservoirEmbankmentBase
 	{	
-		private ReservoirEmbankmentBaseData _reservoirEmbankmentBaseData;
 		
 		#region Properties
 		/// <summary>
@@ -50,7 +43,7 @@ namespace Welririx.AssetManagement.Reservoir
 				
 				result = GetChild("Welririx.AssetManagement.Reservoir.ReservoirSubArea", "SubArea", ref val, true);
 
-				if (result[0].Code == (long)ResultCode.Success)
+				if (result[0].Code == ResultCode.LAZY_LOAD_CREATE)
 				{
 					((IComponentCode)(IReservoirSubArea)val).Code = _reservoirEmbankmentBaseData.SUBAREA;
 				}
@@ -167,7 +160,7 @@ namespace Welririx.AssetManagement.Reservoir
 				
 				result = GetChild("Welririx.AssetManagement.Reservoir.ReservoirTunnelGallery", "Tunnel", ref val, true);
 
-				if (result[0].Code == (long)ResultCode.Success)
+				if (result[0].Code == ResultCode.LAZY_LOAD_CREATE)
 				{
 					((IComponentCode)(IReservoirTunnelGallery)val).Code = _reservoirEmbankmentBaseData.TUNNEL;
 				}
@@ -238,7 +231,7 @@ namespace Welririx.AssetManagement.Reservoir
 				
 				result = GetChild("Welririx.AssetManagement.Reservoir.ReservoirEmbankmentType", "UnitType", ref val, true);
 
-				if (result[0].Code == (long)ResultCode.Success)
+				if (result[0].Code == ResultCode.LAZY_LOAD_CREATE)
 				{
 					((IComponentCode)(IReservoirEmbankmentType)val).Code = _reservoirEmbankmentBaseData.UNITTYPE;
 				}

@@ -7,13 +7,9 @@ using System.ComponentModel;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core;
-using Welririx.Core.Utilities;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement;
-using Welririx.Core.Transactions;
-using Welririx.Core.Localization;
 namespace Welririx.AssetManagement.Reservoir
 {
 	#region ReservoirEmbankmentCollectionBase

@@ -26,6 +26,7 @@ namespace Welririx.Core.Data
     StandardTable = 1L << 12,
     System = 1L << 13,
     Table = 1L << 14,
+    Typed_Table = 1L << 15,
   }
 
   /// <summary>A table: its columns, primary key and CommonIDs.</summary>
