@@ -1,4 +1,5 @@
 using System;
+using Welririx.Core;
 using Welririx.Core.Business;
 using System.Xml.Serialization;
 namespace Welririx.AssetManagement.Reservoir
@@ -18,11 +19,10 @@ namespace Welririx.AssetManagement.Reservoir
 			get
 			{
 				IComponent child = null;
-				Result res = base.GetChild("Welririx.AssetManagement.Reservoir.RESServiceInspectionCollection", "ServiceInspections", out child);
+				Result res = base.GetChild("Welririx.AssetManagement.Reservoir.RESServiceInspectionCollection", "ServiceInspections", ref child);
 		
-				// Only a child already in memory gets its Asset set to this reservoir's COMPKEY
-				// here, so it follows a key assigned after it was loaded.
-				if (res[0].Code == ResultCode.CHILD_IN_MEMORY)
+				// A child made new gets its Asset set to this reservoir's COMPKEY here.
+				if (res[0].Code == ResultCode.LAZY_LOAD_CREATE)
 				{
 					((IRESServiceInspectionCollectionBase)(IRESServiceInspectionCollection)child).Asset = (int)GetDataValue("COMPKEY");
 				}

@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Reservoir
     using System;
     using System.Xml.Serialization;
 
-    [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class ReservoirBase : CompoundAsset, IReservoirBase
     {
         #region Reservoir BusinessProperty
@@ -26,7 +25,7 @@ namespace Welririx.AssetManagement.Reservoir
                     _reservoirBaseData.LOC = " ";
 					_reservoirBaseData.SetNotNull("LOC");
                 }
-                result = this.GetChild(ReservoirLocation.COMPONENT_NAME, ReservoirLocation.ROLE_NAME, out component, true);
+                result = this.GetChild(ReservoirLocation.COMPONENT_NAME, ReservoirLocation.ROLE_NAME, ref component, true);
                 if (result[0].Code == Result.ResultCode.CHILD_RECEIVED_FROM_DATABASE)
                 {
                     (component as IReservoirLocation).Code = _reservoirBaseData.LOC;
@@ -85,7 +84,7 @@ namespace Welririx.AssetManagement.Reservoir
                     _reservoirBaseData.OWN = " ";
 					_reservoirBaseData.SetNotNull("OWN");
                 }
-                result = this.GetChild(ReservoirOwnership.COMPONENT_NAME, ReservoirOwnership.ROLE_NAME, out component, true);
+                result = this.GetChild(ReservoirOwnership.COMPONENT_NAME, ReservoirOwnership.ROLE_NAME, ref component, true);
                 if (result[0].Code == Result.ResultCode.CHILD_RECEIVED_FROM_DATABASE)
                 {
                     (component as IReservoirOwnership).Code = _reservoirBaseData.OWN;
@@ -178,7 +177,7 @@ namespace Welririx.AssetManagement.Reservoir
                     _reservoirBaseData.SERVSTAT = " ";
 					_reservoirBaseData.SetNotNull("SERVSTAT");
                 }
-                result = this.GetChild(ReservoirServiceStatus.COMPONENT_NAME, ReservoirServiceStatus.ROLE_NAME, out component, true);
+                result = this.GetChild(ReservoirServiceStatus.COMPONENT_NAME, ReservoirServiceStatus.ROLE_NAME, ref component, true);
                 if (result[0].Code == Result.ResultCode.CHILD_RECEIVED_FROM_DATABASE)
                 {
                     (component as IReservoirServiceStatus).Code = _reservoirBaseData.SERVSTAT;
@@ -237,7 +236,7 @@ namespace Welririx.AssetManagement.Reservoir
                     _reservoirBaseData.SZCAT = " ";
 					_reservoirBaseData.SetNotNull("SZCAT");
                 }
-                result = this.GetChild(ReservoirSizeCategory.COMPONENT_NAME, ReservoirSizeCategory.ROLE_NAME, out component, true);
+                result = this.GetChild(ReservoirSizeCategory.COMPONENT_NAME, ReservoirSizeCategory.ROLE_NAME, ref component, true);
                 if (result[0].Code == Result.ResultCode.CHILD_RECEIVED_FROM_DATABASE)
                 {
                     (component as IReservoirSizeCategory).Code = _reservoirBaseData.SZCAT;
@@ -330,7 +329,7 @@ namespace Welririx.AssetManagement.Reservoir
                     _reservoirBaseData.SUBAREA = " ";
 					_reservoirBaseData.SetNotNull("SUBAREA");
                 }
-                result = this.GetChild(ReservoirSubArea.COMPONENT_NAME, ReservoirSubArea.ROLE_NAME, out component, true);
+                result = this.GetChild(ReservoirSubArea.COMPONENT_NAME, ReservoirSubArea.ROLE_NAME, ref component, true);
                 if (result[0].Code == Result.ResultCode.CHILD_RECEIVED_FROM_DATABASE)
                 {
                     (component as IReservoirSubArea).Code = _reservoirBaseData.SUBAREA;
@@ -389,7 +388,7 @@ namespace Welririx.AssetManagement.Reservoir
                     _reservoirBaseData.UNITTYPE = " ";
 					_reservoirBaseData.SetNotNull("UNITTYPE");
                 }
-                result = this.GetChild(ReservoirType.COMPONENT_NAME, ReservoirType.ROLE_NAME, out component, true);
+                result = this.GetChild(ReservoirType.COMPONENT_NAME, ReservoirType.ROLE_NAME, ref component, true);
                 if (result[0].Code == Result.ResultCode.CHILD_RECEIVED_FROM_DATABASE)
                 {
                     (component as IReservoirType).Code = _reservoirBaseData.UNITTYPE;
@@ -448,7 +447,7 @@ namespace Welririx.AssetManagement.Reservoir
                     _reservoirBaseData.WATCOURSE = " ";
 					_reservoirBaseData.SetNotNull("WATCOURSE");
                 }
-                result = this.GetChild(ReservoirWatercourse.COMPONENT_NAME, ReservoirWatercourse.ROLE_NAME, out component, true);
+                result = this.GetChild(ReservoirWatercourse.COMPONENT_NAME, ReservoirWatercourse.ROLE_NAME, ref component, true);
                 if (result[0].Code == Result.ResultCode.CHILD_RECEIVED_FROM_DATABASE)
                 {
                     (component as IReservoirWatercourse).Code = _reservoirBaseData.WATCOURSE;

@@ -4,7 +4,6 @@ namespace Welririx.AssetManagement.Reservoir
 
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.TransactionManager;
     using Welririx.AssetManagement;
     using Welririx.AssetManagement.Building;
 

@@ -6,10 +6,6 @@ namespace Welririx.AssetManagement.Reservoir {
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.QueryProvider;
-    using Welririx.Core.Security;
-    using Welririx.Core.Utilities;
-    using Welririx.Core.Utilities.LogonProvider;
     using Welririx.AssetManagement;
     
     public abstract partial class ReservoirBase : Welririx.AssetManagement.CompoundAsset, IReservoirBase {

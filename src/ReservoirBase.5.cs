@@ -1,12 +1,9 @@
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 
 using Welririx.AssetManagement;
-using Attachment = Welririx.AssetManagement.Attachments.Attachment;
 
 namespace Welririx.AssetManagement.Reservoir
 {

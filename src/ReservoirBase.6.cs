@@ -8,14 +8,7 @@ namespace Welririx.AssetManagement.Reservoir {
     using System.CodeDom.Compiler;
     using Welririx.Core;    
     using Welririx.Core.Business;    
-    using Welririx.Core.Utility;    
-    using Welririx.Core.Security;
-	using Welririx.Common.Data;
-    using Welririx.Common.Data.Collections;
-    using Welririx.Common.Data.BusinessProxy;
-    using Welririx.Common.Data.BusinessProxy.Collections;    
 	using Welririx.AssetManagement;
-	using Welririx.AssetManagement.Utility;    
 
 	public abstract partial class ReservoirBase: CompoundAsset, IReservoirBase, IAssetHasAddress , IAssetHasComplex , IAssetHasParcel  , IAssetHasSite, IAssetHasMainLine {
 	

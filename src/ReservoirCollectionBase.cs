@@ -4,7 +4,6 @@ namespace Welririx.AssetManagement.Reservoir {
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
     using System.CodeDom.Compiler;
     using System.Security;
     using System.Runtime.Serialization;
