@@ -139,6 +139,10 @@ namespace Welririx.Core
         {
           _entries.RemoveAll( IsPlainSuccess );
         }
+        else if ( _entries.Count > 1 )
+        {
+          _entries.RemoveRange( 1, _entries.Count - 1 );
+        }
       }
       return this;
     }
