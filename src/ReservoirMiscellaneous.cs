@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Reservoir
 	using System.Runtime.Serialization.Formatters.Binary;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Exceptions;
 	
 	
 	[Serializable()]

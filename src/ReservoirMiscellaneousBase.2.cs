@@ -1,58 +1,9 @@
-using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Data;
-using Welririx.Core.Actions;
-using Welririx.Core.Actions.Security;
-using Welririx.OS;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.CRTypes;
-using Welririx.AssetManagement.RequestTypes;
-using Welririx.AssetManagement.EnterpriseAssets;
-using Welririx.AssetManagement.ContainerAssets;
-using Welririx.AssetManagement.WorkOrders;
-using Welririx.AssetManagement.Inventory;
-using Welririx.AssetManagement.Workflow;
-using Welririx.AssetManagement.ContainerExpansion;
-using Welririx.AssetManagement.DynPropertySets;
-using Welririx.AssetManagement.Defects;
-using Welririx.AssetManagement.Inspections;
-using Welririx.AssetManagement.TypePrioritys;
-using Welririx.AssetManagement.FeatureTypes;
-using Welririx.AssetManagement.Utility;
-using Welririx.Common.DataModel;
-using Welririx.AssetManagement.IEPLoads;
-using Welririx.AssetManagement.IEPDataModel;
-using Welririx.AssetManagement.IEP;
-using Welririx.Geometry;
 using Welririx.Resources;
-using Welririx.Svr;
-using Welririx.VFS.Comments;
-using Welririx.Resource.People;
-using Welririx.Common.Views;
-using Welririx.VFS.ChecklistDirectives;
-using Welririx.VFS.EnforcementCases;
-using Welririx.VFS.Documents;
-using Welririx.VFS.Park;
-using Welririx.Enforcement.IEPDataModel;
-using Welririx.Enforcement.IepLinks;
-using Welririx.VFS.FieldActivities;
-using Welririx.VFS.KeyMetrics;
-using Welririx.VFS.Permits;
-using AssetManagementLogic = Welririx.AssetManagement.Logic;
-using ResourcesLogic = Welririx.Resources.Logic.Logic;
-using CommonLogic = Welririx.Common.Logic.Logic;
-using SecurityLogic = Welririx.Security.Logic.Logic;
-using HJCoreLogic = Welririx.HJCore.Common.Logic.Logic;
-using OracleDataAccess = Welririx.Data.OracleDataAccess;
-using EntitlementTypes = Welririx.Security.EntitlementTypes;
-using SortDirection = Welririx.Core.Actions.SortDirection;
-using Library = Welririx.AssetManagement.Library;
-using LibraryLogic = Welririx.AssetManagement.Library.Logic.Logic;
-using Welririx.VFS.Cases;
-using ObjectTypes = Welririx.VFS.KeyMetrics.ObjectTypes;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -343,7 +294,7 @@ namespace Welririx.AssetManagement.Reservoir
 				}
 				// The final true argument is passed on every lookup read; the child found or
 				// created here is the object returned to the caller.
-				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirLocation", "Location", out val, true);
+				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirLocation", "Location", ref val, true);
 				// When GetChild reports code 30, the child takes its Code from the stored column;
 				// otherwise the stored column is overwritten from the child's Code.
 				if (result[0].Code == 30)
@@ -427,7 +378,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_reservoirMiscellaneousBaseData.MFGKEY = 1;
 					_reservoirMiscellaneousBaseData.SetNotNull("MFGKEY");
 				}
-				result = GetChild(@"Welririx.Resources.Manufacturer", "Manufacturer", out val, true);
+				result = GetChild(@"Welririx.Resources.Manufacturer", "Manufacturer", ref val, true);
 				// When GetChild reports code 30, the child takes its ManufacturerKey from the
 				// stored column; otherwise the stored column follows the child's key.
 				if (result[0].Code == 30)
@@ -508,7 +459,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_reservoirMiscellaneousBaseData.MATL = " ";
 					_reservoirMiscellaneousBaseData.SetNotNull("MATL");
 				}
-				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirConstructMaterial", "Material", out val, true);
+				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirConstructMaterial", "Material", ref val, true);
 				// Code 30 from GetChild pushes the stored code into the child; any other result
 				// with a child pulls the child's code into the record.
 				if (result[0].Code == 30)
@@ -634,7 +585,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_reservoirMiscellaneousBaseData.OWN = " ";
 					_reservoirMiscellaneousBaseData.SetNotNull("OWN");
 				}
-				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirOwnership", "Ownership", out val, true);
+				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirOwnership", "Ownership", ref val, true);
 				// Code 30 pushes the stored code into the child; otherwise a returned child
 				// overwrites the stored code and raises a notification.
 				if (result[0].Code == 30)
@@ -807,7 +758,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_reservoirMiscellaneousBaseData.SERVSTAT = " ";
 					_reservoirMiscellaneousBaseData.SetNotNull("SERVSTAT");
 				}
-				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirServiceStatus", "ServiceStatus", out val, true);
+				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirServiceStatus", "ServiceStatus", ref val, true);
 				// Code 30 pushes the stored code into the child; otherwise a returned child's code
 				// replaces the stored one.
 				if (result[0].Code == 30)
@@ -929,7 +880,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_reservoirMiscellaneousBaseData.SUBAREA = " ";
 					_reservoirMiscellaneousBaseData.SetNotNull("SUBAREA");
 				}
-				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirSubArea", "SubArea", out val, true);
+				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirSubArea", "SubArea", ref val, true);
 				// Code 30 pushes the stored code into the child; otherwise a returned child's code
 				// replaces the stored one.
 				if (result[0].Code == 30)
@@ -1003,7 +954,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_reservoirMiscellaneousBaseData.SURF = " ";
 					_reservoirMiscellaneousBaseData.SetNotNull("SURF");
 				}
-				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirSurfaceCover", "SurfaceCover", out val, true);
+				result = GetChild(@"Welririx.AssetManagement.Reservoir.ReservoirSurfaceCover", "SurfaceCover", ref val, true);
 				// Code 30 pushes the stored code into the child; otherwise a returned child's code
 				// replaces the stored one.
 				if (result[0].Code == 30)

@@ -1,19 +1,10 @@
 using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Database;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Business;
-using Welririx.Core.Utils;
-using Welririx.Core.Logging;
-using Welririx.Core.DataBlocs;
-using Welririx.Core.DataBlocs.Filters;
-using Welririx.Core.DataBlocs.CustomExpressions;
-using Welririx.Attachments;
 using Welririx.AssetManagement;
 
 using Welririx.AssetManagement.Reservoir;

@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.ExceptionHandling.ExceptionPolicy;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 

@@ -4,10 +4,7 @@ namespace Welririx.AssetManagement.Reservoir
     using Welririx.AssetManagement;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Server;
     using Welririx.Core.Data;
-    using Welririx.Core.ObjectGenerator;
-    using Welririx.DocManager;
 
     public abstract partial class ReservoirMiscellaneousBase: Welririx.AssetManagement.CompoundAsset, Welririx.AssetManagement.Reservoir.IReservoirMiscellaneousBase
     {

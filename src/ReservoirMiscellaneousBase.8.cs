@@ -7,12 +7,9 @@ using Welririx.AssetManagement;
 using Welririx.AssetManagement.Reservoir.Business;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
 
 namespace Welririx.AssetManagement.Reservoir
 {
-    [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class ReservoirMiscellaneousBase : CompoundAsset, IReservoirMiscellaneousBase
     {
         /// <summary>Sets the value for some value of the table or lookup data.</summary>

@@ -7,10 +7,6 @@ namespace Welririx.AssetManagement.Reservoir
 
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Collections;
-	using Welririx.Core.Persistence;
-	using Welririx.Core.Persistence.Common;
-	using Welririx.Core.Query;
 
 
 	public abstract partial class ReservoirMiscellaneousBase : Welririx.AssetManagement.CompoundAsset, IReservoirMiscellaneousBase

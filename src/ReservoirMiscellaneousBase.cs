@@ -5,10 +5,8 @@ namespace Welririx.AssetManagement.Reservoir {
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Utils;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.UI;
 
 	[Serializable()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -3,11 +3,9 @@
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.FieldTypes;
     using Welririx.AssetManagement;
     namespace Welririx.AssetManagement.Reservoir
     {
-        using Welririx.AssetManagement.Reservoir.DataAccess;
         public abstract partial class ReservoirMiscellaneousBase : Welririx.AssetManagement.CompoundAsset, IReservoirMiscellaneousBase
         {
             #region Get Table Name Methods
@@ -35,7 +33,7 @@
 			    // An out parameter must be assigned before return, so oTable starts as null.
 			    oTable = null;
 
-				myResult = this.GetSchemaTable(out oTable);
+				myResult = GetSchemaTable(out oTable);
 				if (myResult.IsSuccess)
 				{
 					// Parent columns are appended only after this class's own schema table is
