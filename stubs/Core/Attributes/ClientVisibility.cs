@@ -27,6 +27,7 @@ namespace Welririx.Core.Attributes
       InternalWCF,
       NeverVisible,
       NoProperties,
+      OpenToClient,
       Private,
       Public,
       Restricted,
