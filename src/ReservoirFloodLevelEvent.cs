@@ -6,7 +6,6 @@ namespace Welririx.AssetManagement.Reservoir {
     using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Services.Client;
     
     /// <summary>
     /// Only the derived class is marked serializable; the base class relies on the deserialization

@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.Reservoir {
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Core.Services.Client;
     using Welririx.Core.Attributes;
     
   

@@ -30,7 +30,7 @@ namespace Welririx.AssetManagement.Reservoir
 					base.IsLoaded = false;
 					flag = true;
 				}
-				if (Component.IsEmptyValue(value))
+				if (Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					this._reservoirFloodLevelEventBaseData.SetNull("CODE");
 					this._reservoirFloodLevelEventBaseData.CODE = NullDefault.StringDefault;
@@ -121,7 +121,7 @@ namespace Welririx.AssetManagement.Reservoir
 						base.NotifyParent();
 						base.InternalOnPropertyChanged("CODE", this._reservoirFloodLevelEventBaseData.CODE);
 					}
-					if (Component.IsEmptyValue(value))
+					if (Welririx.Core.Business.Component.IsEmptyValue(value))
 					{
 						this._reservoirFloodLevelEventBaseData.SetNull("CODE");
 					}

@@ -23,7 +23,7 @@ namespace Welririx.AssetManagement.Reservoir {
         public IRSBServiceInspectionCollection ServiceInspections {
             get {
                 Welririx.Core.Business.IComponent obj = null;
-                Welririx.Core.Result result = this.GetChild("Welririx.AssetManagement.Reservoir.RSBServiceInspectionCollection", "ServiceInspections", out obj);
+                Welririx.Core.Result result = this.GetChild("Welririx.AssetManagement.Reservoir.RSBServiceInspectionCollection", "ServiceInspections", ref obj);
                 // Code 30 from GetChild is the only case where the collection's Asset gets set to
                 // this basin's COMPKEY; any other code returns obj as it came back, which may be
                 // null.

@@ -1,19 +1,14 @@
 using System;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.PluginHandling;
 using Welririx.Core.Attributes;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
-using Welririx.Foundation;
-using Welririx.Attachments;
 using Welririx.AssetManagement;
 
 
 namespace Welririx.AssetManagement.Reservoir {
 #region Base Class 
 
-    [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class ReservoirStorageBasinBase : 
 					Welririx.AssetManagement.SimpleAsset
 					, IReservoirStorageBasinBase

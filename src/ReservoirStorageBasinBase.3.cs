@@ -2,9 +2,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 using Welririx.Core.Data;
-using Welririx.Utility;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Reservoir

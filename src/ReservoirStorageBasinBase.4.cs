@@ -4,11 +4,7 @@ namespace Welririx.AssetManagement.Reservoir
 
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
-	using Welririx.Core.Security;
-	using Welririx.Core.Configuration;
 	using Welririx.Core.Business;
-	using Welririx.Core.DataAccess;
 
 	/// <summary>
 	///     The <b>ReservoirStorageBasinBase</b> class implements the <see cref="ReservoirStorageBasin"/>

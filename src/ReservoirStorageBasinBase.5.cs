@@ -34,7 +34,7 @@ namespace Welririx.AssetManagement.Reservoir
 
             // Own table layout is read first; parent asset columns are appended only if that
             // succeeded, so a failed read returns its result unchanged.
-            result = this.GetSchemaTable(out oTable);
+            result = GetSchemaTable(out oTable);
             if (result.IsSuccess)
                 result = this.AppendParentClassColumnsToSchema(ref oTable);
 

@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((DateTime?)value != _reservoirStorageBasinBaseData.ADDDTTM)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("ADDDTTM");
-							_reservoirStorageBasinBaseData.ADDDTTM = (DateTime?)value;
+							_reservoirStorageBasinBaseData.ADDDTTM = (DateTime)value;
 							InternalOnPropertyChanged("ADDDTTM", _reservoirStorageBasinBaseData.ADDDTTM);
 						}
 
@@ -105,7 +105,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((Int32?)value != _reservoirStorageBasinBaseData.ADDRKEY)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("ADDRKEY");
-							_reservoirStorageBasinBaseData.ADDRKEY = (Int32?)value;
+							_reservoirStorageBasinBaseData.ADDRKEY = (Int32)value;
 							InternalOnPropertyChanged("ADDRKEY", _reservoirStorageBasinBaseData.ADDRKEY);
 						}
 
@@ -235,7 +235,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((Int32?)value != _reservoirStorageBasinBaseData.BLDGFLOOR)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("BLDGFLOOR");
-							_reservoirStorageBasinBaseData.BLDGFLOOR = (Int32?)value;
+							_reservoirStorageBasinBaseData.BLDGFLOOR = (Int32)value;
 							InternalOnPropertyChanged("BLDGFLOOR", _reservoirStorageBasinBaseData.BLDGFLOOR);
 						}
 
@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((Int32?)value != _reservoirStorageBasinBaseData.BLDGROOM)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("BLDGROOM");
-							_reservoirStorageBasinBaseData.BLDGROOM = (Int32?)value;
+							_reservoirStorageBasinBaseData.BLDGROOM = (Int32)value;
 							InternalOnPropertyChanged("BLDGROOM", _reservoirStorageBasinBaseData.BLDGROOM);
 						}
 
@@ -287,7 +287,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((Int32?)value != _reservoirStorageBasinBaseData.BUDGETKEY)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("BUDGETKEY");
-							_reservoirStorageBasinBaseData.BUDGETKEY = (Int32?)value;
+							_reservoirStorageBasinBaseData.BUDGETKEY = (Int32)value;
 							InternalOnPropertyChanged("BUDGETKEY", _reservoirStorageBasinBaseData.BUDGETKEY);
 						}
 
@@ -320,7 +320,7 @@ namespace Welririx.AssetManagement.Reservoir
 							_reservoirStorageBasinBaseData.SetDirty("COMPKEY");
 							IsValid = false;
                     		IsLoaded = false;
-							_reservoirStorageBasinBaseData.COMPKEY = (Int32?)value;
+							_reservoirStorageBasinBaseData.COMPKEY = (Int32)value;
 							NotifyParent();
 							InternalOnPropertyChanged("COMPKEY", _reservoirStorageBasinBaseData.COMPKEY);
 						}
@@ -347,7 +347,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((Int32?)value != _reservoirStorageBasinBaseData.COMPLEXKEY)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("COMPLEXKEY");
-							_reservoirStorageBasinBaseData.COMPLEXKEY = (Int32?)value;
+							_reservoirStorageBasinBaseData.COMPLEXKEY = (Int32)value;
 							InternalOnPropertyChanged("COMPLEXKEY", _reservoirStorageBasinBaseData.COMPLEXKEY);
 						}
 
@@ -377,7 +377,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((double?)value != _reservoirStorageBasinBaseData.DEADSTCAP)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("DEADSTCAP");
-							_reservoirStorageBasinBaseData.DEADSTCAP = (double?)value;
+							_reservoirStorageBasinBaseData.DEADSTCAP = (double)value;
 							InternalOnPropertyChanged("DEADSTCAP", _reservoirStorageBasinBaseData.DEADSTCAP);
 						}
 
@@ -483,7 +483,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((DateTime?)value != _reservoirStorageBasinBaseData.EXPDATE)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("EXPDATE");
-							_reservoirStorageBasinBaseData.EXPDATE = (DateTime?)value;
+							_reservoirStorageBasinBaseData.EXPDATE = (DateTime)value;
 							InternalOnPropertyChanged("EXPDATE", _reservoirStorageBasinBaseData.EXPDATE);
 						}
 
@@ -509,7 +509,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((double?)value != _reservoirStorageBasinBaseData.FSUPLEVG)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("FSUPLEVG");
-							_reservoirStorageBasinBaseData.FSUPLEVG = (double?)value;
+							_reservoirStorageBasinBaseData.FSUPLEVG = (double)value;
 							InternalOnPropertyChanged("FSUPLEVG", _reservoirStorageBasinBaseData.FSUPLEVG);
 						}
 
@@ -561,7 +561,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((double?)value != _reservoirStorageBasinBaseData.FSUPLEVRL)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("FSUPLEVRL");
-							_reservoirStorageBasinBaseData.FSUPLEVRL = (double?)value;
+							_reservoirStorageBasinBaseData.FSUPLEVRL = (double)value;
 							InternalOnPropertyChanged("FSUPLEVRL", _reservoirStorageBasinBaseData.FSUPLEVRL);
 						}
 
@@ -613,7 +613,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((Int32?)value != _reservoirStorageBasinBaseData.GISSTATIC)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("GISSTATIC");
-							_reservoirStorageBasinBaseData.GISSTATIC = (Int32?)value;
+							_reservoirStorageBasinBaseData.GISSTATIC = (Int32)value;
 							InternalOnPropertyChanged("GISSTATIC", _reservoirStorageBasinBaseData.GISSTATIC);
 						}
 
@@ -639,7 +639,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((DateTime?)value != _reservoirStorageBasinBaseData.INSTDATE)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("INSTDATE");
-							_reservoirStorageBasinBaseData.INSTDATE = (DateTime?)value;
+							_reservoirStorageBasinBaseData.INSTDATE = (DateTime)value;
 							InternalOnPropertyChanged("INSTDATE", _reservoirStorageBasinBaseData.INSTDATE);
 						}
 
@@ -665,7 +665,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((double?)value != _reservoirStorageBasinBaseData.LIVESTCAP)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("LIVESTCAP");
-							_reservoirStorageBasinBaseData.LIVESTCAP = (double?)value;
+							_reservoirStorageBasinBaseData.LIVESTCAP = (double)value;
 							InternalOnPropertyChanged("LIVESTCAP", _reservoirStorageBasinBaseData.LIVESTCAP);
 						}
 
@@ -769,7 +769,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((double?)value != _reservoirStorageBasinBaseData.MINOPLEVG)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("MINOPLEVG");
-							_reservoirStorageBasinBaseData.MINOPLEVG = (double?)value;
+							_reservoirStorageBasinBaseData.MINOPLEVG = (double)value;
 							InternalOnPropertyChanged("MINOPLEVG", _reservoirStorageBasinBaseData.MINOPLEVG);
 						}
 
@@ -821,7 +821,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((double?)value != _reservoirStorageBasinBaseData.MINOPLEVRL)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("MINOPLEVRL");
-							_reservoirStorageBasinBaseData.MINOPLEVRL = (double?)value;
+							_reservoirStorageBasinBaseData.MINOPLEVRL = (double)value;
 							InternalOnPropertyChanged("MINOPLEVRL", _reservoirStorageBasinBaseData.MINOPLEVRL);
 						}
 
@@ -899,7 +899,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((DateTime?)value != _reservoirStorageBasinBaseData.MODDTTM)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("MODDTTM");
-							_reservoirStorageBasinBaseData.MODDTTM = (DateTime?)value;
+							_reservoirStorageBasinBaseData.MODDTTM = (DateTime)value;
 							InternalOnPropertyChanged("MODDTTM", _reservoirStorageBasinBaseData.MODDTTM);
 						}
 
@@ -951,7 +951,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((Int32?)value != _reservoirStorageBasinBaseData.POSITION)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("POSITION");
-							_reservoirStorageBasinBaseData.POSITION = (Int32?)value;
+							_reservoirStorageBasinBaseData.POSITION = (Int32)value;
 							InternalOnPropertyChanged("POSITION", _reservoirStorageBasinBaseData.POSITION);
 						}
 
@@ -977,7 +977,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((Int32?)value != _reservoirStorageBasinBaseData.PRCLKEY)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("PRCLKEY");
-							_reservoirStorageBasinBaseData.PRCLKEY = (Int32?)value;
+							_reservoirStorageBasinBaseData.PRCLKEY = (Int32)value;
 							InternalOnPropertyChanged("PRCLKEY", _reservoirStorageBasinBaseData.PRCLKEY);
 						}
 
@@ -1029,7 +1029,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((Int32?)value != _reservoirStorageBasinBaseData.SITEKEY)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("SITEKEY");
-							_reservoirStorageBasinBaseData.SITEKEY = (Int32?)value;
+							_reservoirStorageBasinBaseData.SITEKEY = (Int32)value;
 							InternalOnPropertyChanged("SITEKEY", _reservoirStorageBasinBaseData.SITEKEY);
 						}
 
@@ -1138,7 +1138,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((double?)value != _reservoirStorageBasinBaseData.SURFAREA)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("SURFAREA");
-							_reservoirStorageBasinBaseData.SURFAREA = (double?)value;
+							_reservoirStorageBasinBaseData.SURFAREA = (double)value;
 							InternalOnPropertyChanged("SURFAREA", _reservoirStorageBasinBaseData.SURFAREA);
 						}
 
@@ -1190,7 +1190,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((double?)value != _reservoirStorageBasinBaseData.TOTCAP)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("TOTCAP");
-							_reservoirStorageBasinBaseData.TOTCAP = (double?)value;
+							_reservoirStorageBasinBaseData.TOTCAP = (double)value;
 							InternalOnPropertyChanged("TOTCAP", _reservoirStorageBasinBaseData.TOTCAP);
 						}
 
@@ -1336,7 +1336,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((Int32?)value != _reservoirStorageBasinBaseData.USGAREAKEY)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("USGAREAKEY");
-							_reservoirStorageBasinBaseData.USGAREAKEY = (Int32?)value;
+							_reservoirStorageBasinBaseData.USGAREAKEY = (Int32)value;
 							InternalOnPropertyChanged("USGAREAKEY", _reservoirStorageBasinBaseData.USGAREAKEY);
 						}
 
@@ -1362,7 +1362,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((double?)value != _reservoirStorageBasinBaseData.XCOORD)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("XCOORD");
-							_reservoirStorageBasinBaseData.XCOORD = (double?)value;
+							_reservoirStorageBasinBaseData.XCOORD = (double)value;
 							InternalOnPropertyChanged("XCOORD", _reservoirStorageBasinBaseData.XCOORD);
 						}
 
@@ -1388,7 +1388,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((double?)value != _reservoirStorageBasinBaseData.YCOORD)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("YCOORD");
-							_reservoirStorageBasinBaseData.YCOORD = (double?)value;
+							_reservoirStorageBasinBaseData.YCOORD = (double)value;
 							InternalOnPropertyChanged("YCOORD", _reservoirStorageBasinBaseData.YCOORD);
 						}
 
@@ -1414,7 +1414,7 @@ namespace Welririx.AssetManagement.Reservoir
 						if ((double?)value != _reservoirStorageBasinBaseData.ZCOORD)
 						{
 							_reservoirStorageBasinBaseData.SetDirty("ZCOORD");
-							_reservoirStorageBasinBaseData.ZCOORD = (double?)value;
+							_reservoirStorageBasinBaseData.ZCOORD = (double)value;
 							InternalOnPropertyChanged("ZCOORD", _reservoirStorageBasinBaseData.ZCOORD);
 						}
 

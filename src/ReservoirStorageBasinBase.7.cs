@@ -5,7 +5,6 @@ using Welririx.AssetManagement;
 using Welririx.AssetManagement.Reservoir;
 
 namespace Welririx.AssetManagement.Reservoir {    
-    [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class ReservoirStorageBasinBase : Welririx.AssetManagement.SimpleAsset, IReservoirStorageBasinBase {
 
         /// <summary>

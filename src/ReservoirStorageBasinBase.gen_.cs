@@ -1,10 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Scripts;
 
 using Welririx.Resources;
 using Welririx.AssetManagement;

@@ -3,13 +3,9 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Resources;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.SQLExtensions;
-using Welririx.AssetManagement.Attachments;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -279,7 +279,7 @@ namespace Welririx.AssetManagement.Reservoir
       Welririx.Core.Result rResult = Welririx.Core.Result.Success;
       rResult = base.CheckAllRequired();
 
-      if( IsNull("DRAINKEY") && this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Delete  ) 
+      if( IsNull("DRAINKEY") && this.ComponentStatus != ComponentProcessStatus.Insert  ) 
       { 
         rResult = rResult.Add(new Result(2084002, ResultSeverity.Error, 
           LoadLocalString("Component_ErrorRequired", new string [] { "DrainKey", "ReservoirStorageBasinDrainage"})));            

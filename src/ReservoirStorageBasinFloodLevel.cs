@@ -5,10 +5,7 @@ namespace Welririx.AssetManagement.Reservoir
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.BulkMaintenance;
     using Welririx.Core.Data;
-    using Welririx.Core.Search;
-    using Welririx.Core.Security;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     

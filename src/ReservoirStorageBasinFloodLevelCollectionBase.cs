@@ -5,7 +5,6 @@ namespace Welririx.AssetManagement.Reservoir
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.BulkMaintenance;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
     using System.Runtime.Serialization;

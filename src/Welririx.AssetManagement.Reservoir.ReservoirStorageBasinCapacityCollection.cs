@@ -8,9 +8,7 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Query;
 	using Welririx.Core.Attributes;
-	using Welririx.AssetManagement.Business.Overridable.Generated;
 
 	#region Reservoir Storage - Basin Capacity Collection
 

@@ -9,9 +9,7 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Query;
 	using Welririx.Core.Attributes;
-	using Welririx.AssetManagement.Business.Overridable.Generated;
 
 	#region Reservoir Storage - Basin Capacity Collection
 
@@ -19,7 +17,7 @@ namespace Welririx.AssetManagement.Reservoir
 	/// Business component collection Reservoir Storage - Basin Capacity Collection.
 	/// </summary>
 	[GeneratedCode("Business Component Generator Rev 8.4.0.0", "8.4.0.0")]
-	public class ReservoirStorageBasinCapacityCollectionBase : ComponentCollection, IReservoirStorageBasinCapacityCollectionBase
+	public class ReservoirStorageBasinCapacityCollectionBase : Welririx.Core.Business.ComponentCollection, IReservoirStorageBasinCapacityCollectionBase
 	{
 		#region Constructors
 
