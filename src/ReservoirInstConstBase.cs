@@ -5,12 +5,9 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Diagnostics;
-using Welririx.ComponentValidation;
 
 
 
@@ -62,7 +59,7 @@ public abstract class ReservoirInstConstBase : LinkComponent, IReservoirInstCons
         get
         {
                 Result result = null;
-                IComponent child = null;
+                Welririx.Core.Business.IComponent child = null;
                 
 		if (_reservoirInstConstBaseData.COMPKEY == NullDefault.IntDefault)
 		{
@@ -123,7 +120,7 @@ public abstract class ReservoirInstConstBase : LinkComponent, IReservoirInstCons
         get
         {
                 Result result = null;
-                IComponent child = null;
+                Welririx.Core.Business.IComponent child = null;
                 
 		if (_reservoirInstConstBaseData.CONSTTYPE == NullDefault.StringDefault)
 		{
@@ -203,7 +200,7 @@ public abstract class ReservoirInstConstBase : LinkComponent, IReservoirInstCons
                 
             }
             
-            if (Component.IsEmptyValue(value))
+            if (Welririx.Core.Business.Component.IsEmptyValue(value))
             {
                 _reservoirInstConstBaseData.SetNull("CONSTVAL");
                 _reservoirInstConstBaseData.CONSTVAL = NullDefault.DoubleDefault;
@@ -536,7 +533,7 @@ public abstract class ReservoirInstConstBase : LinkComponent, IReservoirInstCons
                         _reservoirInstConstBaseData.ADDBY = (string)value;
                         InternalOnPropertyChanged("ADDBY", _reservoirInstConstBaseData.ADDBY);
                     }                
-                    if (Component.IsEmptyValue(value))
+                    if (Welririx.Core.Business.Component.IsEmptyValue(value))
                     {
                         _reservoirInstConstBaseData.SetNull("ADDBY");
                         break;
@@ -567,7 +564,7 @@ public abstract class ReservoirInstConstBase : LinkComponent, IReservoirInstCons
                         _reservoirInstConstBaseData.ADDDTTM = (DateTime)value;
                         InternalOnPropertyChanged("ADDDTTM", _reservoirInstConstBaseData.ADDDTTM);
                     }                
-                    if (Component.IsEmptyValue(value))
+                    if (Welririx.Core.Business.Component.IsEmptyValue(value))
                     {
                         _reservoirInstConstBaseData.SetNull("ADDDTTM");
                         break;
@@ -599,7 +596,7 @@ public abstract class ReservoirInstConstBase : LinkComponent, IReservoirInstCons
                         NotifyParent();
                         InternalOnPropertyChanged("COMPKEY", _reservoirInstConstBaseData.COMPKEY);
                     }                
-                    if (Component.IsEmptyValue(value))
+                    if (Welririx.Core.Business.Component.IsEmptyValue(value))
                     {
                         _reservoirInstConstBaseData.SetNull("COMPKEY");
                         break;
@@ -631,7 +628,7 @@ public abstract class ReservoirInstConstBase : LinkComponent, IReservoirInstCons
                         NotifyParent();
                         InternalOnPropertyChanged("CONSTTYPE", _reservoirInstConstBaseData.CONSTTYPE);
                     }                
-                    if (Component.IsEmptyValue(value))
+                    if (Welririx.Core.Business.Component.IsEmptyValue(value))
                     {
                         _reservoirInstConstBaseData.SetNull("CONSTTYPE");
                         break;
@@ -662,7 +659,7 @@ public abstract class ReservoirInstConstBase : LinkComponent, IReservoirInstCons
                         _reservoirInstConstBaseData.CONSTVAL = (Double)value;
                         InternalOnPropertyChanged("CONSTVAL", _reservoirInstConstBaseData.CONSTVAL);
                     }                
-                    if (Component.IsEmptyValue(value))
+                    if (Welririx.Core.Business.Component.IsEmptyValue(value))
                     {
                         _reservoirInstConstBaseData.SetNull("CONSTVAL");
                         break;
@@ -693,7 +690,7 @@ public abstract class ReservoirInstConstBase : LinkComponent, IReservoirInstCons
                         _reservoirInstConstBaseData.MODBY = (string)value;
                         InternalOnPropertyChanged("MODBY", _reservoirInstConstBaseData.MODBY);
                     }                
-                    if (Component.IsEmptyValue(value))
+                    if (Welririx.Core.Business.Component.IsEmptyValue(value))
                     {
                         _reservoirInstConstBaseData.SetNull("MODBY");
                         break;
@@ -724,7 +721,7 @@ public abstract class ReservoirInstConstBase : LinkComponent, IReservoirInstCons
                         _reservoirInstConstBaseData.MODDTTM = (DateTime)value;
                         InternalOnPropertyChanged("MODDTTM", _reservoirInstConstBaseData.MODDTTM);
                     }                
-                    if (Component.IsEmptyValue(value))
+                    if (Welririx.Core.Business.Component.IsEmptyValue(value))
                     {
                         _reservoirInstConstBaseData.SetNull("MODDTTM");
                         break;

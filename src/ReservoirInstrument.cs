@@ -2,15 +2,9 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.UserInterface;
-using Welririx.Core.Runtime;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Persistence;
-using Welririx.Core.Persistence.Criteria;
 using Welririx.AssetManagement;
 using Welririx.Property;
-using Welririx.Land;
 using System.Xml.Schema;
 using System.Security.Cryptography;
 

@@ -2,11 +2,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Server;
 using Welririx.AssetManagement.Reservoir;
-using Welririx.Core.Cache;
 using Welririx.Resources;
-using Welririx.Resources.Server;
 namespace Welririx.AssetManagement.Reservoir {
     public abstract partial class ReservoirInstrumentBase : Welririx.AssetManagement.EquipmentAsset, IReservoirInstrumentBase {
         

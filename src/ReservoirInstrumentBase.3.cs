@@ -417,7 +417,7 @@ namespace Welririx.AssetManagement.Reservoir {
         }
         // The final argument asks GetChild to create or resolve the component. The getter
         // therefore returns a component even for an unset key, unless GetChild returns null.
-        result = GetChild("Welririx.AssetManagement.Reservoir.ReservoirInstrumentType", "UnitType", out component, true);
+        result = GetChild("Welririx.AssetManagement.Reservoir.ReservoirInstrumentType", "UnitType", ref component, true);
         // When the result code is 30, the component takes its Code from the stored key. Otherwise
         // the stored key takes the component's Code and raises a change notification. This keeps
         // the key column and the child in step in both directions.

@@ -5,15 +5,7 @@ using System.Xml.Serialization;
 using System.Security.Permissions;
 
 using Welririx.Core;
-using Welririx.Core.DataAccess;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
-using Welririx.Core.Exception;
-using Welririx.CLI;
-using Welririx.CLI.Business;
-using Welririx.Core.DDD;
-using Welririx.Core.DDD.CL;
-using Welririx.Core.DDD.BO;
 
 using Welririx.AssetManagement;
 

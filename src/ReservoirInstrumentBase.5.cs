@@ -2,8 +2,6 @@ namespace Welririx.AssetManagement.Reservoir
 {
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Connection;
-    using Welririx.Core.Business.WorkflowIntegration;
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using System.Web;

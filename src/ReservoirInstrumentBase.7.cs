@@ -1,13 +1,11 @@
 namespace Welririx.AssetManagement.Reservoir {
   using Welririx.Core;
   using Welririx.Core.Business;
-  using Welririx.Core.Business.Extensions;
   using Welririx.Core.Data;
   using Welririx.AssetManagement;
 
   ///<summary>Reservoir Instrument Base.</summary>
-  [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-  public abstract class ReservoirInstrumentBase : EquipmentAsset, IReservoirInstrumentBase {
+  public abstract partial class ReservoirInstrumentBase : EquipmentAsset, IReservoirInstrumentBase {
     ///<summary>Returns the name of the table for child objects of the given type; this type has none.</summary>
     public static string GetTableNameOfChildCollection(string sFKCommonID) {
       return null;

@@ -3,15 +3,8 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.DataAccess;
-using Welririx.Logging;
-using Welririx.Core.Resources;
-using Welririx.ReportService;
 using Welririx.Core.Data;
 using Welririx.AssetManagement;
-using Welririx.Security.Authentication;
-using Welririx.Security.Authorization;
-using Welririx.CSharp.Common;
 
 using System.CodeDom.Compiler;
 

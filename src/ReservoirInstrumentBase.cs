@@ -5,7 +5,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System.CodeDom.Compiler;
 #region Using directives
-
+using Welririx.Core;
 
 #endregion
 
@@ -219,7 +219,7 @@ namespace Welririx.AssetManagement.Reservoir
 				// NULL FK object in DB
 				if (Res[0].Code == (long)FrameworkResultCode.Database_Foreign_Key_Reference)
 				{
-					((IComponentCode)(Welririx.Resources.IBudgetNumber)RetComponent).Code = _reservoirInstrumentBaseData.BUDGETKEY.ToString();
+					((Welririx.Resources.IBudgetNumberBase)(Welririx.Resources.IBudgetNumber)RetComponent).BudgetNumberKey = _reservoirInstrumentBaseData.BUDGETKEY;
 				} 
 				else if(RetComponent != null)
 				{
@@ -356,7 +356,7 @@ namespace Welririx.AssetManagement.Reservoir
 				// NULL FK object in DB
 				if (Res[0].Code == (long)FrameworkResultCode.Database_Foreign_Key_Reference)
 				{
-					((IComponentCode)(Welririx.AssetManagement.Building.IBuildingFloor)RetComponent).Code = _reservoirInstrumentBaseData.BLDGFLOOR.ToString();
+					((Welririx.AssetManagement.Building.IBuildingFloorBase)(Welririx.AssetManagement.Building.IBuildingFloor)RetComponent).FloorDetailKey = _reservoirInstrumentBaseData.BLDGFLOOR;
 				} 
 				else if(RetComponent != null)
 				{
@@ -438,7 +438,7 @@ namespace Welririx.AssetManagement.Reservoir
 				// NULL FK object in DB
 				if (Res[0].Code == (long)FrameworkResultCode.Database_Foreign_Key_Reference)
 				{
-					((IComponentCode)(Welririx.AssetManagement.Building.IBuildingRoom)RetComponent).Code = _reservoirInstrumentBaseData.BLDGROOM.ToString();
+					((Welririx.AssetManagement.Building.IBuildingRoomBase)(Welririx.AssetManagement.Building.IBuildingRoom)RetComponent).RoomDetailKey = _reservoirInstrumentBaseData.BLDGROOM;
 				} 
 				else if(RetComponent != null)
 				{
