@@ -160,6 +160,7 @@ namespace Reservoir.Tests
       IReservoirInstrument removed = Load( instrument.AssetKey );
       Assert.Equal( NullDefault.DateTimeDefault, removed.InstalledDate );
       Assert.Equal( 1, removed.Address.AddressKey );
+      Assert.Equal( " ", removed.Area.Code );
       Assert.Empty( Table( "SELECT * FROM COMPADDR" ) );
       Assert.Empty( Table( "SELECT * FROM ASSETGROUPITEM" ) );
       Assert.Equal( new[] { $"COMPKEY={key} REMDATE=2024-06-01 00:00:00" }, Table( "SELECT COMPKEY, REMDATE FROM LOCHIST" ) );

@@ -224,6 +224,41 @@ namespace Welririx.Core.Business
       if ( Parent != null )
       {
         Parent.IsValid = false;
+        Parent.TakeChildKey( this );
+      }
+    }
+
+    /// <summary>
+    /// Writes a child's new key into the column that refers to it: the column whose CommonID is the
+    /// name the child is kept under. The column becomes dirty, so the next update stores it.
+    /// </summary>
+    private void TakeChildKey( Component child )
+    {
+      string role = _children.FirstOrDefault( c => ReferenceEquals( c.Value, child ) ).Key;
+      if ( role == null || child.KeyColumns.Count != 1 || !GetTheSchemaTable( out SchemaTable table ).IsSuccess || table == null )
+      {
+        return;
+      }
+      SchemaColumn column = table.ColumnByCommonID( role );
+      IComponentData store = UnderlyingDataStore;
+      if ( column == null || !DataStoreColumns.Of( store ).TryGetValue( column.Name, out MemberInfo member ) )
+      {
+        return;
+      }
+      object key = child.GetDataValue( child.KeyColumns[0].Column );
+      if ( key == null || !DataStoreColumns.TypeOf( member ).IsInstanceOfType( key ) || Equals( key, DataStoreColumns.Get( store, member ) ) )
+      {
+        return;
+      }
+      DataStoreColumns.Set( store, member, key );
+      store.SetDirty( column.Name );
+      if ( IsEmptyValue( key ) )
+      {
+        store.SetNull( column.Name );
+      }
+      else
+      {
+        store.SetNotNull( column.Name );
       }
     }
 
