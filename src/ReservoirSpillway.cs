@@ -31,7 +31,7 @@ namespace Welririx.AssetManagement.Reservoir
         public IRSPLServiceInspectionCollection ServiceInspections {
             get {
                 IComponent child = null;
-                Welririx.Core.Result result = this.GetChild("Welririx.AssetManagement.Reservoir.RSPLServiceInspectionCollection", "ServiceInspections", out child);
+                Welririx.Core.Result result = this.GetChild("Welririx.AssetManagement.Reservoir.RSPLServiceInspectionCollection", "ServiceInspections", ref child);
                 // Code 30 from GetChild marks a newly created child; only then is the collection
                 // bound to this spillway's COMPKEY, so an already cached collection keeps its
                 // existing binding.

@@ -3,24 +3,10 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Context;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Core.Validation;
-using Welririx.Core.SecurityManager;
-using Welririx.Core.Utility.ExceptionManager;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Resources;
-using Welririx.AssetManagement.Planning;
-using Welririx.AssetManagement.Operations;
-using Welririx.AssetManagement.Finance;
-using Welririx.AssetManagement.CrossRef;
-using Welririx.AssetManagement.Property;
-using Welririx.AssetManagement.Forecast;
-using Welririx.AssetManagement.ProblemReporting;
 
-using Welririx.AssetManagement.Reservoir.Lookups;
 
 
 namespace Welririx.AssetManagement.Reservoir

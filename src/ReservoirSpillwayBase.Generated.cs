@@ -19,7 +19,7 @@ namespace Welririx.AssetManagement.Reservoir {
             m_sTableName = "COMPRSPL";
             this.KeyColumns.Add(new Welririx.Core.Data.DBRef(m_sTableName, "COMPKEY"));
             this.IDColumns.Add(new Welririx.Core.Data.DBRef(m_sTableName, "UNITID"));
-            base.SetDefaultValues();
+            this.SetDefaultValues();
         }
         
         /// <summary>
@@ -30,7 +30,7 @@ namespace Welririx.AssetManagement.Reservoir {
             m_sTableName = "COMPRSPL";
             this.KeyColumns.Add(new Welririx.Core.Data.DBRef(m_sTableName, "COMPKEY"));
             this.IDColumns.Add(new Welririx.Core.Data.DBRef(m_sTableName, "UNITID"));
-            base.SetDefaultValues();
+            this.SetDefaultValues();
         }
         #endregion
         

@@ -4,19 +4,7 @@ namespace Welririx.AssetManagement.Reservoir
     using System.Diagnostics.CodeAnalysis;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.StateMgmt;
-    using Welririx.Core.Logging;
-    using Welririx.Core.Reflection;
     using Welririx.Core.Data;
-    using Welririx.Core.Utility;
-    using Welririx.Core.Globalization;
-    using Welririx.Core.Validation;
-    using Welririx.Core.BusinessExtensions;
-    using Welririx.Core.Cache;
-    using Welririx.Core.Cache.Configuration;
-    using Welririx.Core.Cache.Implementation;
-    using Welririx.Core.Cache.CacheEqualityComparer;
-    using Welririx.Core.LocalizationExtensions;
     using Welririx.AssetManagement;
     
     

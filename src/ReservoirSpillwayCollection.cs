@@ -1,11 +1,9 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Data.SqlClient;
 using Welririx.AssetManagement.Reservoir;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement;
 using System.Xml.Serialization;
-using Welririx.Core.Data.Queries;
 
 namespace Welririx.AssetManagement.Reservoir {
     /// <summary>

@@ -4,17 +4,11 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-using Welririx.Foundation;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Events;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Brokers;
-using Welririx.Core.Data.OQL;
-using Welririx.Core.Data.Versioning;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Broker;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Reservoir;
 

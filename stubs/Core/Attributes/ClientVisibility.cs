@@ -10,7 +10,9 @@ namespace Welririx.Core.Attributes
     {
       None = 0,
       BaseClientAccess,
+      ClientGenerated,
       ClientOnly,
+      ClientVisible,
       ComponentMethodOnly,
       Data,
       DataTransport,
