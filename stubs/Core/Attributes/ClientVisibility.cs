@@ -14,6 +14,7 @@ namespace Welririx.Core.Attributes
       ClientGenerated,
       ClientOnly,
       ClientSystem,
+      ClientVisible,
       ComponentMethodOnly,
       Data,
       DataTransport,

@@ -29,12 +29,13 @@ namespace Welririx.Core.Data
     Null = 1L << 15,
     PublicView = 1L << 16,
     Record = 1L << 17,
-    Search = 1L << 18,
-    Standard = 1L << 19,
-    StandardTable = 1L << 20,
-    System = 1L << 21,
-    Table = 1L << 22,
-    Typed_Table = 1L << 23,
+    Regular = 1L << 18,
+    Search = 1L << 19,
+    Standard = 1L << 20,
+    StandardTable = 1L << 21,
+    System = 1L << 22,
+    Table = 1L << 23,
+    Typed_Table = 1L << 24,
   }
 
   /// <summary>A table: its columns, primary key and CommonIDs.</summary>
