@@ -38,6 +38,8 @@ namespace Welririx.Core
     Fatal,
     FATAL,
     FatalError,
+    FATAL_ERROR,
+    Error_Level_1,
   }
 
   /// <summary>One entry of a result: code, severity, and a message or an exception.</summary>
@@ -163,7 +165,7 @@ namespace Welririx.Core
   }
 
   /// <summary>Result codes that the platform reports.</summary>
-  public static class ResultCode
+  public static partial class ResultCode
   {
     public const long Success = 0;
     public const long NoDataFound = 100;

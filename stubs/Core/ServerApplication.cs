@@ -11,11 +11,11 @@ namespace Welririx.Core
 {
   /// <summary>The user a component works for.</summary>
   [Serializable]
-  public class UserInfo
+  public partial class UserInfo
   {
   }
 
-  public static class ServerApplication
+  public static partial class ServerApplication
   {
     private static readonly Dictionary<string, Type> s_types = new Dictionary<string, Type>();
 

@@ -75,7 +75,7 @@ namespace Welririx.Core.Business
   }
 
   [Serializable]
-  public abstract class Component : IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
+  public abstract partial class Component : IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager
   {
     /// <summary>The table this component is stored in.</summary>
     protected string m_sTableName;

@@ -5,8 +5,17 @@ using System.Runtime.Serialization;
 
 namespace Welririx.Core.Business
 {
+  /// <summary>A component that links rows of two tables.</summary>
+  public interface ILinkComponent : IComponent
+  {
+  }
+
+  public interface ILinkComponentCollection : IComponentCollection
+  {
+  }
+
   [Serializable]
-  public abstract class LinkComponent : Component
+  public abstract class LinkComponent : Component, ILinkComponent
   {
     protected LinkComponent()
     {
@@ -19,7 +28,7 @@ namespace Welririx.Core.Business
   }
 
   [Serializable]
-  public abstract class LinkComponentCollection : ComponentCollection
+  public abstract class LinkComponentCollection : ComponentCollection, ILinkComponentCollection
   {
     protected LinkComponentCollection()
     {

@@ -136,7 +136,7 @@ namespace Welririx.Core.Data
 
   /// <summary>A foreign-key relation between two tables.</summary>
   [Serializable]
-  public class CRelation
+  public partial class CRelation
   {
     public string Name { get; set; }
     public string FromProdFamAndTable { get; set; }
