@@ -1,5 +1,6 @@
 // Stand-in for the neighbouring module Welririx.Resources (budget numbers), as far as the reservoir module uses them:
-// a small component of its own on the same database, table BUDGETNUMBER.
+// a small component of its own on the same database, table BUDGETNUMBER; its null record (key 1) stands
+// for "none".
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -19,15 +20,15 @@ namespace Welririx.Resources
 
   /// <summary>A row of BUDGETNUMBER.</summary>
   [Serializable]
-  public class BudgetNumber : Component, IBudgetNumber
+  public class BudgetNumber : RowComponent, IBudgetNumber
   {
-    private readonly BudgetNumberBaseData _budgetNumberBaseData = new BudgetNumberBaseData();
+    private readonly BudgetNumberData _data = new BudgetNumberData();
 
     public BudgetNumber()
     {
       m_sTableName = "BUDGETNUMBER";
       KeyColumns.Add( new DBRef( m_sTableName, "BUDGETNUMBERKEY" ) );
-      SetDefaultValues();
+      _data.Clear();
     }
 
     public BudgetNumber( SerializationInfo info, StreamingContext context )
@@ -35,90 +36,30 @@ namespace Welririx.Resources
     {
       m_sTableName = "BUDGETNUMBER";
       KeyColumns.Add( new DBRef( m_sTableName, "BUDGETNUMBERKEY" ) );
-      SetDefaultValues();
+      _data.Clear();
     }
 
-    public override IComponentData UnderlyingDataStore => _budgetNumberBaseData;
+    public override IComponentData UnderlyingDataStore => _data;
 
     /// <summary>Column BUDGETNUMBERKEY.</summary>
     public virtual int BudgetNumberKey
     {
-      get
-      {
-        return _budgetNumberBaseData.BUDGETNUMBERKEY;
-      }
+      get { return _data.BUDGETNUMBERKEY; }
       set { SetDataValue( "BUDGETNUMBERKEY", value ); }
-    }
-
-    public override void SetDefaultValues()
-    {
-      _budgetNumberBaseData.BUDGETNUMBERKEY = NullDefault.IntDefault;
-      base.SetDefaultValues();
-    }
-
-    public override Result SetDataValue( string name, object value )
-    {
-      switch ( name.ToUpperInvariant() )
-      {
-        case "BUDGETNUMBERKEY":
-          if ( !( value is int ) )
-          {
-            return new Result( 28011L, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
-          }
-          if ( (int)value != _budgetNumberBaseData.BUDGETNUMBERKEY )
-          {
-            _budgetNumberBaseData.SetDirty( "BUDGETNUMBERKEY" );
-            _budgetNumberBaseData.BUDGETNUMBERKEY = (int)value;
-            IsLoaded = false;
-            InternalOnPropertyChanged( "BUDGETNUMBERKEY", value );
-          }
-          if ( IsEmptyValue( value ) )
-          {
-            _budgetNumberBaseData.SetNull( "BUDGETNUMBERKEY" );
-          }
-          else
-          {
-            _budgetNumberBaseData.SetNotNull( "BUDGETNUMBERKEY" );
-          }
-          return Result.Success;
-        default:
-          return base.SetDataValue( name, value );
-      }
     }
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "BUDGETNUMBER", CommonID = "BudgetNumber", ProductFamily = "Resources", HasNullRec = true, Moniker = "Welririx.Resources.BudgetNumber" };
-      oTable.Columns.Add( "BUDGETNUMBERKEY", new SchemaColumn { Name = "BUDGETNUMBERKEY", CommonID = "BudgetNumberKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
-      oTable.PrimaryKeyColl.Add( "BUDGETNUMBERKEY" );
+      oTable = StandInSchema.Table( "BUDGETNUMBER", "Resources", "BudgetNumber", "Welririx.Resources.BudgetNumber", true, "BUDGETNUMBERKEY:BudgetNumberKey:I" );
       return Result.Success;
     }
 
     protected override Result GetTheSchemaTable( out SchemaTable oTable ) => GetSchemaTable( out oTable );
 
-    /// <summary>The columns of a row of BUDGETNUMBER.</summary>
     [Serializable]
-    public class BudgetNumberBaseData : ComponentData<BudgetNumberBaseData>
+    public class BudgetNumberData : RowData<BudgetNumberData>
     {
       public int BUDGETNUMBERKEY;
-
-      public BudgetNumberBaseData() : base( 1 )
-      {
-      }
-
-      public override int GetColumnIndex( string name )
-      {
-        switch ( name.ToUpperInvariant() )
-        {
-          case "BUDGETNUMBERKEY": return 0;
-          default: return -1;
-        }
-      }
-
-      protected override void Copy( BudgetNumberBaseData from, BudgetNumberBaseData to )
-      {
-        to.BUDGETNUMBERKEY = from.BUDGETNUMBERKEY;
-      }
     }
   }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the neighbouring module Welririx.AssetManagement.Building (building floors), as far as the reservoir module uses them:
-// a small component of its own on the same database, table BLDGFLOR.
+// a small component of its own on the same database, table BLDGFLOR; its null record (key 1) stands
+// for "none".
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -19,15 +20,15 @@ namespace Welririx.AssetManagement.Building
 
   /// <summary>A row of BLDGFLOR.</summary>
   [Serializable]
-  public class BuildingFloor : Component, IBuildingFloor
+  public class BuildingFloor : RowComponent, IBuildingFloor
   {
-    private readonly BuildingFloorBaseData _buildingFloorBaseData = new BuildingFloorBaseData();
+    private readonly BuildingFloorData _data = new BuildingFloorData();
 
     public BuildingFloor()
     {
       m_sTableName = "BLDGFLOR";
       KeyColumns.Add( new DBRef( m_sTableName, "BLDGDTLKEY" ) );
-      SetDefaultValues();
+      _data.Clear();
     }
 
     public BuildingFloor( SerializationInfo info, StreamingContext context )
@@ -35,90 +36,30 @@ namespace Welririx.AssetManagement.Building
     {
       m_sTableName = "BLDGFLOR";
       KeyColumns.Add( new DBRef( m_sTableName, "BLDGDTLKEY" ) );
-      SetDefaultValues();
+      _data.Clear();
     }
 
-    public override IComponentData UnderlyingDataStore => _buildingFloorBaseData;
+    public override IComponentData UnderlyingDataStore => _data;
 
     /// <summary>Column BLDGDTLKEY.</summary>
     public virtual int FloorDetailKey
     {
-      get
-      {
-        return _buildingFloorBaseData.BLDGDTLKEY;
-      }
+      get { return _data.BLDGDTLKEY; }
       set { SetDataValue( "BLDGDTLKEY", value ); }
-    }
-
-    public override void SetDefaultValues()
-    {
-      _buildingFloorBaseData.BLDGDTLKEY = NullDefault.IntDefault;
-      base.SetDefaultValues();
-    }
-
-    public override Result SetDataValue( string name, object value )
-    {
-      switch ( name.ToUpperInvariant() )
-      {
-        case "BLDGDTLKEY":
-          if ( !( value is int ) )
-          {
-            return new Result( 28011L, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
-          }
-          if ( (int)value != _buildingFloorBaseData.BLDGDTLKEY )
-          {
-            _buildingFloorBaseData.SetDirty( "BLDGDTLKEY" );
-            _buildingFloorBaseData.BLDGDTLKEY = (int)value;
-            IsLoaded = false;
-            InternalOnPropertyChanged( "BLDGDTLKEY", value );
-          }
-          if ( IsEmptyValue( value ) )
-          {
-            _buildingFloorBaseData.SetNull( "BLDGDTLKEY" );
-          }
-          else
-          {
-            _buildingFloorBaseData.SetNotNull( "BLDGDTLKEY" );
-          }
-          return Result.Success;
-        default:
-          return base.SetDataValue( name, value );
-      }
     }
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "BLDGFLOR", CommonID = "AssetManagement.Building.BuildingFloor", ProductFamily = "AssetManagement.Building", HasNullRec = true, Moniker = "Welririx.AssetManagement.Building.BuildingFloor" };
-      oTable.Columns.Add( "BLDGDTLKEY", new SchemaColumn { Name = "BLDGDTLKEY", CommonID = "FloorDetailKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
-      oTable.PrimaryKeyColl.Add( "BLDGDTLKEY" );
+      oTable = StandInSchema.Table( "BLDGFLOR", "AssetManagement.Building", "AssetManagement.Building.BuildingFloor", "Welririx.AssetManagement.Building.BuildingFloor", true, "BLDGDTLKEY:FloorDetailKey:I" );
       return Result.Success;
     }
 
     protected override Result GetTheSchemaTable( out SchemaTable oTable ) => GetSchemaTable( out oTable );
 
-    /// <summary>The columns of a row of BLDGFLOR.</summary>
     [Serializable]
-    public class BuildingFloorBaseData : ComponentData<BuildingFloorBaseData>
+    public class BuildingFloorData : RowData<BuildingFloorData>
     {
       public int BLDGDTLKEY;
-
-      public BuildingFloorBaseData() : base( 1 )
-      {
-      }
-
-      public override int GetColumnIndex( string name )
-      {
-        switch ( name.ToUpperInvariant() )
-        {
-          case "BLDGDTLKEY": return 0;
-          default: return -1;
-        }
-      }
-
-      protected override void Copy( BuildingFloorBaseData from, BuildingFloorBaseData to )
-      {
-        to.BLDGDTLKEY = from.BLDGDTLKEY;
-      }
     }
   }
 }

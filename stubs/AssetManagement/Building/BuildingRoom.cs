@@ -1,5 +1,6 @@
 // Stand-in for the neighbouring module Welririx.AssetManagement.Building (building rooms), as far as the reservoir module uses them:
-// a small component of its own on the same database, table BLDGROOM.
+// a small component of its own on the same database, table BLDGROOM; its null record (key 1) stands
+// for "none".
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -19,15 +20,15 @@ namespace Welririx.AssetManagement.Building
 
   /// <summary>A row of BLDGROOM.</summary>
   [Serializable]
-  public class BuildingRoom : Component, IBuildingRoom
+  public class BuildingRoom : RowComponent, IBuildingRoom
   {
-    private readonly BuildingRoomBaseData _buildingRoomBaseData = new BuildingRoomBaseData();
+    private readonly BuildingRoomData _data = new BuildingRoomData();
 
     public BuildingRoom()
     {
       m_sTableName = "BLDGROOM";
       KeyColumns.Add( new DBRef( m_sTableName, "BLDGDTLKEY" ) );
-      SetDefaultValues();
+      _data.Clear();
     }
 
     public BuildingRoom( SerializationInfo info, StreamingContext context )
@@ -35,90 +36,30 @@ namespace Welririx.AssetManagement.Building
     {
       m_sTableName = "BLDGROOM";
       KeyColumns.Add( new DBRef( m_sTableName, "BLDGDTLKEY" ) );
-      SetDefaultValues();
+      _data.Clear();
     }
 
-    public override IComponentData UnderlyingDataStore => _buildingRoomBaseData;
+    public override IComponentData UnderlyingDataStore => _data;
 
     /// <summary>Column BLDGDTLKEY.</summary>
     public virtual int RoomDetailKey
     {
-      get
-      {
-        return _buildingRoomBaseData.BLDGDTLKEY;
-      }
+      get { return _data.BLDGDTLKEY; }
       set { SetDataValue( "BLDGDTLKEY", value ); }
-    }
-
-    public override void SetDefaultValues()
-    {
-      _buildingRoomBaseData.BLDGDTLKEY = NullDefault.IntDefault;
-      base.SetDefaultValues();
-    }
-
-    public override Result SetDataValue( string name, object value )
-    {
-      switch ( name.ToUpperInvariant() )
-      {
-        case "BLDGDTLKEY":
-          if ( !( value is int ) )
-          {
-            return new Result( 28011L, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
-          }
-          if ( (int)value != _buildingRoomBaseData.BLDGDTLKEY )
-          {
-            _buildingRoomBaseData.SetDirty( "BLDGDTLKEY" );
-            _buildingRoomBaseData.BLDGDTLKEY = (int)value;
-            IsLoaded = false;
-            InternalOnPropertyChanged( "BLDGDTLKEY", value );
-          }
-          if ( IsEmptyValue( value ) )
-          {
-            _buildingRoomBaseData.SetNull( "BLDGDTLKEY" );
-          }
-          else
-          {
-            _buildingRoomBaseData.SetNotNull( "BLDGDTLKEY" );
-          }
-          return Result.Success;
-        default:
-          return base.SetDataValue( name, value );
-      }
     }
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "BLDGROOM", CommonID = "AssetManagement.Building.BuildingRoom", ProductFamily = "AssetManagement.Building", HasNullRec = true, Moniker = "Welririx.AssetManagement.Building.BuildingRoom" };
-      oTable.Columns.Add( "BLDGDTLKEY", new SchemaColumn { Name = "BLDGDTLKEY", CommonID = "RoomDetailKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
-      oTable.PrimaryKeyColl.Add( "BLDGDTLKEY" );
+      oTable = StandInSchema.Table( "BLDGROOM", "AssetManagement.Building", "AssetManagement.Building.BuildingRoom", "Welririx.AssetManagement.Building.BuildingRoom", true, "BLDGDTLKEY:RoomDetailKey:I" );
       return Result.Success;
     }
 
     protected override Result GetTheSchemaTable( out SchemaTable oTable ) => GetSchemaTable( out oTable );
 
-    /// <summary>The columns of a row of BLDGROOM.</summary>
     [Serializable]
-    public class BuildingRoomBaseData : ComponentData<BuildingRoomBaseData>
+    public class BuildingRoomData : RowData<BuildingRoomData>
     {
       public int BLDGDTLKEY;
-
-      public BuildingRoomBaseData() : base( 1 )
-      {
-      }
-
-      public override int GetColumnIndex( string name )
-      {
-        switch ( name.ToUpperInvariant() )
-        {
-          case "BLDGDTLKEY": return 0;
-          default: return -1;
-        }
-      }
-
-      protected override void Copy( BuildingRoomBaseData from, BuildingRoomBaseData to )
-      {
-        to.BLDGDTLKEY = from.BLDGDTLKEY;
-      }
     }
   }
 }
