@@ -16,5 +16,6 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionCollection : IRESServiceInspectionCollectionBase
   {
+    bool AutoLoad { get; set; }
   }
 }

@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
 
 namespace Welririx.AssetManagement.Reservoir
 {

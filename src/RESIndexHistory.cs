@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using RESIndexHistoryIndex = global::Welririx.AssetManagement.AssetIndex;
-using Resources_RESIndexHistory = Welririx.AssetManagement.Reservoir.GetSchemaLocalResources;
 namespace Welririx.AssetManagement.Reservoir
 {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Data.Odbc;
 using System.Data.Common;
 using System.Runtime.Serialization;
-using Resources_RESIndexHistoryCollection = Welririx.AssetManagement.Reservoir.GetSchemaLocalResources;
 namespace Welririx.AssetManagement.Reservoir
 {
 	/// <summary>

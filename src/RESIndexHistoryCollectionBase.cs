@@ -3,7 +3,6 @@ using System.Data.Odbc;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using Resources_RESIndexHistoryCollection = Welririx.AssetManagement.Reservoir.GetSchemaLocalResources;
 namespace Welririx.AssetManagement.Reservoir
 {
 	/// <summary>

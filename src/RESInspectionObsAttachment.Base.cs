@@ -6,14 +6,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attachments;
-using Welririx.Core.Attachments.Enums;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Utils;
-using Welririx.Core.Validation;
 using Welririx.Core.Attributes;
-using Welririx.Core.QueryBuilder;
-using Welririx.Core.Localization;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Configuration;
 using System.Xml.Serialization;
 
 namespace Welririx.AssetManagement.Reservoir

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attachments;
 using System.Data.SqlClient;
-using Welririx.Core.Configuration;
 using System.Runtime.Serialization;
 using System.Resources;
 using System.Data.SqlTypes;

@@ -5,10 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Prefs;
-using Welririx.Core.SecurityManager;
-using Welririx.Interfaces;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -6,9 +6,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.SecurityManager;
-using Welririx.Interfaces;
 
 namespace Welririx.AssetManagement.Reservoir
 {

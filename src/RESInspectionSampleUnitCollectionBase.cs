@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Data;
 using System.Runtime.Serialization;
 using Welririx.Core;
@@ -8,9 +7,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.SecurityManager;
-using Welririx.Interfaces;
 
 namespace Welririx.AssetManagement.Reservoir
 {

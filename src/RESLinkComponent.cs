@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.Reservoir
 
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Logging;
     using Welririx.Core.Business;
 
     using Welririx.AssetManagement;

@@ -10,11 +10,9 @@ namespace Welririx.AssetManagement.Reservoir
     using System.CodeDom.Compiler;
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Logging;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.AssetManagement;
-    using Welririx.AssetManagement.Queries;
     using Welririx.AssetManagement.Reservoir;
 
     #region Generated

@@ -4,7 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Exceptions;
 using Welririx.AssetManagement.Reservoir;
 
 namespace Welririx.AssetManagement.Reservoir

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Text;
 
 using Welririx.Core;
-using Welririx.Core.Debugging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.GISLib;
@@ -219,7 +218,7 @@ namespace Welririx.AssetManagement.Reservoir
 					assetInspection.AssetType = this.Asset.AssetType;
 					assetInspection.Source = AssetInspectionSource.Service;
 
-					result += ((IComponent)assetInspection).LoadByID();
+					result += assetInspection.LoadByID();
 
 					//
 					// Only update info if required.
@@ -318,7 +317,7 @@ namespace Welririx.AssetManagement.Reservoir
 					assetInspection.Source = AssetInspectionSource.Service;
 
 					// The general record is loaded first so it is deleted only when it exists.
-					result += ((IComponent)assetInspection).LoadByID();
+					result += assetInspection.LoadByID();
 
 					//
 					// Only delete if found.

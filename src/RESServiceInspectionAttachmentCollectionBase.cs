@@ -2,10 +2,8 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
 

@@ -5,11 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Serialization;
 using Welririx.Core.Business;
-using Welririx.Lib.AuditLogging;
-using Welririx.Core.Cache;
-using Welririx.Core.Events;
 
 namespace Welririx.AssetManagement.Reservoir
 

@@ -4,13 +4,9 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
-using Welririx.Core.Serialization;
 using Welririx.Core.Business;
-using Welririx.Core.Cache;
 using Welririx.Core.Data.Paging;
 
-using Welririx.Lib.AuditLogging;
 
 using Welririx.Core.Data;
 

@@ -6,8 +6,6 @@ namespace Welririx.AssetManagement.Reservoir {
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Collections;
-	using Welririx.Core.DataServices;
 	using Welririx.Core.Data;
 	/// <summary>
 	/// 	<para> Generated Class: Supports Dorveren Asset Management.</para>

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Data.SqlClient;
-using Welririx.Utilities;
 
 
 namespace Welririx.AssetManagement.Reservoir

@@ -1,12 +1,6 @@
 using System;
 using System.Data;
 using Welririx.Core;
-using Welririx.Addins;
-using Welririx.CustomAddins;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Framework.EventHandling;
-using Welririx.Core.Security;
-using Welririx.Core.Framework.Script;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
@@ -64,7 +58,7 @@ namespace Welririx.AssetManagement.Reservoir
             SchemaLoader theSchemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
             // Each step runs only if the one before it succeeded, so the first failure is the
             // result that gets returned.
-            result = theSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RESServiceInspectionType", out theSchema);
+            result = theSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RESServiceInspectionType", ref theSchema);
             if (result.IsSuccess == true)
             {
                 result = theDataSource.Init(theSchema, GetProvider());
@@ -126,7 +120,7 @@ namespace Welririx.AssetManagement.Reservoir
                 // single clause.
                 statements.Add(new IDOpNestCollection(dbcTemp, Concatinator.And, Concatinator.None));
             }
-            result = theSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RESServiceInspectionType", out theSchema);
+            result = theSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RESServiceInspectionType", ref theSchema);
             if (result.IsSuccess == true)
             {
                 result = theDataSource.Init(theSchema, GetProvider());

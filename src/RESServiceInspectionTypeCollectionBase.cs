@@ -1,11 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Addins;
-using Welririx.CustomAddins;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Framework.EventHandling;
-using Welririx.Core.Security;
-using Welririx.Core.Framework.Script;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;

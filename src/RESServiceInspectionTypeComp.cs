@@ -5,16 +5,11 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Interface;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using Welririx.Core.Utils;
 using Welririx.AssetManagement.Reservoir;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business.ComponentMarkup;
-using Welririx.Core.Data.Search;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.Reservoir {
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Sample Vendor - Sample Suite Rev 8.4.0.0", "8.4.0.0")]
     public abstract class RESServiceInspectionTypeCompBase : LinkComponent, IRESServiceInspectionTypeCompBase {

@@ -1,14 +1,11 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Utils;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core.Attributes;
-using Welririx.Core.Business.ComponentMarkup;
-using Welririx.Core.Data.Search;
 using Welririx.AssetManagement.Reservoir;
 
 namespace Welririx.AssetManagement.Reservoir

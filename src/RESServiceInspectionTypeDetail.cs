@@ -3,10 +3,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement.Common;
-using Welririx.Core.UserManagement;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir

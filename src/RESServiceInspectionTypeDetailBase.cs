@@ -2,7 +2,6 @@ namespace Welririx.AssetManagement.Reservoir
 {
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.Data;

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.Common;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Reservoir

@@ -1,24 +1,12 @@
 #pragma warning disable 1591
 
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Caching;
 using Welririx.Core.Data;
-using Welririx.Core.FilterableProperties;
-using Welririx.Core.LocalizableProperties;
-using Welririx.Core.Navigation;
-using Welririx.Core.Reporting;
-using Welririx.Core.ExceptionManagement;
-using Welririx.Core.Security;
-using Welririx.Core.ServerLog;
-using Welririx.Core.Workflows;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement.Common;
-using Welririx.AssetManagement.OriginationHistory;
 
 namespace Welririx.AssetManagement.Reservoir
 {

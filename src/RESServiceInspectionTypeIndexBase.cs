@@ -6,23 +6,14 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.CodeDom;
 using System.CodeDom.Compiler;
-using Welririx.Utility;
 using System.Collections.Generic;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Permissions;
-using Welririx.Core.Workflow;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement;
 using System.Runtime.CompilerServices;
 using Welririx.Core;
-using Welririx.Common;
-using Welririx.Common.Interfaces;
-using Welririx.Threading;
-using Welririx.Schema.Common;
 using Welririx.Core.Attachments;
-using ISO = Welririx.Core.Globalization.ISO;
-using UI = Welririx.Core.Globalization.UI;
 using Extensions = System.Collections.IEnumerable;
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -61,7 +61,7 @@ namespace Welririx.AssetManagement.Reservoir
 			}
 			if (result.IsSuccess)
 			{
-				result = source.Select_AsSingleTable(operativeSelect, operativeWhere, ref ds);
+				result = source.Select_AsSingleTable(operativeSelect, operativeWhere, out ds);
 			}
 			if (result.IsSuccess)
 			{

@@ -6,18 +6,11 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.SecurityManager;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Events;
 using Welririx.Core.Attributes;
 
-using Welririx.Core.Business.Addresses;
-using Welririx.Core.Business.Summary;
-using Welririx.Core.Business.Attachments;
-using Welririx.Core.Business.Contacts;
-using Welririx.Core.Business.Placeholder;
 
 namespace Welririx.AssetManagement.Reservoir 
 {
@@ -75,7 +68,7 @@ namespace Welririx.AssetManagement.Reservoir
 		
 			if (oResult.IsSuccess)
 			{	
-				oResult = oDataSource.Select_AsSingleTable(oSelectColl,  oWhere, ref oTablePager);           
+				oResult = oDataSource.Select_AsSingleTable(oSelectColl,  oWhere, out oTablePager);           
 			}
 		
 			//Assign output values to collection

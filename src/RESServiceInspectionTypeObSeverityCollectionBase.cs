@@ -1,21 +1,13 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.SecurityManager;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Events;
 using Welririx.Core.Attributes;
 
-using Welririx.Core.Business.Addresses;
-using Welririx.Core.Business.Summary;
-using Welririx.Core.Business.Attachments;
-using Welririx.Core.Business.Contacts;
-using Welririx.Core.Business.Placeholder;
 
 namespace Welririx.AssetManagement.Reservoir 
 {

@@ -5,7 +5,6 @@ namespace Welririx.AssetManagement.Reservoir {
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
     using Welririx.Core.Business;
     using Welririx.AssetManagement;
     

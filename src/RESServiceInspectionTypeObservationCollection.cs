@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement.Reservoir
 
 			DataSource dataSource = new DataSource();
 			SchemaLoader s = ServerApplication.GetSchemaLoader(GetProvider());
-            result = s.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RESServiceInspectionTypeObservation.InspectionType", out resServInspTypeOb);
+            result = s.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RESServiceInspectionTypeObservation.InspectionType", ref resServInspTypeOb);
 			// Each step runs only if the previous one succeeded, and the first failure is what is
 			// returned.
 			if (result.IsSuccess)

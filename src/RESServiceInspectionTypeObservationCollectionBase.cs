@@ -14,7 +14,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utilities;
 using Welririx.AssetManagement;
 
 #endregion

@@ -1,0 +1,35 @@
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Attachments;
+
+namespace Welririx.AssetManagement.Reservoir
+{
+  /// <summary>
+  /// The generated members of a attachment of a reservoir inspection observation.
+  /// </summary>
+  public interface IRESInspectionObsAttachmentBase : IAttachmentLink
+  {
+  }
+
+  /// <summary>
+  /// A attachment of a reservoir inspection observation.
+  /// </summary>
+  public interface IRESInspectionObsAttachment : IRESInspectionObsAttachmentBase
+  {
+  }
+
+  /// <summary>
+  /// The generated members of a collection of attachment of a reservoir inspection observations: its filter columns.
+  /// </summary>
+  public interface IRESInspectionObsAttachmentCollectionBase : ILinkComponentCollection
+  {
+    int Observation { get; set; }
+  }
+
+  /// <summary>
+  /// A collection of attachment of a reservoir inspection observations.
+  /// </summary>
+  public interface IRESInspectionObsAttachmentCollection : IRESInspectionObsAttachmentCollectionBase
+  {
+  }
+}

@@ -1,0 +1,33 @@
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Reservoir
+{
+  /// <summary>
+  /// The generated members of a detail linked to a reservoir inspection type.
+  /// </summary>
+  public interface IRESServiceInspectionTypeDetailBase : ILinkComponent
+  {
+  }
+
+  /// <summary>
+  /// A detail linked to a reservoir inspection type.
+  /// </summary>
+  public interface IRESServiceInspectionTypeDetail : IRESServiceInspectionTypeDetailBase
+  {
+  }
+
+  /// <summary>
+  /// The generated members of a collection of detail linked to a reservoir inspection types: its filter columns.
+  /// </summary>
+  public interface IRESServiceInspectionTypeDetailCollectionBase : ILinkComponentCollection
+  {
+  }
+
+  /// <summary>
+  /// A collection of detail linked to a reservoir inspection types.
+  /// </summary>
+  public interface IRESServiceInspectionTypeDetailCollection : IRESServiceInspectionTypeDetailCollectionBase
+  {
+  }
+}
