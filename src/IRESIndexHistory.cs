@@ -1,3 +1,5 @@
+using System;
+using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -8,6 +10,12 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESIndexHistoryBase : ILinkComponent
   {
+    int IndexHistoryKey { get; set; }
+    IAsset Asset { get; set; }
+    IAssetInspectionIndex Index { get; set; }
+    int Inspection { get; set; }
+    double IndexValue { get; set; }
+    DateTime InspectionDate { get; set; }
   }
 
   /// <summary>
@@ -15,6 +23,11 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESIndexHistory : IRESIndexHistoryBase
   {
+    Result CreateIndexHistory();
+    Result AddIndexHistory();
+    Result UpdateIndexHistory();
+    Result UpdateIndex();
+    Result DeleteIndexHistory();
   }
 
   /// <summary>
@@ -22,6 +35,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESIndexHistoryCollectionBase : ILinkComponentCollection
   {
+    int Asset { get; set; }
+    int Index { get; set; }
   }
 
   /// <summary>

@@ -9,6 +9,9 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRESInspectionSampleUnitBase : IComponent
   {
     int InspectionSampleUnitKey { get; set; }
+    IRESServiceInspection InspectionKey { get; set; }
+    string UnitNumber { get; set; }
+    string SampleDescription { get; set; }
   }
 
   /// <summary>
@@ -16,6 +19,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESInspectionSampleUnit : IRESInspectionSampleUnitBase
   {
+    string Units { get; }
   }
 
   /// <summary>
@@ -24,6 +28,7 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRESInspectionSampleUnitCollectionBase : IComponentCollection
   {
     int InspectionKey { get; set; }
+    int InspectionSampleUnitKey { get; set; }
   }
 
   /// <summary>

@@ -1,3 +1,4 @@
+using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -8,6 +9,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESLinkComponentBase : ILinkComponent
   {
+    IAsset Asset { get; set; }
+    IRESComponentType ComponentType { get; set; }
   }
 
   /// <summary>
@@ -15,6 +18,9 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESLinkComponent : IRESLinkComponentBase
   {
+    Result AddLinkComponent();
+    Result UpdateLinkComponent();
+    Result DeleteLinkComponent();
   }
 
   /// <summary>
@@ -22,6 +28,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESLinkComponentCollectionBase : ILinkComponentCollection
   {
+    int Asset { get; set; }
+    string ComponentType { get; set; }
   }
 
   /// <summary>

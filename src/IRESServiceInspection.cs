@@ -1,5 +1,8 @@
+using System;
+using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Resources;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -9,6 +12,18 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRESServiceInspectionBase : IComponent
   {
     int InspectionNumber { get; set; }
+    IAsset Asset { get; set; }
+    IRESServiceInspectionType InspectionType { get; set; }
+    IEmployee AssignedTo { get; set; }
+    DateTime ScheduledDateTime { get; set; }
+    DateTime StartDateTime { get; set; }
+    DateTime CompletedDateTime { get; set; }
+    string Problem { get; set; }
+    string ObservationSetting { get; set; }
+    string UsesComponents { get; set; }
+    IRESServiceInspectionObservationCollection Observations { get; }
+    IRESServiceInspectionAttachmentCollection InspectionAttachments { get; }
+    IRESInspectionSampleUnitCollection SampleUnits { get; }
   }
 
   /// <summary>
@@ -16,5 +31,10 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspection : IRESServiceInspectionBase
   {
+    Result CreateInsp();
+    Result UpdateInsp();
+    Result DeleteInsp();
+    Result UpdateInspectionSchedules();
+    string GISToString( string FormatID );
   }
 }

@@ -1,6 +1,6 @@
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Attachments;
+using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -9,6 +9,9 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionAttachmentBase : IAttachmentLink
   {
+    IAttachment Attachment { get; set; }
+    IRESServiceInspection Inspection { get; set; }
+    string IsDefault { get; set; }
   }
 
   /// <summary>
@@ -23,6 +26,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionAttachmentCollectionBase : ILinkComponentCollection
   {
+    int Attachment { get; set; }
     int Inspection { get; set; }
   }
 

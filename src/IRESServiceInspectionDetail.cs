@@ -9,6 +9,8 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRESServiceInspectionDetailBase : IComponent
   {
     int ServiceInspDetailKey { get; set; }
+    string Title { get; set; }
+    int DisplayOrder { get; set; }
   }
 
   /// <summary>
@@ -16,6 +18,9 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionDetail : IRESServiceInspectionDetailBase
   {
+    Result CreateServiceInspDetail();
+    Result UpdateServiceInspDetail();
+    Result DeleteServiceInspDetail();
   }
 
   /// <summary>
@@ -23,6 +28,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionDetailCollectionBase : IComponentCollection
   {
+    int ServiceInspDetailKey { get; set; }
   }
 
   /// <summary>

@@ -9,6 +9,12 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRESServiceInspectionObservationBase : IComponent
   {
     int ObservationKey { get; set; }
+    IRESServiceInspection InspectionKey { get; set; }
+    IRESServiceInspectionTypeObservation ObservationDefinition { get; set; }
+    IRESServiceInspectionTypeObSeverity ObservationSeverity { get; set; }
+    IRESInspectionSampleUnit SampleUnit { get; set; }
+    string Comments { get; set; }
+    IRESInspectionObsAttachmentCollection InspectionAttachments { get; }
   }
 
   /// <summary>
@@ -16,6 +22,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionObservation : IRESServiceInspectionObservationBase
   {
+    Result CreateInspObs();
+    Result UpdateInspObs();
   }
 
   /// <summary>

@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -10,8 +12,11 @@ namespace Welririx.AssetManagement.Reservoir
   {
     int InspectionTypeKey { get; set; }
     string InspectionType { get; set; }
+    string InspectionTypeDescription { get; set; }
     string ObservationSetting { get; set; }
     string UsesComponents { get; set; }
+    DateTime ExpireDate { get; set; }
+    IRESServiceInspectionTypeObservationCollection ObservationDefinitions { get; }
   }
 
   /// <summary>
@@ -19,6 +24,9 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionType : IRESServiceInspectionTypeBase
   {
+    Result CreateInspType();
+    Result UpdateInspType();
+    Result DeleteInspType();
   }
 
   /// <summary>
@@ -33,5 +41,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeCollection : IRESServiceInspectionTypeCollectionBase
   {
+    Result GetServiceInspTypes();
+    Result GetServiceInspTypes( bool ExcludeExpired, out Hashtable myCollects );
   }
 }

@@ -8,6 +8,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeCompBase : ILinkComponent
   {
+    IRESComponentType ComponentType { get; set; }
+    IRESServiceInspectionType InspectionType { get; set; }
   }
 
   /// <summary>
@@ -15,6 +17,9 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeComp : IRESServiceInspectionTypeCompBase
   {
+    Result CreateComponentInspLink();
+    Result UpdateComponentInspLink();
+    Result DeleteComponentInspLink();
   }
 
   /// <summary>
@@ -22,6 +27,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeCompCollectionBase : ILinkComponentCollection
   {
+    string ComponentType { get; set; }
+    int InspectionType { get; set; }
   }
 
   /// <summary>

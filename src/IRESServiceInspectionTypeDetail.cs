@@ -8,6 +8,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeDetailBase : ILinkComponent
   {
+    IRESServiceInspectionType InspTypeKey { get; set; }
+    IRESServiceInspectionDetail ServiceInspDetailKey { get; set; }
   }
 
   /// <summary>
@@ -15,6 +17,9 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeDetail : IRESServiceInspectionTypeDetailBase
   {
+    Result CreateServiceInspTypeDetailLink();
+    Result UpdateServiceInspTypeDetailLink();
+    Result DeleteServiceInspTypeDetailLink();
   }
 
   /// <summary>
@@ -22,6 +27,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeDetailCollectionBase : ILinkComponentCollection
   {
+    int InspTypeKey { get; set; }
+    int ServiceInspDetailKey { get; set; }
   }
 
   /// <summary>

@@ -1,3 +1,5 @@
+using System.Collections;
+using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -8,6 +10,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeIndexBase : ILinkComponent
   {
+    IAssetInspectionIndex Index { get; set; }
+    IRESServiceInspectionType InspectionType { get; set; }
   }
 
   /// <summary>
@@ -15,6 +19,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeIndex : IRESServiceInspectionTypeIndexBase
   {
+    Result CreateInspTypeIndex();
   }
 
   /// <summary>
@@ -22,6 +27,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeIndexCollectionBase : ILinkComponentCollection
   {
+    int Index { get; set; }
+    int InspectionType { get; set; }
   }
 
   /// <summary>
@@ -29,5 +36,6 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeIndexCollection : IRESServiceInspectionTypeIndexCollectionBase
   {
+    Result GetIndexByInspKey( int nodeKey, out Hashtable myCollects );
   }
 }

@@ -1,5 +1,7 @@
+using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -9,6 +11,9 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRESServiceInspectionTypeObSeverityBase : IComponent
   {
     int ObservationSeverityKey { get; set; }
+    IRESServiceInspectionTypeObservation ObservationDefinitionKey { get; set; }
+    string ObservationSeverity { get; set; }
+    string ObservationSeverityDescription { get; set; }
   }
 
   /// <summary>
@@ -16,6 +21,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeObSeverity : IRESServiceInspectionTypeObSeverityBase
   {
+    Result CreateInspObsDegree();
   }
 
   /// <summary>
@@ -31,5 +37,6 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeObSeverityCollection : IRESServiceInspectionTypeObSeverityCollectionBase
   {
+    Result GetObservationDegreesByObsKey( DBOperativeCollection oWhere, out Hashtable myCollects );
   }
 }

@@ -1,3 +1,4 @@
+using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -9,6 +10,10 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRESServiceInspectionTypeObservationBase : IComponent
   {
     int ObservationDefinitionKey { get; set; }
+    IRESServiceInspectionType InspectionType { get; set; }
+    string ObservationCode { get; set; }
+    string ObservationDescription { get; set; }
+    IRESServiceInspectionTypeObSeverityCollection ObservationDegrees { get; }
   }
 
   /// <summary>
@@ -16,6 +21,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeObservation : IRESServiceInspectionTypeObservationBase
   {
+    Result CreateInspObservation();
+    Result UpdateInspObservation();
   }
 
   /// <summary>
@@ -31,5 +38,6 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESServiceInspectionTypeObservationCollection : IRESServiceInspectionTypeObservationCollectionBase
   {
+    Result GetObservationsByInspKey( int nodeKey, out Hashtable myCollects );
   }
 }

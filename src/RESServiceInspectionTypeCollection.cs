@@ -116,9 +116,9 @@ namespace Welririx.AssetManagement.Reservoir
                 // A type with no expiry date never expires, so null is accepted alongside future
                 // dates.
                 dbcTemp.Add(new IDOperativeByCommonID("AssetManagement.Reservoir", "RESServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
-                // The two conditions are nested as one group, so they are tested together as a
-                // single clause.
-                statements.Add(new IDOpNestCollection(dbcTemp, Concatinator.And, Concatinator.None));
+                // The two conditions are nested as one group joined by OR (either admits a row), and
+                // the group is joined to the rest of the filter by AND.
+                statements.Add(new IDOpNestCollection(dbcTemp, Concatinator.Or, Concatinator.And));
             }
             result = theSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RESServiceInspectionType", ref theSchema);
             if (result.IsSuccess == true)
