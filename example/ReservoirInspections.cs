@@ -198,7 +198,7 @@ namespace ReservoirExample
       wrong.Asset = reservoir;
       wrong.InspectionType = missing;
       Print( "create inspection of type 999", wrong.CreateInsp() );
-      Console.WriteLine( $"  inspections {Count( "RESSERVICEINSP" )}, general records {Count( "ASSETINSP" )}" );
+      Console.WriteLine( $"  RESSERVICEINSP rows {Count( "RESSERVICEINSP" )} (null record included), ASSETINSP rows {Count( "ASSETINSP" )}" );
 
       // Remove what was recorded.
       Print( "delete index history", history.DeleteIndexHistory() );
@@ -208,7 +208,7 @@ namespace ReservoirExample
       Print( "delete observation", found1.Delete() );
       Print( "delete sample unit", unit.Delete() );
       Print( "delete inspection", inspection.DeleteInsp() );
-      Console.WriteLine( $"  inspections {Count( "RESSERVICEINSP" )}, general records {Count( "ASSETINSP" )}" );
+      Console.WriteLine( $"  RESSERVICEINSP rows {Count( "RESSERVICEINSP" )} (null record included), ASSETINSP rows {Count( "ASSETINSP" )}" );
       Print( "unlink detail Weather", typeDetail.DeleteServiceInspTypeDetailLink() );
       Print( "delete detail Weather", weather.DeleteServiceInspDetail() );
       Print( "unlink component CREST", comp.DeleteComponentInspLink() );
