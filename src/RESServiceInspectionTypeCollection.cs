@@ -1,12 +1,6 @@
 using System;
 using System.Data;
 using Welririx.Core;
-using Welririx.Addins;
-using Welririx.CustomAddins;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Framework.EventHandling;
-using Welririx.Core.Security;
-using Welririx.Core.Framework.Script;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
@@ -64,7 +58,7 @@ namespace Welririx.AssetManagement.Reservoir
             SchemaLoader theSchemaLoader = ServerApplication.GetSchemaLoader(GetProvider());
             // Each step runs only if the one before it succeeded, so the first failure is the
             // result that gets returned.
-            result = theSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RESServiceInspectionType", out theSchema);
+            result = theSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RESServiceInspectionType", ref theSchema);
             if (result.IsSuccess == true)
             {
                 result = theDataSource.Init(theSchema, GetProvider());
@@ -122,11 +116,11 @@ namespace Welririx.AssetManagement.Reservoir
                 // A type with no expiry date never expires, so null is accepted alongside future
                 // dates.
                 dbcTemp.Add(new IDOperativeByCommonID("AssetManagement.Reservoir", "RESServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
-                // The two conditions are nested as one group, so they are tested together as a
-                // single clause.
-                statements.Add(new IDOpNestCollection(dbcTemp, Concatinator.And, Concatinator.None));
+                // The two conditions are nested as one group joined by OR (either admits a row), and
+                // the group is joined to the rest of the filter by AND.
+                statements.Add(new IDOpNestCollection(dbcTemp, Concatinator.Or, Concatinator.And));
             }
-            result = theSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RESServiceInspectionType", out theSchema);
+            result = theSchemaLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RESServiceInspectionType", ref theSchema);
             if (result.IsSuccess == true)
             {
                 result = theDataSource.Init(theSchema, GetProvider());
