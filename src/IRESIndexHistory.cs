@@ -44,5 +44,6 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRESIndexHistoryCollection : IRESIndexHistoryCollectionBase
   {
+    int Inspection { get; set; }
   }
 }

@@ -183,10 +183,13 @@ namespace Welririx.Core.Business
       return null;
     }
 
-    /// <summary>Called for a name that no generated class knows.</summary>
+    /// <summary>
+    /// Called for a name that no generated class handles: a column of the data store takes a value of
+    /// its field's type; any other name is an error.
+    /// </summary>
     public virtual Result SetDataValue( string name, object value )
     {
-      return new Result( ResultCode.SetDataValueUnknownName, ResultSeverity.Error,
+      return RowComponent.SetColumn( this, name, value ) ?? new Result( ResultCode.SetDataValueUnknownName, ResultSeverity.Error,
         LoadLocalString( "Component_ErrorUnknownProperty", name, GetType().FullName ) );
     }
 

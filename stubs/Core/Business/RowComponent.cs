@@ -30,11 +30,6 @@ namespace Welririx.Core.Business
       return base.GetDataValue( name );
     }
 
-    public override Result SetDataValue( string name, object value )
-    {
-      return SetColumn( this, name, value ) ?? base.SetDataValue( name, value );
-    }
-
     /// <summary>A column's value as the field's type.</summary>
     protected T Value<T>( string column ) => (T)GetDataValue( column );
 
