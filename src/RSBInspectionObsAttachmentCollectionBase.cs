@@ -8,10 +8,7 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
-	using Welririx.Core.Validation;
 	using Welririx.Core.Attachments;
-	using Welririx.Core.CRUDEvents;
 	using System.CodeDom.Compiler;
 	
 	/// <summary>

@@ -337,7 +337,7 @@ namespace Welririx.AssetManagement.Reservoir
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new object[3]
+                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
 							{
 								name,
 								"System.Int32",
@@ -375,7 +375,7 @@ namespace Welririx.AssetManagement.Reservoir
                     }
                     else
                     {
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new object[3]
+                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
 							{
 								name,
 								"System.Int32",

@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Metadata;
 
 	/// <summary> 
 	/// Asset Reservoir Component <br />

@@ -1,7 +1,6 @@
 namespace Welririx.AssetManagement.Reservoir
 {
     using System;
-    using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Formatters;

@@ -10,24 +10,8 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.AssetManagement;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Collections.Specialized;
-	using Welririx.Core.Business.ComponentSubclass;
-	using Welririx.Core.Business.Localization;
-	using Welririx.Core.Collections;
-	using Welririx.Core.Components;
 	using Welririx.Core.Data;
-	using Welririx.Core.Fields;
-	using Welririx.Core.Fields.TypeConverter;
-	using Welririx.Core.iQueryBuild;
-	using Welririx.Core.Messaging;
-	using Welririx.Core.Messaging.Listeners;
-	using Welririx.Core.Messaging.Publishers;
-	using Welririx.Core.Pkey;
-	using Welririx.Core.RemObjects.XData;
-	using Welririx.Core.Utilities;
-	using Welririx.Encryption;
 
-	using Attachments;
 
 	/// <summary>
 	/// Business object for table RSBServiceInspectionObservation

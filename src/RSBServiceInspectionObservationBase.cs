@@ -9,7 +9,6 @@ namespace Welririx.AssetManagement.Reservoir
   using System.Xml.Serialization;
 
   using System.Runtime.Serialization;
-  using System.ComponentModel;
   using System.CodeDom.Compiler;
 
 
@@ -1129,7 +1128,7 @@ namespace Welririx.AssetManagement.Reservoir
 
 	    result = base.CheckAllRequired();
 
-	    if ( IsNull( "OBSKEY") && ComponentStatus != ComponentProcessStatus.Deleted)
+	    if ( IsNull( "OBSKEY") && ComponentStatus != ComponentProcessStatus.Insert)
         {
 	      result = result.Add(new Result(8775007L, ResultSeverity.Error, LoadLocalString( "Component_ErrorRequired", new string[] {"ObservationKey","RSBServiceInspectionObservation"} )));
         }

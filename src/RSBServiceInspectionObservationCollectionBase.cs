@@ -1,7 +1,6 @@
 namespace Welririx.AssetManagement.Reservoir
 {
     using System;
-    using System.ComponentModel;
     using System.Data.SqlClient;
     using System.Reflection;
     using System.Runtime.Serialization;
@@ -13,24 +12,8 @@ namespace Welririx.AssetManagement.Reservoir
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.Collections.Specialized;
-    using Welririx.Core.Business.ComponentSubclass;
-    using Welririx.Core.Business.Localization;
-    using Welririx.Core.Collections;
-    using Welririx.Core.Components;
     using Welririx.Core.Data;
-    using Welririx.Core.Fields;
-    using Welririx.Core.Fields.TypeConverter;
-    using Welririx.Core.iQueryBuild;
-    using Welririx.Core.Messaging;
-    using Welririx.Core.Messaging.Listeners;
-    using Welririx.Core.Messaging.Publishers;
-    using Welririx.Core.Pkey;
-    using Welririx.Core.RemObjects.XData;
-    using Welririx.Core.Utilities;
-    using Welririx.Encryption;
 
-    using Attachments;
 
     using Microsoft.Win32;
 

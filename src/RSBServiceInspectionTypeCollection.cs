@@ -60,7 +60,7 @@ namespace Welririx.AssetManagement.Reservoir
             var sldr = ServerApplication.GetSchemaLoader(this.GetProvider());
             // The schema must be generated and the data source initialised before the select. Each
             // step runs only if the one before it succeeded.
-            r = sldr.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RSBServiceInspectionType", out oSchema);
+            r = sldr.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RSBServiceInspectionType", ref oSchema);
             if (r.IsSuccess)
             {
                 r = oReferences.Init(oSchema, this.GetProvider());
@@ -123,16 +123,16 @@ namespace Welririx.AssetManagement.Reservoir
             if (ExcludeExpired)
             {
                 var condExprir = new DBOperativeCollection();
-                condExprir.Add(new IDOperativeByCommonID("AssetManagement.Reservoir", "RSBServiceInspectionType.ExpireDate", ComparisonOperator.LessThan, ServerApplication.GetDateToday()));
+                condExprir.Add(new IDOperativeByCommonID("AssetManagement.Reservoir", "RSBServiceInspectionType.ExpireDate", ComparisonOperator.GreaterThanOrEqual, ServerApplication.GetDateToday()));
                 condExprir.Add(new IDOperativeByCommonID("AssetManagement.Reservoir", "RSBServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
 
                 // The two date conditions are nested together so they form one group in the where
-                // clause.
-                objSel_whereb.Add(new IDOpNestCollection(condExprir, Concatinator.And, Concatinator.None));
+                // clause: a type is kept when it expires today or later, or has no expiry date.
+                objSel_whereb.Add(new IDOpNestCollection(condExprir, Concatinator.Or, Concatinator.And));
             }
 
 
-            r = sldr.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RSBServiceInspectionType", out oSchema);
+            r = sldr.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RSBServiceInspectionType", ref oSchema);
             if (r.IsSuccess)
             {
                 r = oReferences.Init(oSchema, this.GetProvider());

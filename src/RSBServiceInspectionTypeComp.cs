@@ -7,12 +7,7 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Security;
-	using Welririx.Core.User;
-	using Welririx.Core.Utils;
 	using Welririx.AssetManagement;
-	using Welririx.AssetManagement.Constants;
-	using Welririx.AssetManagement.SECOBJECTS;
 	
 	/// <summary>
 	/// This object 'RSBServiceInspectionTypeComp' is  a main object.

@@ -7,11 +7,8 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Utils;
 	
 	using Welririx.AssetManagement;
-	using Welririx.AssetManagement.Constants;
-	using Welririx.AssetManagement.SECOBJECTS;
 	using Welririx.AssetManagement.Reservoir;
 	
 	#region DorverenClassGenerator

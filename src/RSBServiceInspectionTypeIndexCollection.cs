@@ -9,8 +9,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Validation;
-using Welririx.Core.Security;
 using Welririx.AssetManagement.Reservoir;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -86,7 +84,7 @@ namespace Welririx.AssetManagement.Reservoir
 			if (myResult.IsSuccess)
 				myResult = ds.Init(schema, this.GetProvider()); 
 			if (myResult.IsSuccess)
-				myResult = ds.Select_AsSingleTable(ekeys, cols, ref pager);
+				myResult = ds.Select_AsSingleTable(ekeys, cols, out pager);
 
 			if (myResult.IsSuccess)
 			{

@@ -1,4 +1,3 @@
-using Welririx.AssetManagement.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 using System;

@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.AssetManagement.Data;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -54,7 +53,7 @@ namespace Welririx.AssetManagement.Reservoir
 			SchemaLoader json = ServerApplication.GetSchemaLoader(GetProvider());
 			// The schema is built from the observation key definition, and each later step runs
 			// only if every earlier one succeeded.
-			myReturnValue = json.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RSBServiceInspectionTypeObSeverity.ObservationDefinitionKey", out myCdbSchema);
+			myReturnValue = json.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RSBServiceInspectionTypeObSeverity.ObservationDefinitionKey", ref myCdbSchema);
 			if (myReturnValue.IsSuccess) myReturnValue = ods.Init(myCdbSchema, GetProvider());
 
 			if (myReturnValue.IsSuccess) myReturnValue = ods.Select_AsSingleTable(servOrdertcollection, oWhere, out myPager);

@@ -7,9 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Interfaces;
-using Welririx.Core.Localization;
-using Welririx.AssetManagement.Data;
 
 namespace Welririx.AssetManagement.Reservoir
 {

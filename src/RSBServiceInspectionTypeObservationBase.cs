@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Framework;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
@@ -129,7 +128,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rSBServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
 					_rSBServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
 				}
-				result = GetChild("Welririx.AssetManagement.Reservoir.RSBServiceInspectionType", "InspectionType", ref component, persistOnLoad: true);
+				result = GetChild("Welririx.AssetManagement.Reservoir.RSBServiceInspectionType", "InspectionType", ref component, true);
 				if (result[0].Code == 30L)
 				{
 					((IRSBServiceInspectionTypeBase)(IRSBServiceInspectionType)component).InspectionTypeKey = _rSBServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
@@ -386,7 +385,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rSBServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = " ";
 					_rSBServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
 				}
-				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref component, persistOnLoad: true);
+				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref component, true);
 				if (result[0].Code == 30L)
 				{
 					((IComponentCode)(IInspectionTypeObservationGroup)component).Code = _rSBServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
@@ -464,7 +463,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rSBServiceInspectionTypeObservationBaseData.OBUM = " ";
 					_rSBServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
 				}
-				result = GetChild("Welririx.AssetManagement.Reservoir.ReservoirUnitOfMeasure", "UnitOfMeasure", ref component, persistOnLoad: true);
+				result = GetChild("Welririx.AssetManagement.Reservoir.ReservoirUnitOfMeasure", "UnitOfMeasure", ref component, true);
 				if (result[0].Code == 30L)
 				{
 					((IComponentCode)(IReservoirUnitOfMeasure)component).Code = _rSBServiceInspectionTypeObservationBaseData.OBUM;
@@ -596,7 +595,7 @@ namespace Welririx.AssetManagement.Reservoir
 			{
 				result = result.Add(new Result(8416002L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorRequired", "ObservationCode", "RSBServiceInspectionTypeObservation")));
 			}
-			if (IsNull("OBKEY") && ComponentStatus != ComponentProcessStatus.Loaded)
+			if (IsNull("OBKEY") && ComponentStatus != ComponentProcessStatus.Insert)
 			{
 				result = result.Add(new Result(8416003L, ResultSeverity.ERROR, LoadLocalString("Component_ErrorRequired", "ObservationDefinitionKey", "RSBServiceInspectionTypeObservation")));
 			}

@@ -44,7 +44,7 @@ namespace Welririx.AssetManagement.Reservoir
 			Welririx.Core.Data.DataSource source1 = new Core.Data.DataSource();
 			Welririx.Core.Data.SchemaLoader loader1 = Core.ServerApplication.GetSchemaLoader(base.GetProvider());
 
-			loResult = loader1.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RSBServiceInspectionTypeObservation.InspectionType", out postedSchema1);
+			loResult = loader1.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RSBServiceInspectionTypeObservation.InspectionType", ref postedSchema1);
 			if (loResult.IsSuccess)
 			{
 				loResult = source1.Init(postedSchema1, this.GetProvider());

@@ -5,7 +5,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.AssetManagement.Reservoir.Properties;
 using System.ComponentModel;
 
 namespace Welririx.AssetManagement.Reservoir
