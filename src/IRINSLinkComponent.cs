@@ -4,9 +4,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.Core.Exceptions;
 using System.Xml.Serialization;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 namespace Welririx.AssetManagement.Reservoir 
 {

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Data;
 using System.Linq;
 using Welririx.Core;
-using Welririx.Core.Services;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;

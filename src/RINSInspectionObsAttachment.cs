@@ -15,8 +15,6 @@ namespace Welririx.AssetManagement.Reservoir
   using Welririx.Core.Business;
   using Welririx.Core.Data;
   
-  using AttributeLength = Welririx.Core.Data.AttributeLength;
-  using AttributeAccess = Welririx.Core.Data.AttributeAccess;
   
   #endregion
   

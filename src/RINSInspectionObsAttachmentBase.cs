@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using System;
 using System.Xml.Schema;
@@ -142,7 +141,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rINSInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 
-				oRes = GetChild(@"Welririx.Core.Attachments.Attachment", "Attachment", out oOut, true);
+				oRes = GetChild(@"Welririx.Core.Attachments.Attachment", "Attachment", ref oOut, true);
 
 				if (oRes[0].Code == 30)
 				{
@@ -238,7 +237,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rINSInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
 				}
 
-				oRes = GetChild(@"Welririx.AssetManagement.Reservoir.RINSServiceInspectionObservation", "Observation", out oOut, true);
+				oRes = GetChild(@"Welririx.AssetManagement.Reservoir.RINSServiceInspectionObservation", "Observation", ref oOut, true);
 
 				if (oRes[0].Code == 30)
 				{
@@ -326,7 +325,7 @@ namespace Welririx.AssetManagement.Reservoir
 			{
 				childRes = ((IComponent)Attachment).CheckInDatabase();
 				if (!childRes.IsSuccess)
-					oRes = oRes.Add(new Result(8244001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")), childRes);
+					oRes = oRes.Add(new Result(8244001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Attachment"))).Add(childRes);
 				else if (this.IsDirty("ATTCHMTKEY") && !((IComponent)Attachment).IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
 					oRes = oRes.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Attachment")));
 				else
@@ -336,7 +335,7 @@ namespace Welririx.AssetManagement.Reservoir
 			{
 				childRes = ((IComponent)Observation).CheckInDatabase();
 				if (!childRes.IsSuccess)
-					oRes = oRes.Add(new Result(8244003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Observation")), childRes);
+					oRes = oRes.Add(new Result(8244003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Observation"))).Add(childRes);
 				else if (this.IsDirty("OBSKEY") && !((IComponent)Observation).IsEffective && ((IReadOnlyComponent)Observation).IsLoaded)
 					oRes = oRes.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "Observation")));
 				else

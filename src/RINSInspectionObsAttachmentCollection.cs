@@ -12,12 +12,8 @@ namespace Welririx.AssetManagement.Reservoir
   using Welririx.Core.Business;
   using Welririx.Core.Data;
   using Welririx.Core.Data.Paging;
-  using Welririx.Core.Data.Database;
-  using Welririx.Core.Data.Database.SQLCommand;
   using Welririx.Core.Attributes;
   using Welririx.Core.Attachments;
-  using Welririx.Core.Localization;
-  using Welririx.Core.Data.Query; 
   #endregion
 
   #region RINSInspectionObsAttachmentCollection

@@ -10,12 +10,8 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Database;
-using Welririx.Core.Data.Database.SQLCommand;
 using Welririx.Core.Attributes;
 using Welririx.Core.Attachments;
-using Welririx.Core.Localization;
-using Welririx.Core.Data.Query;
 #endregion
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -7,8 +7,6 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.FormProperties;
-	using Welririx.Core.Logging;
 	using Welririx.Core.Prefs;
 	
 	/// <summary>

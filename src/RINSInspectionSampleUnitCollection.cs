@@ -6,8 +6,6 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Data.DataAccessComponents;
-	using Welririx.Core.Logging;
 	using Welririx.Core.Attributes;
 
 	/// <summary>

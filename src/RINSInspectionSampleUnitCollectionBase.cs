@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Data.DataAccessComponents.Parameters;
 	
 	/// <summary>
 	/// Base collection class to represent set of Condition Sample Unit.

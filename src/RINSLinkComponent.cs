@@ -6,9 +6,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.Core.Exceptions;
 using System.Xml.Serialization;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 
 using Welririx.AssetManagement.Reservoir;

@@ -8,9 +8,7 @@ using System.Threading;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.Core.Exceptions;
 using System.Xml.Serialization;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -98,7 +96,7 @@ namespace Welririx.AssetManagement.Reservoir
 				}
 
 				// Fetching Child
-				l_reslt = this.GetChild ( "Welririx.AssetManagement.Asset" , "Asset" , out l_oWelririxComponent , true );
+				l_reslt = this.GetChild ( "Welririx.AssetManagement.Asset" , "Asset" , ref l_oWelririxComponent , true );
 				if ( l_reslt[0].Code == 30L)
 				{
 					((IAssetBase)((IAsset) l_oWelririxComponent)).AssetKey	 = this._rINSLinkComponentBaseData.COMPKEY;
@@ -170,7 +168,7 @@ namespace Welririx.AssetManagement.Reservoir
 				}
 
 				// Fetching Child
-				l_reslt = this.GetChild ( "Welririx.AssetManagement.Reservoir.RINSComponentType" , "ComponentType" , out l_oWelririxComponent , true );
+				l_reslt = this.GetChild ( "Welririx.AssetManagement.Reservoir.RINSComponentType" , "ComponentType" , ref l_oWelririxComponent , true );
 				if ( l_reslt[0].Code == 30L)
 				{
 					((IComponentCode) (IRINSComponentType) l_oWelririxComponent).Code	 = this._rINSLinkComponentBaseData.CODE;
@@ -510,7 +508,7 @@ namespace Welririx.AssetManagement.Reservoir
 						l_oCOMPKEY.FKeyColName = "COMPKEY";
 						l_oCOMPKEY.Key = "PRIMARY";
 
-						oTable.PrimaryKeyColl.Add((Object)"COMPKEY");
+						oTable.PrimaryKeyColl.Add("COMPKEY");
 
 						oTable.Columns.Add("COMPKEY", l_oCOMPKEY);
 
@@ -531,7 +529,7 @@ namespace Welririx.AssetManagement.Reservoir
 						l_oCODE.FKeyColName = "CODE";
 						l_oCODE.Key = "PRIMARY";
 
-						oTable.PrimaryKeyColl.Add((Object)"CODE");
+						oTable.PrimaryKeyColl.Add("CODE");
 
 						oTable.Columns.Add("CODE", l_oCODE);
 

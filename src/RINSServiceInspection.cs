@@ -1,11 +1,9 @@
 using System;
 using System.Data.SqlClient;
 using System.Text;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Errors;
 using Welririx.Core.Business;
 using Welririx.GISLib;
 using Welririx.AssetManagement;

@@ -3,13 +3,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Threading;
-using Welririx.Extensions;
 using Welririx.Core;
-using Welririx.Data;
-using Welririx.Data.Types;
-using Welririx.Core.Business.Serialization;
 using Welririx.Core.Attachments;
 
 namespace Welririx.AssetManagement.Reservoir

@@ -4,13 +4,7 @@ using System.Xml.Serialization;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Threading;
-using Welririx.Extensions;
 using Welririx.Core;
-using Welririx.Data;
-using Welririx.Data.Types;
-using Welririx.Core.Business.Serialization;
 using Welririx.Core.Attachments;
 using System.CodeDom.Compiler;
 

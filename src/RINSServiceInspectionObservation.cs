@@ -3,16 +3,10 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Serialization;
-using Welririx.Core.Data.Orm;
-using Welririx.Core.Data.Orm.Attributes;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Reservoir

@@ -2,11 +2,9 @@ using System;
 using System.Resources;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Diagnostics;
 using Welririx.AssetManagement.Reservoir;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -117,7 +115,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rINSServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 				}							
 
-				oResult = GetChild("Welririx.AssetManagement.Reservoir.RINSComponentType", "ComponentType", out objComponentType, true);
+				oResult = GetChild("Welririx.AssetManagement.Reservoir.RINSComponentType", "ComponentType", ref objComponentType, true);
 				if(oResult[0].Code == 30)
 				{
 					// recursive call to set the DB.COMPONENTTYPE...
@@ -214,7 +212,7 @@ namespace Welririx.AssetManagement.Reservoir
 			get 
 			{
 				IComponent obj = null;
-				Result work = GetChild("Welririx.AssetManagement.Reservoir.RINSInspectionObsAttachmentCollection", "InspectionAttachments", out obj);
+				Result work = GetChild("Welririx.AssetManagement.Reservoir.RINSInspectionObsAttachmentCollection", "InspectionAttachments", ref obj);
 				if(work[0].Code == 30)
 				{
 					((IRINSInspectionObsAttachmentCollectionBase)obj).Observation = _rINSServiceInspectionObservationBaseData.OBSKEY;											
@@ -245,7 +243,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rINSServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				}							
 
-				oResult = GetChild("Welririx.AssetManagement.Reservoir.RINSServiceInspection", "InspectionKey", out objInspectionKey, true);
+				oResult = GetChild("Welririx.AssetManagement.Reservoir.RINSServiceInspection", "InspectionKey", ref objInspectionKey, true);
 				if(oResult[0].Code == 30)
 				{
 					// recursive call to set the DB.INSPKEY...
@@ -444,7 +442,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rINSServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				}							
 
-				oResult = GetChild("Welririx.AssetManagement.Reservoir.RINSServiceInspectionTypeObservation", "ObservationDefinition", out objObservationDefinition, true);
+				oResult = GetChild("Welririx.AssetManagement.Reservoir.RINSServiceInspectionTypeObservation", "ObservationDefinition", ref objObservationDefinition, true);
 				if(oResult[0].Code == 30)
 				{
 					// recursive call to set the DB.OBKEY...
@@ -557,7 +555,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rINSServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				}							
 
-				oResult = GetChild("Welririx.AssetManagement.Reservoir.RINSServiceInspectionTypeObSeverity", "ObservationSeverity", out objObservationSeverity, true);
+				oResult = GetChild("Welririx.AssetManagement.Reservoir.RINSServiceInspectionTypeObSeverity", "ObservationSeverity", ref objObservationSeverity, true);
 				if(oResult[0].Code == 30)
 				{
 					// recursive call to set the DB.OBSEVKEY...
@@ -881,7 +879,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rINSServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				}							
 
-				oResult = GetChild("Welririx.AssetManagement.Reservoir.RINSInspectionSampleUnit", "SampleUnit", out objSampleUnit, true);
+				oResult = GetChild("Welririx.AssetManagement.Reservoir.RINSInspectionSampleUnit", "SampleUnit", ref objSampleUnit, true);
 				if(oResult[0].Code == 30)
 				{
 					// recursive call to set the DB.SAMPLEUNIT...
@@ -1076,7 +1074,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rINSServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				}							
 
-				oResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out objWorkOrder, true);
+				oResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref objWorkOrder, true);
 				if(oResult[0].Code == 30)
 				{
 					// recursive call to set the DB.HISTKEY...

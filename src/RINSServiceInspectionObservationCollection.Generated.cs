@@ -1,21 +1,13 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Orm;
-using Welririx.Core.Data.Orm.Attributes;
-using Welririx.Core.WorkerQueue;
-using Welririx.Core.WorkerQueue.MessageQueue;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Reservoir

@@ -6,11 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
-using Welririx.Core.Collections;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Orm;
-using Welririx.Core.Data.Orm.Attributes;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -24,6 +20,8 @@ namespace Welririx.AssetManagement.Reservoir
 	public class RINSServiceInspectionObservationCollection : RINSServiceInspectionObservationCollectionBase, 
 			IRINSServiceInspectionObservationCollection
 	{
+		/// <summary>The moniker of this component.</summary>
+		public const string MONIKER = "Welririx.AssetManagement.Reservoir.RINSServiceInspectionObservationCollection";
         #region Constructors
 		/// <summary>
 		/// This subclass adds nothing to the generated base, which sets the table, key column,

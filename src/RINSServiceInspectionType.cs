@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core.Aspects;
 
 namespace Welririx.AssetManagement.Reservoir
 {

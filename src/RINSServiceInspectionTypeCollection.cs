@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Desktop.Aspects;
 using System;
 using System.Collections;
 using System.Data;
@@ -47,7 +46,7 @@ namespace Welririx.AssetManagement.Reservoir
 
 			// Schema generation, store initialisation and the select each run only if every
 			// earlier step succeeded, so the first failure is returned.
-			oResult = oLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RINSServiceInspectionType", out oSchema);
+			oResult = oLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RINSServiceInspectionType", ref oSchema);
 			if (oResult.IsSuccess)
 			{
 				oResult = oStore.Init(oSchema, this.GetProvider());
@@ -100,7 +99,7 @@ namespace Welririx.AssetManagement.Reservoir
 				oSelectElements.Add(new IDOpNestCollection(_select, Concatinator.Or, Concatinator.And));
 			}
 			
-			oResult = oLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RINSServiceInspectionType", out oSchema);
+			oResult = oLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RINSServiceInspectionType", ref oSchema);
 			if (oResult.IsSuccess)
 			{
 				oResult = oStore.Init(oSchema, this.GetProvider());

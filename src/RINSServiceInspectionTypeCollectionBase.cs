@@ -1,20 +1,13 @@
 using Welririx.Core;
-using Welririx.Core.Aspects;
 using Welririx.Core.Attributes;
-using Welririx.Core.DBP;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Desktop;
 using Welririx.Core.Data.Paging;
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Data.Common;
 using System.Runtime.Serialization;
-using Welririx.Core.Data.Server.DisplayComponent;
-using Welririx.Core.Desktop.Aspects;
-using Welririx.Core.Metadata;
 
 namespace Welririx.AssetManagement.Reservoir
 {

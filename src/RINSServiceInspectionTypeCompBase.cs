@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Utility;
 
 
 namespace Welririx.AssetManagement.Reservoir
@@ -24,6 +23,9 @@ namespace Welririx.AssetManagement.Reservoir
 		#region Private fields 
 
 		protected static Welririx.Core.Data.SchemaTable  m_SchemaTable;
+		// The key columns, by the names the collection base reads them under.
+		internal const string m_COMPTYPE = "COMPTYPE";
+		internal const string m_INSPTYPEKEY = "INSPTYPEKEY";
 		private static object m_SchemaTableSync = new Object();
 		private RINSServiceInspectionTypeCompBaseData _rINSServiceInspectionTypeCompBaseData = new RINSServiceInspectionTypeCompBaseData();
 

@@ -1,13 +1,9 @@
 using System;
 using System.Data.OleDb;
 using System.Runtime.Serialization;
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Orderer;
-using Welririx.Core.Data.Filterer;
-using Welririx.Configuration;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -1,9 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
 
-using Welririx.Foundation;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

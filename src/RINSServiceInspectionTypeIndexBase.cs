@@ -1,15 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Configuration;
-using Welririx.Core.Helpers;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Services;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Reservoir

@@ -66,7 +66,7 @@ namespace Welririx.AssetManagement.Reservoir
             #endregion
             DataSource dataSource = new DataSource();
             SchemaLoader schLoader = ServerApplication.GetSchemaLoader(GetProvider());
-            theResult = schLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RINSServiceInspectionTypeIndex.Index", out theSchema);
+            theResult = schLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RINSServiceInspectionTypeIndex.Index", ref theSchema);
 
             // Each step runs only when the one before it succeeded, so the first failing Result is
             // what the method returns.

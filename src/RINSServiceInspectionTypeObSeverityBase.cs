@@ -8,7 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utils;
 
 namespace Welririx.AssetManagement.Reservoir
 { 
@@ -138,7 +137,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rINSServiceInspectionTypeObSeverityBaseData.OBKEY = 1;
 					_rINSServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
 				}
-				rReturn = GetChild(RINSServiceInspectionTypeObservation.MONIKER, "ObservationDefinitionKey", out rChildCompRef);
+				rReturn = GetChild(RINSServiceInspectionTypeObservation.MONIKER, "ObservationDefinitionKey", ref rChildCompRef);
 				if (rReturn[0].Code == (long)ResultCode.NOTLOADED)
 				{
 					((RINSServiceInspectionTypeObservation)rChildCompRef).ObservationDefinitionKey = _rINSServiceInspectionTypeObSeverityBaseData.OBKEY;
@@ -337,7 +336,7 @@ namespace Welririx.AssetManagement.Reservoir
 			get
 			{
 				IComponent rChildCompRef = null;
-				Result rReturn = GetChild(RINSServiceInspectionObservationCollection.MONIKER, "ServiceInspectionObservationSeverity", out rChildCompRef);
+				Result rReturn = GetChild(RINSServiceInspectionObservationCollection.MONIKER, "ServiceInspectionObservationSeverity", ref rChildCompRef);
 				if (rReturn[0].Code == (long)ResultCode.NOTLOADED )
 				{
 					((RINSServiceInspectionObservationCollection)rChildCompRef).ObservationSeverity = _rINSServiceInspectionTypeObSeverityBaseData.OBSEVKEY;

@@ -89,7 +89,7 @@ namespace Welririx.AssetManagement.Reservoir
             }
             if (res.IsSuccess)
             {
-                res = theSource.Select_AsSingleTable(oFind, oWhere, ref pager);
+                res = theSource.Select_AsSingleTable(oFind, oWhere, out pager);
             }
             if (res.IsSuccess)
             {

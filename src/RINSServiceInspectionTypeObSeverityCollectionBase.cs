@@ -2,16 +2,12 @@ using System;
 using System.Data;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.UserProfiles;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
 
 namespace Welririx.AssetManagement.Reservoir
 {

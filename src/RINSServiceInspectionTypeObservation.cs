@@ -15,6 +15,8 @@ namespace Welririx.AssetManagement.Reservoir
     [Serializable]
     public class RINSServiceInspectionTypeObservation : RINSServiceInspectionTypeObservationBase, IRINSServiceInspectionTypeObservation
     {
+        /// <summary>The moniker of this component.</summary>
+        public const string MONIKER = "Welririx.AssetManagement.Reservoir.RINSServiceInspectionTypeObservation";
 
         /// <summary>
         /// Default Constructor

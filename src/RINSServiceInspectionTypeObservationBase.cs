@@ -623,7 +623,7 @@ namespace Welririx.AssetManagement.Reservoir
 				result = result.Add(new Result(8408002, ResultSeverity.Deferred, 
 					LoadLocalString("Component_ErrorRequired", new string[]{"ObservationCode", "RINSServiceInspectionTypeObservation"})));
 			}
-			if ( IsNull("OBKEY") && ComponentStatus != ComponentProcessStatus.AddError)
+			if ( IsNull("OBKEY") && ComponentStatus != ComponentProcessStatus.Insert)
 			{
 				result = result.Add(new Result(8408003, ResultSeverity.Deferred, 
 					LoadLocalString("Component_ErrorRequired", new string[]{"ObservationDefinitionKey", "RINSServiceInspectionTypeObservation"})));

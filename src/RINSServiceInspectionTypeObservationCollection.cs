@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement.Reservoir
                 rs = ds.Init(schema, this.GetProvider());
 
             if (rs.IsSuccess)
-                rs = ds.Select_AsSingleTable(orderDB, whereDB, ref ptr);
+                rs = ds.Select_AsSingleTable(orderDB, whereDB, out ptr);
             if (rs.IsSuccess)
             {
                 // An inspection type with no observations returns NoDataFound and leaves

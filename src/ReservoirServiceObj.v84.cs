@@ -1,7 +1,6 @@
 namespace Welririx.AssetManagement.Reservoir
 {
 	using System;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.Security.Permissions;
 	using System.Xml.Serialization;
