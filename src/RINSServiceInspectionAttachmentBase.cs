@@ -485,7 +485,7 @@ namespace Welririx.AssetManagement.Reservoir
 				oChildResult = Attachment.CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(5151001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")));
+					oResult = oResult.Add(new Result(5095001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Attachment")));
 					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && ((IReadOnlyComponent)Attachment).IsLoaded)
@@ -503,7 +503,7 @@ namespace Welririx.AssetManagement.Reservoir
 				oChildResult = Inspection.CheckInDatabase();
 				if (!oChildResult.IsSuccess)
 				{
-					oResult = oResult.Add(new Result(5151003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Inspection")));
+					oResult = oResult.Add(new Result(5095003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "Inspection")));
 					oResult = oResult.Add(oChildResult);
 				}
 				else if (IsDirty("INSPKEY") && !Inspection.IsEffective && ((IReadOnlyComponent)Inspection).IsLoaded)
