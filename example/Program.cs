@@ -1,6 +1,7 @@
 // The start: a short host program. It opens the SQLite database file it is given, creates the
 // module's components by moniker through the platform stand-in, runs them and prints what came back.
 using System;
+using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -57,6 +58,16 @@ namespace ReservoirExample
     static partial void SpillwayInspections();
 
     private static IComponent New( string className ) => ServerApplication.NewComponent( Module + className, new UserInfo() );
+
+    /// <summary>Prints a result and the key-to-name table that came with it.</summary>
+    private static void PrintTable( string what, Result result, Hashtable table )
+    {
+      Print( what, result );
+      foreach ( DictionaryEntry entry in table )
+      {
+        Console.WriteLine( $"  {entry.Key}: {entry.Value}" );
+      }
+    }
 
     private static void Print( string what, Result result ) => Console.WriteLine( $"{what}: {( result.IsSuccess ? "ok" : "FAILED" )} [{result}]" );
 

@@ -11,15 +11,6 @@ namespace ReservoirExample
 {
   public static partial class Program
   {
-    private static void PrintTable( string what, Result result, Hashtable table )
-    {
-      Print( what, result );
-      foreach ( DictionaryEntry entry in table )
-      {
-        Console.WriteLine( $"  {entry.Key}: {entry.Value}" );
-      }
-    }
-
     /// <summary>
     /// Reservoir service inspections: set up an inspection type with its observations, severities,
     /// components, details and index; look types up; inspect a reservoir and record what was found.

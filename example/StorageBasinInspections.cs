@@ -183,15 +183,6 @@ namespace ReservoirExample
       Print( "delete expired inspection type", old.DeleteInspType() );
     }
 
-    private static void PrintTable( string what, Result result, Hashtable table )
-    {
-      Print( what, result );
-      foreach ( DictionaryEntry entry in table )
-      {
-        Console.WriteLine( $"  {entry.Key}: {entry.Value}" );
-      }
-    }
-
     private static int Count( IComponentCollection collection )
     {
       collection.Load();
