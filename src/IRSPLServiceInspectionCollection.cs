@@ -9,6 +9,9 @@ namespace Welririx.AssetManagement.Reservoir
   {
     /// <summary>The key of the spillway whose inspections are listed (column COMPKEY).</summary>
     int Asset { get; set; }
+
+    /// <summary>Whether the collection reads its inspections by itself once set.</summary>
+    bool AutoLoad { get; set; }
   }
 
   /// <summary>

@@ -5,17 +5,11 @@ namespace Welririx.AssetManagement.Reservoir
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Logging;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.UserCalendar;
-	using Welririx.Core.ScriptAndServer;
 	using Welririx.Core.Attachments;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Authorisation;
-	using Welririx.Core.Collections;
 	using Welririx.AssetManagement.Reservoir;
-	using Welririx.AssetManagement.Reservoir.Resources;
 
 	/// <summary>
 	/// Base class containing the default implementation for the 
@@ -193,7 +187,7 @@ namespace Welririx.AssetManagement.Reservoir
 
 
 				// Update the parent column in case this operation has changed it (if not in error case)
-				if (dResult[(ulong)0].Code == 30)
+				if (dResult[0].Code == 30)
 				{
 					// Tell the existing child we are it's parent (in case it didn't already know (i.e. loaded this way around))
 					((IAttachment)oComponent).AttachmentKey = this._rSPLInspectionObsAttachmentBaseData.ATTCHMTKEY;
@@ -311,7 +305,7 @@ namespace Welririx.AssetManagement.Reservoir
 
 
 				// Update the parent column in case this operation has changed it (if not in error case)
-				if (dResult[(ulong)0].Code == 30)
+				if (dResult[0].Code == 30)
 				{
 					// Tell the existing child we are it's parent (in case it didn't already know (i.e. loaded this way around))
 					((IRSPLServiceInspectionObservation)oComponent).ObservationKey = this._rSPLInspectionObsAttachmentBaseData.OBSKEY;

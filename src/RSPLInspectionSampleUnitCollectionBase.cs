@@ -1,13 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core;
-using Welririx.Core.Data.Dynamics;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Prefs;
 using Welririx.Core.Attributes;

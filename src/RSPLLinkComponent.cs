@@ -4,15 +4,9 @@ using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using Welririx.Utility;
-using Welririx.Utility.Cache;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Config;
-using Welririx.Core.Logging;
-using Welririx.Core.Utility;
 using Welririx.Core.Data;
 using Welririx.AssetManagement;
 

@@ -3,14 +3,10 @@ using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir 

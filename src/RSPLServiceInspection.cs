@@ -5,21 +5,10 @@ namespace Welririx.AssetManagement.Reservoir
   using System.Xml.Serialization;
   using System.Data.SqlTypes;
   using Welririx.Core;
-  using Welririx.Core.Collections;
-  using Welririx.Core.Logging;
-  using Welririx.Core.Validation;
   using Welririx.Core.Business;
-  using Welririx.Core.ValueMapping;
-  using Welririx.Core.Utils;
-  using Welririx.Core.Security;
   using Welririx.GISLib;
   using Welririx.Resources;
-  using Welririx.Globalization;
-  using Welririx.Attachments;
   using Welririx.AssetManagement;
-  using Welririx.AssetManagement.Reservoir.Collections;
-  using Welririx.FinancialManagement;
-  using Welririx.Location;
   using System.ComponentModel;
 
   /// <summary>

@@ -6,16 +6,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Events;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
-using Welririx.Core.Threading;
-using Welririx.Core.Validation;
-using Welririx.Core.Iam;
 using Welririx.Core.Attachments;
-using Welririx.AssetManagement.Themes;
-using Welririx.AssetManagement.Policy;
-using Welririx.AssetManagement.Inspections;
 
 namespace Welririx.AssetManagement.Reservoir
 {

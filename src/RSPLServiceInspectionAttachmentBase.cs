@@ -3,7 +3,6 @@ using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;

@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.Reservoir;
 

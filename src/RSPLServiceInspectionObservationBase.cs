@@ -1,13 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Configuration;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
-using Welririx.Core.Security;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -258,7 +255,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rSPLServiceInspectionObservationBaseData.COMPONENTTYPE = @" ";
 					_rSPLServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 				}
-				r = GetChild("Welririx.AssetManagement.Reservoir.RSPLComponentType","ComponentType", out c);
+				r = GetChild("Welririx.AssetManagement.Reservoir.RSPLComponentType","ComponentType", ref c);
 				if ( r[0].Code == Result.SUCCESS )
 				{
 					((IRSPLComponentType)c).Code = _rSPLServiceInspectionObservationBaseData.COMPONENTTYPE;
@@ -356,8 +353,8 @@ namespace Welririx.AssetManagement.Reservoir
 		{
 			get
 			{
-				IComponent child;
-				Welririx.Core.Result r = this.GetChild("Welririx.AssetManagement.Reservoir.RSPLInspectionObsAttachmentCollection","InspectionAttachments", out child );
+				IComponent child = null;
+				Welririx.Core.Result r = this.GetChild("Welririx.AssetManagement.Reservoir.RSPLInspectionObsAttachmentCollection","InspectionAttachments", ref child );
 				if ( r[0].Code == Result.SUCCESS )
 				{
 					((IRSPLInspectionObsAttachmentCollectionBase)child).Observation = _rSPLServiceInspectionObservationBaseData.OBSKEY;
@@ -385,7 +382,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rSPLServiceInspectionObservationBaseData.INSPKEY = 1;
 					_rSPLServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				}
-				r = GetChild("Welririx.AssetManagement.Reservoir.RSPLServiceInspection","InspectionKey", out c);
+				r = GetChild("Welririx.AssetManagement.Reservoir.RSPLServiceInspection","InspectionKey", ref c);
 				if ( r[0].Code == Result.SUCCESS )
 				{
 					((IRSPLServiceInspectionBase)c).InspectionNumber = _rSPLServiceInspectionObservationBaseData.INSPKEY;
@@ -583,7 +580,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rSPLServiceInspectionObservationBaseData.OBKEY = 1;
 					_rSPLServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				}
-				r = GetChild("Welririx.AssetManagement.Reservoir.RSPLServiceInspectionTypeObservation","ObservationDefinition", out c);
+				r = GetChild("Welririx.AssetManagement.Reservoir.RSPLServiceInspectionTypeObservation","ObservationDefinition", ref c);
 				if ( r[0].Code == Result.SUCCESS )
 				{
 					((IRSPLServiceInspectionTypeObservationBase)c).ObservationDefinitionKey = _rSPLServiceInspectionObservationBaseData.OBKEY;
@@ -694,7 +691,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rSPLServiceInspectionObservationBaseData.OBSEVKEY = 1;
 					_rSPLServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				}
-				r = GetChild("Welririx.AssetManagement.Reservoir.RSPLServiceInspectionTypeObSeverity","ObservationSeverity", out c);
+				r = GetChild("Welririx.AssetManagement.Reservoir.RSPLServiceInspectionTypeObSeverity","ObservationSeverity", ref c);
 				if ( r[0].Code == Result.SUCCESS )
 				{
 					((IRSPLServiceInspectionTypeObSeverityBase)c).ObservationSeverityKey = _rSPLServiceInspectionObservationBaseData.OBSEVKEY;
@@ -1024,7 +1021,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rSPLServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
 					_rSPLServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				}
-				r = GetChild("Welririx.AssetManagement.Reservoir.RSPLInspectionSampleUnit","SampleUnit", out c);
+				r = GetChild("Welririx.AssetManagement.Reservoir.RSPLInspectionSampleUnit","SampleUnit", ref c);
 				if ( r[0].Code == Result.SUCCESS )
 				{
 					((IRSPLInspectionSampleUnitBase)c).InspectionSampleUnitKey = _rSPLServiceInspectionObservationBaseData.SAMPLEUNIT;
@@ -1222,7 +1219,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rSPLServiceInspectionObservationBaseData.HISTKEY = 1;
 					_rSPLServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				}
-				r = GetChild("Welririx.WorkManagement.WorkOrder","WorkOrder", out c);
+				r = GetChild("Welririx.WorkManagement.WorkOrder","WorkOrder", ref c);
 				if ( r[0].Code == Result.SUCCESS )
 				{
 					((Welririx.WorkManagement.IWorkOrderBase)c).WorkOrderNumber = _rSPLServiceInspectionObservationBaseData.HISTKEY;

@@ -8,8 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Globalization;
-using Welririx.Core.Collections;
 
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Reservoir;

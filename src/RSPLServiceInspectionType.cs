@@ -6,7 +6,6 @@ using Welririx.Core.Attachments;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.Internals;
 
 namespace Welririx.AssetManagement.Reservoir
 {

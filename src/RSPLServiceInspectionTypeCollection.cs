@@ -8,7 +8,6 @@ using Welririx.Core.Attachments;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.Internals;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -65,7 +64,7 @@ namespace Welririx.AssetManagement.Reservoir
 			if (res.IsSuccess)
 				res = source.Init(schemaService, GetProvider());	// Initialize source
 			if (res.IsSuccess)
-				res = source.Select_AsSingleTable(selOpCollection, wherecoll, ref pager);	// Perform select
+				res = source.Select_AsSingleTable(selOpCollection, wherecoll, out pager);	// Perform select
 			if (res.IsSuccess) 
 			{
 				// An empty table is reported as NoDataFound instead of Success, so callers must
@@ -139,7 +138,7 @@ namespace Welririx.AssetManagement.Reservoir
             if (res.IsSuccess)
                 res = source.Init(schemaService, GetProvider());
             if (res.IsSuccess)
-                res = source.Select_AsSingleTable(selOpCollection, wherecoll, ref pager);
+                res = source.Select_AsSingleTable(selOpCollection, wherecoll, out pager);
             if (res.IsSuccess)
             {
                 // With no matching rows the table stays empty and NoDataFound is returned.

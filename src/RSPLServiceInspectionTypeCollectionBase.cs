@@ -1,12 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.AssetManagement.Internals;
 
 namespace Welririx.AssetManagement.Reservoir
 {

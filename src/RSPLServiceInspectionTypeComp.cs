@@ -7,7 +7,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Threading;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -3,17 +3,11 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Resources;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Expression;
-using Welririx.Core.Collections;
 using Welririx.AssetManagement.Reservoir;
 using Welririx.AssetManagement;
-using Welririx.Core.StandardCodeTables;
-using Welririx.Core.Configuration;
-using Welririx.Core.UserInterface;
 using System.Runtime.Serialization;
 
 #pragma warning disable 109

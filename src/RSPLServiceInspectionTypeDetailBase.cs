@@ -2,18 +2,13 @@ using System;
 using System.Xml.Serialization;
 using System.Security.Permissions;
 using System.Security.Principal;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attachments;
-using Welririx.Core.Security;
-using Message = Welririx.Core.Message.Message;
 using System.Xml;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Cacheable;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -7,10 +7,8 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 
 using Welririx.AssetManagement.Reservoir;
-using Welririx.AssetManagement.Reservoir.Proxies;
 
 namespace Welririx.AssetManagement.Reservoir
 {

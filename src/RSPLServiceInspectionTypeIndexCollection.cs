@@ -8,10 +8,8 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 
 using Welririx.AssetManagement.Reservoir;
-using Welririx.AssetManagement.Reservoir.Proxies;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -61,7 +59,7 @@ namespace Welririx.AssetManagement.Reservoir
 			}
 			if (oResult.IsSuccess)
 			{
-				oResult = oDataSource.Select_AsSingleTable(oDBOpCollection1, oDBOpCollection2, ref oPager);
+				oResult = oDataSource.Select_AsSingleTable(oDBOpCollection1, oDBOpCollection2, out oPager);
 			}
 			if (oResult.IsSuccess)
 			{

@@ -7,12 +7,9 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Expressions;
-using Welririx.Core.Common;
 
 using Welririx.Core.Business;
 
-using Welririx.AssetManagement.Reservoir.Proxies;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SQL;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -73,7 +72,7 @@ namespace Welririx.AssetManagement.Reservoir
 
             if (oResult.IsSuccess)
             {
-                oResult = oDataSource.Select_AsSingleTable(oAnd, oWhere, ref oPager);
+                oResult = oDataSource.Select_AsSingleTable(oAnd, oWhere, out oPager);
             }
 
             // add to the generic collection

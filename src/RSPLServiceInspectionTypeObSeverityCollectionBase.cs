@@ -2,14 +2,12 @@ namespace Welririx.AssetManagement.Reservoir
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Data.SQL;
 
 	/// <summary>
 	/// The RSPLServiceInspectionTypeObSeverity collection base component (ClientGenerated).

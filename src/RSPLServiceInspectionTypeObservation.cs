@@ -3,12 +3,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Rules;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Security.Authorization;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.Reservoir

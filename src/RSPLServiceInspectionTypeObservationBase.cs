@@ -5,7 +5,6 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core.Data;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Utility;
 	using Welririx.Core.Attributes;
 	using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
@@ -1328,7 +1327,7 @@ namespace Welririx.AssetManagement.Reservoir
 			{
 				result = result.Add(new Result(8414002L, ResultSeverity.High, LoadLocalString("Component_ErrorRequired","ObservationCode", "RSPLServiceInspectionTypeObservation")));
 			}
-			if (this.IsNull("OBKEY") && this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.InsertInProgress)
+			if (this.IsNull("OBKEY") && this.ComponentStatus != ComponentProcessStatus.InsertInProgress)
 			{
 				result = result.Add(new Result(8414003L, ResultSeverity.High, LoadLocalString("Component_ErrorRequired","ObservationDefinitionKey", "RSPLServiceInspectionTypeObservation")));
 			}

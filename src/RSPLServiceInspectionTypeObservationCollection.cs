@@ -7,7 +7,6 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -62,7 +61,7 @@ namespace Welririx.AssetManagement.Reservoir
             rt = _schemaLoader.GenerateSchemaByCommonID(
                 "AssetManagement.Reservoir", 
                 "RSPLServiceInspectionTypeObservation.InspectionType",
-                out cSchema);
+                ref cSchema);
 
             if (rt.IsSuccess)
             {

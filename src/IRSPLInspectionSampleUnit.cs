@@ -1,0 +1,33 @@
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Reservoir
+{
+  /// <summary>
+  /// The generated members of a sample unit of a spillway inspection.
+  /// </summary>
+  public interface IRSPLInspectionSampleUnitBase : IComponent
+  {
+    int InspectionSampleUnitKey { get; set; }
+  }
+
+  /// <summary>
+  /// A sample unit of a spillway inspection.
+  /// </summary>
+  public interface IRSPLInspectionSampleUnit : IRSPLInspectionSampleUnitBase
+  {
+  }
+
+  /// <summary>
+  /// The generated members of a collection of <b>RSPLInspectionSampleUnit</b> components.
+  /// </summary>
+  public interface IRSPLInspectionSampleUnitCollectionBase : IComponentCollection
+  {
+  }
+
+  /// <summary>
+  /// A collection of <b>RSPLInspectionSampleUnit</b> components.
+  /// </summary>
+  public interface IRSPLInspectionSampleUnitCollection : IRSPLInspectionSampleUnitCollectionBase
+  {
+  }
+}

@@ -1,0 +1,33 @@
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Reservoir
+{
+  /// <summary>
+  /// The generated members of a spillway service inspection detail.
+  /// </summary>
+  public interface IRSPLServiceInspectionDetailBase : IComponent
+  {
+    int ServiceInspDetailKey { get; set; }
+  }
+
+  /// <summary>
+  /// A spillway service inspection detail.
+  /// </summary>
+  public interface IRSPLServiceInspectionDetail : IRSPLServiceInspectionDetailBase
+  {
+  }
+
+  /// <summary>
+  /// The generated members of a collection of <b>RSPLServiceInspectionDetail</b> components.
+  /// </summary>
+  public interface IRSPLServiceInspectionDetailCollectionBase : IComponentCollection
+  {
+  }
+
+  /// <summary>
+  /// A collection of <b>RSPLServiceInspectionDetail</b> components.
+  /// </summary>
+  public interface IRSPLServiceInspectionDetailCollection : IRSPLServiceInspectionDetailCollectionBase
+  {
+  }
+}
