@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -7,6 +8,11 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLIndexHistoryBase : ILinkComponent
   {
+    int IndexHistoryKey { get; set; }
+    IAsset Asset { get; set; }
+    IAssetInspectionIndex Index { get; set; }
+    int Inspection { get; set; }
+    double IndexValue { get; set; }
   }
 
   /// <summary>
@@ -14,6 +20,11 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLIndexHistory : IRSPLIndexHistoryBase
   {
+    Result CreateIndexHistory();
+    Result UpdateIndexHistory();
+    Result DeleteIndexHistory();
+    Result AddIndexHistory();
+    Result UpdateIndex();
   }
 
   /// <summary>
@@ -21,6 +32,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLIndexHistoryCollectionBase : ILinkComponentCollection
   {
+    int Asset { get; set; }
   }
 
   /// <summary>
@@ -28,5 +40,6 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLIndexHistoryCollection : IRSPLIndexHistoryCollectionBase
   {
+    int Inspection { get; set; }
   }
 }

@@ -1,5 +1,5 @@
-using Welririx.Core.Business;
 using Welririx.Core.Attachments;
+using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -8,6 +8,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLInspectionObsAttachmentBase : IAttachmentLink
   {
+    IAttachment Attachment { get; set; }
+    IRSPLServiceInspectionObservation Observation { get; set; }
   }
 
   /// <summary>

@@ -8,6 +8,9 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRSPLInspectionSampleUnitBase : IComponent
   {
     int InspectionSampleUnitKey { get; set; }
+    IRSPLServiceInspection InspectionKey { get; set; }
+    string UnitNumber { get; set; }
+    double LengthFeet { get; set; }
   }
 
   /// <summary>
@@ -15,6 +18,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLInspectionSampleUnit : IRSPLInspectionSampleUnitBase
   {
+    string Units { get; }
   }
 
   /// <summary>
@@ -22,6 +26,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLInspectionSampleUnitCollectionBase : IComponentCollection
   {
+    int InspectionKey { get; set; }
   }
 
   /// <summary>

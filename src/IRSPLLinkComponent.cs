@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -7,6 +8,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLLinkComponentBase : ILinkComponent
   {
+    IAsset Asset { get; set; }
+    IRSPLComponentType ComponentType { get; set; }
   }
 
   /// <summary>
@@ -14,5 +17,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLLinkComponent : IRSPLLinkComponentBase
   {
+    Result AddLinkComponent();
+    Result UpdateLinkComponent();
+    Result DeleteLinkComponent();
   }
 }

@@ -1,4 +1,7 @@
+using System;
+using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Resources;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -8,6 +11,16 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRSPLServiceInspectionBase : IComponent
   {
     int InspectionNumber { get; set; }
+    IAsset Asset { get; set; }
+    IRSPLServiceInspectionType InspectionType { get; set; }
+    IEmployee AssignedTo { get; set; }
+    IResponsibility Responsibility { get; set; }
+    DateTime ScheduledDateTime { get; set; }
+    DateTime StartDateTime { get; set; }
+    DateTime CompletedDateTime { get; set; }
+    string ObservationSetting { get; set; }
+    string UsesComponents { get; set; }
+    string Problem { get; set; }
   }
 
   /// <summary>
@@ -15,5 +28,9 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspection : IRSPLServiceInspectionBase
   {
+    Result CreateInsp();
+    Result UpdateInsp();
+    Result DeleteInsp();
+    Result UpdateInspectionSchedules();
   }
 }

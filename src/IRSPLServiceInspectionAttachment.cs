@@ -1,5 +1,5 @@
-using Welririx.Core.Business;
 using Welririx.Core.Attachments;
+using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -8,6 +8,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionAttachmentBase : IAttachmentLink
   {
+    IAttachment Attachment { get; set; }
+    IRSPLServiceInspection Inspection { get; set; }
   }
 
   /// <summary>
@@ -22,6 +24,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionAttachmentCollectionBase : ILinkComponentCollection
   {
+    int Inspection { get; set; }
   }
 
   /// <summary>

@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -8,6 +9,8 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRSPLServiceInspectionDetailBase : IComponent
   {
     int ServiceInspDetailKey { get; set; }
+    string Title { get; set; }
+    int DisplayOrder { get; set; }
   }
 
   /// <summary>
@@ -15,6 +18,9 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionDetail : IRSPLServiceInspectionDetailBase
   {
+    Result CreateServiceInspDetail();
+    Result UpdateServiceInspDetail();
+    Result DeleteServiceInspDetail();
   }
 
   /// <summary>

@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -8,6 +9,16 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRSPLServiceInspectionObservationBase : IComponent
   {
     int ObservationKey { get; set; }
+    IRSPLServiceInspection InspectionKey { get; set; }
+    IRSPLServiceInspectionTypeObservation ObservationDefinition { get; set; }
+    IRSPLServiceInspectionTypeObSeverity ObservationSeverity { get; set; }
+    string Comments { get; set; }
+    double StartDistance { get; set; }
+    double DistanceTo { get; set; }
+    double RelativeDistanceFrom { get; set; }
+    double RelativeDistanceTo { get; set; }
+    IRSPLInspectionSampleUnit SampleUnit { get; set; }
+    IRSPLInspectionObsAttachmentCollection InspectionAttachments { get; }
   }
 
   /// <summary>
@@ -15,6 +26,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionObservation : IRSPLServiceInspectionObservationBase
   {
+    Result CreateInspObs();
+    Result UpdateInspObs();
   }
 
   /// <summary>
@@ -22,6 +35,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionObservationCollectionBase : IComponentCollection
   {
+    int InspectionKey { get; set; }
     int ObservationDefinition { get; set; }
     int ObservationSeverity { get; set; }
   }

@@ -1,3 +1,6 @@
+using System;
+using System.Collections;
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -10,7 +13,7 @@ namespace Welririx.AssetManagement.Reservoir
     int InspectionTypeKey { get; set; }
     string InspectionType { get; set; }
     string Description { get; set; }
-    System.DateTime ExpireDate { get; set; }
+    DateTime ExpireDate { get; set; }
     string ObservationSetting { get; set; }
     string UsesComponents { get; set; }
   }
@@ -20,6 +23,9 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionType : IRSPLServiceInspectionTypeBase
   {
+    Result CreateInspType();
+    Result UpdateInspType();
+    Result DeleteInspType();
   }
 
   /// <summary>
@@ -34,5 +40,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeCollection : IRSPLServiceInspectionTypeCollectionBase
   {
+    Result GetServiceInspTypes();
+    Result GetServiceInspTypes( bool ExcludeExpired, out Hashtable myCollects );
   }
 }

@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -7,6 +8,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeCompBase : ILinkComponent
   {
+    IRSPLComponentType ComponentType { get; set; }
+    IRSPLServiceInspectionType InspectionType { get; set; }
   }
 
   /// <summary>
@@ -14,6 +17,9 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeComp : IRSPLServiceInspectionTypeCompBase
   {
+    Result CreateComponentInspLink();
+    Result UpdateComponentInspLink();
+    Result DeleteComponentInspLink();
   }
 
   /// <summary>
@@ -21,6 +27,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeCompCollectionBase : ILinkComponentCollection
   {
+    int InspectionType { get; set; }
   }
 
   /// <summary>

@@ -1,3 +1,4 @@
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -16,6 +17,9 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeDetail : IRSPLServiceInspectionTypeDetailBase
   {
+    Result CreateServiceInspTypeDetailLink();
+    Result UpdateServiceInspTypeDetailLink();
+    Result DeleteServiceInspTypeDetailLink();
   }
 
   /// <summary>
@@ -23,6 +27,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeDetailCollectionBase : ILinkComponentCollection
   {
+    int InspTypeKey { get; set; }
   }
 
   /// <summary>

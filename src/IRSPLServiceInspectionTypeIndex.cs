@@ -1,3 +1,5 @@
+using System.Collections;
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -7,6 +9,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeIndexBase : ILinkComponent
   {
+    IAssetInspectionIndex Index { get; set; }
+    IRSPLServiceInspectionType InspectionType { get; set; }
   }
 
   /// <summary>
@@ -14,6 +18,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeIndex : IRSPLServiceInspectionTypeIndexBase
   {
+    Result CreateInspTypeIndex();
   }
 
   /// <summary>
@@ -28,5 +33,6 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeIndexCollection : IRSPLServiceInspectionTypeIndexCollectionBase
   {
+    Result GetIndexByInspKey( int nodeKey, out Hashtable myCollects );
   }
 }

@@ -1,4 +1,7 @@
+using System.Collections;
+using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.Reservoir
 {
@@ -8,6 +11,10 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRSPLServiceInspectionTypeObSeverityBase : IComponent
   {
     int ObservationSeverityKey { get; set; }
+    IRSPLServiceInspectionTypeObservation ObservationDefinitionKey { get; set; }
+    string ObservationSeverity { get; set; }
+    string ObservationSeverityDescription { get; set; }
+    double WeightingFactor { get; set; }
   }
 
   /// <summary>
@@ -15,6 +22,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeObSeverity : IRSPLServiceInspectionTypeObSeverityBase
   {
+    Result CreateInspObsDegree();
   }
 
   /// <summary>
@@ -30,5 +38,6 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeObSeverityCollection : IRSPLServiceInspectionTypeObSeverityCollectionBase
   {
+    Result GetObservationDegreesByObsKey( DBOperativeCollection oWhere, out Hashtable myCollects );
   }
 }

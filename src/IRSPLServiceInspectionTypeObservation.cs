@@ -1,3 +1,5 @@
+using System.Collections;
+using Welririx.Core;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -8,6 +10,10 @@ namespace Welririx.AssetManagement.Reservoir
   public interface IRSPLServiceInspectionTypeObservationBase : IComponent
   {
     int ObservationDefinitionKey { get; set; }
+    IRSPLServiceInspectionType InspectionType { get; set; }
+    string ObservationCode { get; set; }
+    string ObservationDescription { get; set; }
+    IRSPLServiceInspectionTypeObSeverityCollection ObservationDegrees { get; }
   }
 
   /// <summary>
@@ -15,6 +21,8 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeObservation : IRSPLServiceInspectionTypeObservationBase
   {
+    Result CreateInspObservation();
+    Result UpdateInspObservation();
   }
 
   /// <summary>
@@ -22,6 +30,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeObservationCollectionBase : IComponentCollection
   {
+    int InspectionType { get; set; }
   }
 
   /// <summary>
@@ -29,5 +38,6 @@ namespace Welririx.AssetManagement.Reservoir
   /// </summary>
   public interface IRSPLServiceInspectionTypeObservationCollection : IRSPLServiceInspectionTypeObservationCollectionBase
   {
+    Result GetObservationsByInspKey( int nodeKey, out Hashtable myCollects );
   }
 }

@@ -1293,7 +1293,7 @@ namespace Welririx.AssetManagement.Reservoir
 			Welririx.Core.Result rRet = Welririx.Core.Result.Success;
 
 			rRet = base.CheckAllRequired();
-			if ( this.IsNull("OBSKEY") && ComponentStatus != ComponentProcessStatus.Delete)
+			if ( this.IsNull("OBSKEY") && ComponentStatus != ComponentProcessStatus.Insert)
 			{
 				rRet = rRet.Add(new Welririx.Core.Result(Welririx.Core.Constant.BusinessScriptCategoryIds.Reservoir_Component_ErrorRequired, ResultSeverity.High, base.LoadLocalString(Constant.GlobalLocalStrings.Component_ErrorRequired, @"ObservationKey", @"RSPLServiceInspectionObservation")));
 			}
