@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.AssetManagement.Reservoir;

@@ -11,7 +11,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
 using Welririx.Core.Prefs;
 
 namespace Welririx.AssetManagement.Reservoir

@@ -6,9 +6,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utils;
 using Welririx.Core.Business;
-using Welririx.Core.Business.AssemblyMetadataCache;
 
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -6,7 +6,6 @@ using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Interfaces;
 namespace Welririx.AssetManagement.Reservoir
 {
 	/// <summary>

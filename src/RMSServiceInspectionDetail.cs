@@ -5,9 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Diagnostics;
-using Welririx.Utility;
-using Welririx.Common;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Reservoir;
 

@@ -1,14 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Utility;
-using Welririx.Utility.CultureTools;
-using Welririx.Common;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Reservoir;
 

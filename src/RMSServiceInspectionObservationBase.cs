@@ -1,19 +1,15 @@
 #region Using Directives
 
 using System;
-using System.ComponentModel;
 using System.Data.OleDb;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Reservoir;
-using Welririx.Attachments;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Common;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Providers;
 using Welririx.WorkManagement;
 
 #endregion

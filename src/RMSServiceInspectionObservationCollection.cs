@@ -1,12 +1,8 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Client;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SQL;
-using Welririx.Core.Security;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Spatial;
 
 
 namespace Welririx.AssetManagement.Reservoir

@@ -3,13 +3,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Client;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SQL;
-using Welririx.Core.Security;
-using Welririx.Core.Server;					// ServerEnvironment, SessionInfo
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Spatial;
 
 namespace Welririx.AssetManagement.Reservoir
 {

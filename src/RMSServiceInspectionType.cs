@@ -7,14 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Business;
-using Welririx.Core.Server;
-using Welririx.Foundation.Contracts;
-using Welririx.Foundation.Contracts.ServiceHost;
-using Welririx.Foundation.Contracts.StaticManagers;
-using Welririx.Foundation.Contracts.DataCache;
-using Welririx.Core.Logging;
 using Welririx.AssetManagement.Reservoir;
 
 namespace Welririx.AssetManagement.Reservoir {

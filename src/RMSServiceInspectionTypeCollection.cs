@@ -9,14 +9,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Business;
-using Welririx.Core.Server;
-using Welririx.Foundation.Contracts;
-using Welririx.Foundation.Contracts.ServiceHost;
-using Welririx.Foundation.Contracts.StaticManagers;
-using Welririx.Foundation.Contracts.DataCache;
-using Welririx.Core.Logging;
 using Welririx.AssetManagement.Reservoir;
 
 namespace Welririx.AssetManagement.Reservoir {
@@ -61,7 +54,7 @@ namespace Welririx.AssetManagement.Reservoir {
       SchemaLoader loader = ServerApplication.GetSchemaLoader(GetProvider());
 
       // Attempt to create the schema
-      myResult = loader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RMSServiceInspectionType", out schema);
+      myResult = loader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RMSServiceInspectionType", ref schema);
 
       // Attempt to initialise the connection
       if (myResult.IsSuccess)
@@ -148,7 +141,7 @@ namespace Welririx.AssetManagement.Reservoir {
         }
 
         // Attempt to create the schema
-        myResult = loader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RMSServiceInspectionType", out schema);
+        myResult = loader.GenerateSchemaByCommonID("AssetManagement.Reservoir", "RMSServiceInspectionType", ref schema);
 
         // Attempt to initialise the connection
         if (myResult.IsSuccess)

@@ -416,7 +416,7 @@ namespace Welririx.AssetManagement.Reservoir
         {
             Result oResult = Result.Success;
 
-            if (((ResourcePool)oFKRelationships).ContainsKey("FK_RMSSERVINSPTYPECOMP_TYPE1") ==
+            if (oFKRelationships.ContainsKey("FK_RMSSERVINSPTYPECOMP_TYPE1") ==
                 false)
             {
                 CRelation @fk_RMSServInspTypeComp_Type = new CRelation();
@@ -428,10 +428,10 @@ namespace Welririx.AssetManagement.Reservoir
                     "AssetManagement.Reservoir.RMSCOMPTYPE";
                 @fk_RMSServInspTypeComp_Type.ToKey = "CODE";
                 @fk_RMSServInspTypeComp_Type.CommonID = "ServiceInspectionTypeComp";
-                ((ResourcePool)oFKRelationships).Add("FK_RMSSERVINSPTYPECOMP_TYPE1",
+                oFKRelationships.Add("FK_RMSSERVINSPTYPECOMP_TYPE1",
                                                      @fk_RMSServInspTypeComp_Type);
             }
-            if (((ResourcePool)oFKRelationships).ContainsKey("FK_RMSSERVINSPTYPECOMP_INSP1") ==
+            if (oFKRelationships.ContainsKey("FK_RMSSERVINSPTYPECOMP_INSP1") ==
                 false)
             {
                 CRelation @fk_RMSServInspTypeComp_Insp = new CRelation();
@@ -443,7 +443,7 @@ namespace Welririx.AssetManagement.Reservoir
                     "AssetManagement.Reservoir.RMSSERVICEINSPTYPE";
                 @fk_RMSServInspTypeComp_Insp.ToKey = "INSPTYPEKEY";
                 @fk_RMSServInspTypeComp_Insp.CommonID = "ServiceInspectionTypeComp";
-                ((ResourcePool)oFKRelationships).Add("FK_RMSSERVINSPTYPECOMP_INSP1",
+                oFKRelationships.Add("FK_RMSSERVINSPTYPECOMP_INSP1",
                                                      @fk_RMSServInspTypeComp_Insp);
             }
             return oResult;

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Utilities;
 using Welririx.Core.Attributes ;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;

@@ -6,13 +6,10 @@ namespace Welririx.AssetManagement.Reservoir {
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Server;
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core.Data.Paging;
 using System.Xml.Serialization;
-using Welririx.Core.LogProvider;
 #endregion
 
 /// <summary>

@@ -5,8 +5,6 @@ namespace Welririx.AssetManagement.Reservoir
     using Welririx.AssetManagement;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Utils;
-    using Welririx.Core.Security;
     using Welririx.Core.Attributes;
     using System.Runtime.Serialization;
 

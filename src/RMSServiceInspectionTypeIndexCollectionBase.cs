@@ -9,12 +9,8 @@ using System.ComponentModel;
 using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Language;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Formatting;
-using Welririx.Core.Logging;
-using Welririx.Core.EventManagement;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -378,7 +374,7 @@ namespace Welririx.AssetManagement.Reservoir
 
         if (result.IsSuccess)
         {
-            result = source.Select_AsSingleTable(fieldRequests, conditions, ref dataSetContainer);
+            result = source.Select_AsSingleTable(fieldRequests, conditions, out dataSetContainer);
         }
 
         if (result.IsSuccess)

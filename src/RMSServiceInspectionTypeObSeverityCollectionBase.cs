@@ -391,7 +391,7 @@ namespace Welririx.AssetManagement.Reservoir
 
             if (rslt.IsSuccess)
             {
-                rslt = oSelectObsSev.Select_AsSingleTable(oSelect, oWhere, ref objPage);
+                rslt = oSelectObsSev.Select_AsSingleTable(oSelect, oWhere, out objPage);
             }
 
             if (rslt.IsSuccess)

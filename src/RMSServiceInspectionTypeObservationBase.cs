@@ -10,12 +10,6 @@ namespace Welririx.AssetManagement.Reservoir
     using Welririx.Core.Attributes;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Core.Utility;
-    using Welririx.Core.Admin;
-    using Welririx.Core.Admin.Globalization;
-    using Welririx.Core.Data.SqlBuilder;
-    using Welririx.Core.Reporting;
-    using Welririx.Core.StateManagement;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class RMSServiceInspectionTypeObservationBase : Welririx.Core.Business.Component, IRMSServiceInspectionTypeObservationBase
     {
@@ -581,7 +575,7 @@ namespace Welririx.AssetManagement.Reservoir
             if (IsNull("OBCODE"))
                 result = result.Add(new Result(8410002, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", "ObservationCode", "RMSServiceInspectionTypeObservation")));
             
-            if (IsNull("OBKEY") && this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.New)
+            if (IsNull("OBKEY") && this.ComponentStatus != ComponentProcessStatus.New)
                 result = result.Add(new Result(8410003, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", "ObservationDefinitionKey", "RMSServiceInspectionTypeObservation")));
             
             return result;

@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.Reservoir
 			if (itemToReturn.IsSuccess)
 				itemToReturn = aDS.Init(cDBS, GetProvider());
 			if (itemToReturn.IsSuccess)
-				itemToReturn = aDS.Select_AsSingleTable(aColO, aColI, ref dsp);
+				itemToReturn = aDS.Select_AsSingleTable(aColO, aColI, out dsp);
 
 			if (itemToReturn.IsSuccess)
 			{
