@@ -871,10 +871,6 @@ namespace Welririx.AssetManagement.Reservoir
         /// <returns>string</returns>
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            if (sFKCommonID.CompareTo("SEGServiceInspectionObservations") == 0)
-            {
-                return "AssetManagement.Reservoir.RMSServiceInspectionObservation";
-            }
             return null;
         }
 

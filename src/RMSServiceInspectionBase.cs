@@ -1808,18 +1808,6 @@ namespace Welririx.AssetManagement.Reservoir
         /// <returns>string</returns>
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            if (sFKCommonID.CompareTo("Observations") == 0)
-            {
-                return "AssetManagement.Reservoir.RMSServiceInspectionObservation";
-            }
-            if (sFKCommonID.CompareTo("InspectionAttachments") == 0)
-            {
-                return "AssetManagement.Reservoir.RMSServiceInspectionAttachment";
-            }
-            if (sFKCommonID.CompareTo("SampleUnits") == 0)
-            {
-                return "AssetManagement.Reservoir.RMSInspectionSampleUnit";
-            }
             return null;
         }
 

@@ -687,10 +687,6 @@ namespace Welririx.AssetManagement.Reservoir
         /// <returns>string</returns>
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            if (sFKCommonID.CompareTo("ServiceInspTypeDetailLinkDetail") == 0)
-            {
-                return "AssetManagement.Reservoir.RMSServiceInspectionTypeDetail";
-            }
             return null;
         }
 

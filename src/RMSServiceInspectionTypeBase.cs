@@ -697,22 +697,6 @@ namespace Welririx.AssetManagement.Reservoir
         /// <returns>string</returns>
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            if (sFKCommonID.CompareTo("ObservationDefinitions") == 0)
-            {
-                return "AssetManagement.Reservoir.RMSServiceInspectionTypeObservation";
-            }
-            if (sFKCommonID.CompareTo("ServiceInspTypeDetailLinkType") == 0)
-            {
-                return "AssetManagement.Reservoir.RMSServiceInspectionTypeDetail";
-            }
-            if (sFKCommonID.CompareTo("ServiceInspectionTypeIndexType") == 0)
-            {
-                return "AssetManagement.Reservoir.RMSServiceInspectionTypeIndex";
-            }
-            if (sFKCommonID.CompareTo("ServiceInspections") == 0)
-            {
-                return "AssetManagement.Reservoir.RMSServiceInspection";
-            }
             return null;
         }
 
