@@ -16,7 +16,6 @@ namespace ReservoirExample
 {
   public static partial class Program
   {
-    private static string Pairs( Hashtable table ) => string.Join( ", ", table.Keys.Cast<object>().OrderBy( k => k ).Select( k => $"{k}={table[k]}" ) );
 
     static partial void InstrumentInspections()
     {

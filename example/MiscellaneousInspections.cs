@@ -14,15 +14,6 @@ namespace ReservoirExample
 {
   public static partial class Program
   {
-    private static string Pairs( Hashtable table )
-    {
-      string text = string.Empty;
-      foreach ( DictionaryEntry entry in table )
-      {
-        text += $" {entry.Key}={entry.Value}";
-      }
-      return text;
-    }
 
     static partial void MiscellaneousInspections()
     {

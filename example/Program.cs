@@ -2,6 +2,7 @@
 // module's components by moniker through the platform stand-in, runs them and prints what came back.
 using System;
 using System.Collections;
+using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -58,6 +59,9 @@ namespace ReservoirExample
     static partial void SpillwayInspections();
 
     private static IComponent New( string className ) => ServerApplication.NewComponent( Module + className, new UserInfo() );
+
+    /// <summary>A key-to-name table on one line, in key order.</summary>
+    private static string Pairs( Hashtable table ) => string.Join( ", ", table.Keys.Cast<object>().OrderBy( k => k ).Select( k => $"{k}={table[k]}" ) );
 
     /// <summary>Prints a result and the key-to-name table that came with it.</summary>
     private static void PrintTable( string what, Result result, Hashtable table )
