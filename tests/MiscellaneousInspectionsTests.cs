@@ -261,10 +261,8 @@ namespace Reservoir.Tests
       Assert.True( scheduled.UpdateInspectionSchedules().IsSuccess );
       Assert.Equal( new DateTime( 2024, 6, 1 ), DateTime.Parse( (string)AssetInspectionRow( number )["SCHEDDTTM"] ) );
 
-      // The inspection deleted is one read back, as the host holds it: Delete finds the general record by the inspection's values.
-      IRMSServiceInspection deleted = LoadInspection( number );
-      Assert.Equal( "CRACK", deleted.Problem );
-      Assert.True( deleted.DeleteInsp().IsSuccess );
+      // An inspection given only its number still finds its general record when deleted.
+      Assert.True( LoadInspection( number ).DeleteInsp().IsSuccess );
       Assert.Equal( ResultCode.NoDataFound, LoadInspection( number ).LoadByKey()[0].Code );
       Assert.Null( AssetInspectionRow( number ) );
     }

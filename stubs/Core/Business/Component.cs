@@ -441,6 +441,7 @@ namespace Welririx.Core.Business
     /// <summary>Checks the component and writes its dirty columns to its row.</summary>
     protected virtual Result UpdateInternal()
     {
+      ReadRowUnderChanges();
       ComponentStatus = ComponentProcessStatus.Update;
       try
       {
@@ -487,6 +488,7 @@ namespace Welririx.Core.Business
     /// <summary>Removes the component's row.</summary>
     protected virtual Result DeleteInternal()
     {
+      ReadRowUnderChanges();
       ComponentStatus = ComponentProcessStatus.Delete;
       try
       {
@@ -533,12 +535,12 @@ namespace Welririx.Core.Business
     public virtual Result Load() => LoadByKey();
 
     /// <summary>Puts a row's values into the data store, as loaded and unchanged.</summary>
-    internal void Fill( DataRow row )
+    internal void Fill( DataRow row, bool keepChanges = false )
     {
       IComponentData store = UnderlyingDataStore;
       foreach ( KeyValuePair<string, MemberInfo> column in DataStoreColumns.Of( store ) )
       {
-        if ( !row.Table.Columns.Contains( column.Key ) )
+        if ( !row.Table.Columns.Contains( column.Key ) || ( keepChanges && store.IsDirty( column.Key ) ) )
         {
           continue;
         }
@@ -555,9 +557,34 @@ namespace Welririx.Core.Business
           store.SetNotNull( column.Key );
         }
       }
-      store.ClearDirty();
+      if ( !keepChanges )
+      {
+        store.ClearDirty();
+      }
       _isLoaded = true;
       _loadTried = true;
+    }
+
+    /// <summary>
+    /// Reads the row of a component that was given only its key, under the changes made to it since,
+    /// so that an update or delete knows the row's other values too.
+    /// </summary>
+    private void ReadRowUnderChanges()
+    {
+      if ( _isLoaded )
+      {
+        return;
+      }
+      PersistedColumns();
+      Dictionary<string, object> parameters = KeyParameters( out string where );
+      if ( where != null )
+      {
+        DataTable rows = Database.Query( $"SELECT * FROM {Database.Quote( TableName )} WHERE {where}", parameters );
+        if ( rows.Rows.Count > 0 )
+        {
+          Fill( rows.Rows[0], true );
+        }
+      }
     }
 
     /// <summary>
