@@ -11,6 +11,12 @@ namespace Welririx.AssetManagement.Reservoir
 		/// The key of the embankment whose service inspections the collection holds.
 		/// </summary>
 		int Asset { get; set; }
+
+		/// <summary>
+		/// When set, the collection reads the embankment's service inspections, so that whoever is
+		/// handed the embankment can read them without loading them first.
+		/// </summary>
+		bool AutoLoad { get; set; }
 	}
 
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Schema;
 using Welririx.AssetManagement.Reservoir;
 
 namespace Welririx.AssetManagement.Reservoir

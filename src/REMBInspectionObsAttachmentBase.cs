@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Reporting;
 using Welririx.Core.Attachments;
 using SC = System.ComponentModel;
 namespace Welririx.AssetManagement.Reservoir

@@ -1,9 +1,7 @@
 namespace Welririx.AssetManagement.Reservoir
 {
-	using Welririx.Collections.Generic;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
 
 	using System;
 	using System.Xml.Serialization;

@@ -9,7 +9,6 @@ namespace Welririx.AssetManagement.Reservoir
 
 	using Welririx.AssetManagement;
 	using Welririx.Core;
-	using Welririx.Collections.Generic;
 
 	#region Using Directives
 	

@@ -3,13 +3,10 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Attachment;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Drawing;
-using Welririx.Core.Localization;
 using Welririx.Core.Prefs;
 namespace Welririx.AssetManagement.Reservoir
 {

@@ -1,7 +1,6 @@
 namespace Welririx.AssetManagement.Reservoir
 {
 	using System;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using Welririx.Core;
@@ -9,7 +8,6 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Localization;
 
 	/// <summary>
 	/// Base class which 'REMBInspectionSampleUnitCollection' should derive from.
@@ -274,7 +272,7 @@ namespace Welririx.AssetManagement.Reservoir
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString(LocalComponent.ClassName, @"Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 			
@@ -313,7 +311,7 @@ namespace Welririx.AssetManagement.Reservoir
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString(LocalComponent.ClassName, @"Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 		

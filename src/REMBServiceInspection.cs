@@ -4,12 +4,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Reporting;
 using Welririx.AssetManagement;
 using Welririx.Resources;
-using Welririx.Transaction;
-using Welririx.Attachments;
-using Welririx.Common;
 
 namespace Welririx.AssetManagement.Reservoir{
 [Serializable]

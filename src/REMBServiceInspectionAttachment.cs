@@ -5,7 +5,6 @@ using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 namespace
 		Welririx.AssetManagement.Reservoir
 {

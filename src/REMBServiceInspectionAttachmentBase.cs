@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Attachments;
 using Welririx.AssetManagement;
@@ -358,12 +357,12 @@ namespace Welririx.AssetManagement.Reservoir
                 childresult = Attachment.CheckInDatabase();
                 if(childresult.IsSuccess == false)
                 {
-                    result = result.Add(5081001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord",  new string[]{"Attachment"}));
+                    result = result.Add(new Result(5081001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord",  new string[]{"Attachment"})));
                     result = result.Add(childresult);
                 }
                 else if(IsDirty("ATTCHMTKEY") && Attachment.IsEffective == false && Attachment.IsLoaded == true)
                 {
-                    result = result.Add(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Attachment"}));
+                    result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Attachment"})));
                 }
                 else
                 {
@@ -376,12 +375,12 @@ namespace Welririx.AssetManagement.Reservoir
                 childresult = Inspection.CheckInDatabase();
                 if(childresult.IsSuccess == false)
                 {
-                    result = result.Add(5081003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord",  new string[]{"Inspection"}));
+                    result = result.Add(new Result(5081003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord",  new string[]{"Inspection"})));
                     result = result.Add(childresult);
                 }
                 else if(IsDirty("INSPKEY") && Inspection.IsEffective == false && Inspection.IsLoaded == true)
                 {
-                    result = result.Add(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Inspection"}));
+                    result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", new string[]{"Inspection"})));
                 }
                 else
                 {

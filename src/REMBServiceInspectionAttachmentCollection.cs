@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Search;
 namespace
 		Welririx.AssetManagement.Reservoir
 {

@@ -7,10 +7,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Localisation;
-using Welririx.Core.Search;
-using Welririx.Core.Security;
-using Welririx.Diagnostics;
 namespace
 		Welririx.AssetManagement.Reservoir
 {
@@ -212,7 +208,7 @@ namespace
 					}
 					else
 					{
-						retVal = new Result(28011, ResultSeverity.Error, StatementTable.LoadLocalString("Component_ErrorInvalidValue", name ,"System.Int32", Convert.ToString(value)));
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name ,"System.Int32", Convert.ToString(value)));
 					}
 					break;
 				
@@ -242,7 +238,7 @@ namespace
 					}
 					else
 					{
-						retVal = new Result(28011, ResultSeverity.Error, StatementTable.LoadLocalString("Component_ErrorInvalidValue", name ,"System.Int32", Convert.ToString(value)));
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name ,"System.Int32", Convert.ToString(value)));
 					}
 					break;
 				

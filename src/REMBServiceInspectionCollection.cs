@@ -8,16 +8,14 @@ namespace Welririx.AssetManagement.Reservoir
 
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
 	using Welririx.Core.Business;
-	using Welririx.Core.Utilities;
 
 
 	/// <summary>
 	/// Collection of REMBServiceInspectionLoad objects
 	/// </summary>
 	[Serializable()]
-	public class REMBServiceInspectionCollection : global::Welririx.AssetManagement.Reservoir.REMBServiceInspectionCollectionBase
+	public class REMBServiceInspectionCollection : global::Welririx.AssetManagement.Reservoir.REMBServiceInspectionCollectionBase, IREMBServiceInspectionCollection
 	{
 		#region Constructors
         /// <summary>

@@ -3,13 +3,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Common;
-using Welririx.Core.Data.Connections.Implementation;
-using Welririx.Core.Data.DataTypes;
 using Welririx.Core.Data.Paging;
-using Welririx.Logging;
 
 namespace Welririx.AssetManagement.Reservoir
 {

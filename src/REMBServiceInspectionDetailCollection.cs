@@ -1,16 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Common;
-using Welririx.Core.Data.DataTypes;
-using Welririx.Core.Collections;
 using Welririx.Core.Data.Paging;
-using Welririx.Logging;
 
 namespace Welririx.AssetManagement.Reservoir
 {

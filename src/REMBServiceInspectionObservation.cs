@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.SystemHelper;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 

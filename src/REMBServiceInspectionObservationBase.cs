@@ -237,7 +237,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rEMBServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 				}
 
-				res = GetChild("Welririx.AssetManagement.Reservoir.REMBComponentType", "ComponentType", out rComponent, true);
+				res = GetChild("Welririx.AssetManagement.Reservoir.REMBComponentType", "ComponentType", ref rComponent, true);
 
 				if (res[0].Code == (long) ResultCode.LAZY_LOAD_CREATE)
 				{
@@ -330,7 +330,7 @@ namespace Welririx.AssetManagement.Reservoir
 			get
 			{
 				IComponent rComponent = null;
-				Result res = GetChild("Welririx.AssetManagement.Reservoir.REMBInspectionObsAttachmentCollection", "InspectionAttachments", out rComponent);
+				Result res = GetChild("Welririx.AssetManagement.Reservoir.REMBInspectionObsAttachmentCollection", "InspectionAttachments", ref rComponent);
 
 				if (res[0].Code == (long) ResultCode.LAZY_LOAD_CREATE)
 				{
@@ -365,7 +365,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rEMBServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				}
 
-				res = GetChild("Welririx.AssetManagement.Reservoir.REMBServiceInspection", "InspectionKey", out rComponent, true);
+				res = GetChild("Welririx.AssetManagement.Reservoir.REMBServiceInspection", "InspectionKey", ref rComponent, true);
 
 				if (res[0].Code == (long) ResultCode.LAZY_LOAD_CREATE)
 				{
@@ -544,7 +544,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rEMBServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				}
 
-				res = GetChild("Welririx.AssetManagement.Reservoir.REMBServiceInspectionTypeObservation", "ObservationDefinition", out rComponent, true);
+				res = GetChild("Welririx.AssetManagement.Reservoir.REMBServiceInspectionTypeObservation", "ObservationDefinition", ref rComponent, true);
 
 				if (res[0].Code == (long) ResultCode.LAZY_LOAD_CREATE)
 				{
@@ -653,7 +653,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rEMBServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				}
 
-				res = GetChild("Welririx.AssetManagement.Reservoir.REMBServiceInspectionTypeObSeverity", "ObservationSeverity", out rComponent, true);
+				res = GetChild("Welririx.AssetManagement.Reservoir.REMBServiceInspectionTypeObSeverity", "ObservationSeverity", ref rComponent, true);
 
 				if (res[0].Code == (long) ResultCode.LAZY_LOAD_CREATE)
 				{
@@ -940,7 +940,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rEMBServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				}
 
-				res = GetChild("Welririx.AssetManagement.Reservoir.REMBInspectionSampleUnit", "SampleUnit", out rComponent, true);
+				res = GetChild("Welririx.AssetManagement.Reservoir.REMBInspectionSampleUnit", "SampleUnit", ref rComponent, true);
 
 				if (res[0].Code == (long) ResultCode.LAZY_LOAD_CREATE)
 				{
@@ -1116,7 +1116,7 @@ namespace Welririx.AssetManagement.Reservoir
 					_rEMBServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				}
 
-				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out rComponent, true);
+				res = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref rComponent, true);
 
 				if (res[0].Code == (long) ResultCode.LAZY_LOAD_CREATE)
 				{

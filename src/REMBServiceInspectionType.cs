@@ -7,7 +7,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Transaction;
 
 namespace Welririx.AssetManagement.Reservoir 
 {

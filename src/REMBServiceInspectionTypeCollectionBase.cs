@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization ;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
@@ -8,7 +7,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Transaction;
 
 namespace Welririx.AssetManagement.Reservoir 
 {

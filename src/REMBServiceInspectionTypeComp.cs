@@ -1,9 +1,6 @@
 using System;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Referencing;
-using Welririx.Core.Referencing.JoinPath;
-using Welririx.Core.Rules;
 
 namespace Welririx.AssetManagement.Reservoir
 {

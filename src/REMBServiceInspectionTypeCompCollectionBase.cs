@@ -3,17 +3,9 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Xml.XPath;
 using Welririx.Core;
-using Welririx.Core.Client.Communications.MessageFormatter;
-using Welririx.Core.Client.Communications.JSONMessageFormatter;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Referencing;
-using Welririx.Core.Referencing.JoinPath;
-using Welririx.Core.Rules;
-using Welririx.Core.Addressing;
-using Welririx.Core.Security;
-using Welririx.Core.WorkFlow;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.Reservoir

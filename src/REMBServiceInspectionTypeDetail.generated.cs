@@ -3,10 +3,8 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.QueryFramework;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement.Reservoir;
 namespace Welririx.AssetManagement.Reservoir

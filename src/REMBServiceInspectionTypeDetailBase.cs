@@ -48,6 +48,16 @@ namespace Welririx.AssetManagement.Reservoir
 
 		#region Properties 
 		/// <summary>
+		/// The INSPTYPEKEY column; its Name is the name under which the data store keeps the column.
+		/// </summary>
+		public static readonly SchemaColumn INSPTYPEKEYProperty = new SchemaColumn { Name = "INSPTYPEKEY" };
+
+		/// <summary>
+		/// The INSPDETAILKEY column; its Name is the name under which the data store keeps the column.
+		/// </summary>
+		public static readonly SchemaColumn INSPDETAILKEYProperty = new SchemaColumn { Name = "INSPDETAILKEY" };
+
+		/// <summary>
 		/// Type of inspection (map, pier, boat ramp etc). This column is the primary key on
 		///	REMBSERVICEINSPTYPE.
 		/// </summary>

@@ -1,7 +1,6 @@
 namespace Welririx.AssetManagement.Reservoir {
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using System.Data;
 	using System.Collections;
 	using System.Runtime.Serialization;
@@ -9,11 +8,8 @@ namespace Welririx.AssetManagement.Reservoir {
 	using System.Xml.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Resource;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Metadata;
-	using Welririx.Core.Utility;
 	using Welririx.Core.Business;
 #region InstanceClassBegin
 	/// <summary>
@@ -498,7 +494,7 @@ namespace Welririx.AssetManagement.Reservoir {
 			// collections to populate a pager to hold the data (i.e. Results).
 			if (res.IsSuccess)
 			{
-				res = dsGrid.Select_AsSingleTable(myselectByCollection, myWhereCollection, ref dspResults); 
+				res = dsGrid.Select_AsSingleTable(myselectByCollection, myWhereCollection, out dspResults); 
 			}
 
 			// Ensure at least one row was returned into the pager.

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
@@ -8,9 +7,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Core.Security;
-using Welririx.Core.Administration;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement;
 
@@ -527,7 +523,7 @@ namespace Welririx.AssetManagement.Reservoir
 					}
 					else
 					{
-						oResult = new Result(2011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
+						oResult = new Result(28011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
 								new string[] {name, "System.String", Convert.ToString(value)} ));
 					}
 					break;
@@ -554,7 +550,7 @@ namespace Welririx.AssetManagement.Reservoir
 					}
 					else
 					{
-						oResult = new Result(2011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
+						oResult = new Result(28011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
 								new string[] {name, "System.DateTime", Convert.ToString(value)} ));
 					}
 					break;
@@ -583,7 +579,7 @@ namespace Welririx.AssetManagement.Reservoir
 					}
 					else
 					{
-						oResult = new Result(2011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
+						oResult = new Result(28011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
 								new string[] {name, "System.Int32", Convert.ToString(value)} ));
 					}
 					break;
@@ -612,7 +608,7 @@ namespace Welririx.AssetManagement.Reservoir
 					}
 					else
 					{
-						oResult = new Result(2011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
+						oResult = new Result(28011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
 								new string[] {name, "System.Int32", Convert.ToString(value)} ));
 					}
 					break;
@@ -639,7 +635,7 @@ namespace Welririx.AssetManagement.Reservoir
 					}
 					else
 					{
-						oResult = new Result(2011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
+						oResult = new Result(28011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
 								new string[] {name, "System.String", Convert.ToString(value)} ));
 					}
 					break;
@@ -666,7 +662,7 @@ namespace Welririx.AssetManagement.Reservoir
 					}
 					else
 					{
-						oResult = new Result(2011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
+						oResult = new Result(28011,ResultSeverity.Error,this.LoadLocalString("Component_ErrorInvalidValue",
 								new string[] {name, "System.DateTime", Convert.ToString(value)} ));
 					}
 					break;

@@ -1,10 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Utility;
-using Welririx.Core.Utilities;
-using Welririx.Core.Logging;
-using Welririx.Core.SystemUtils;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.AssetManagement.Reservoir;

@@ -3,7 +3,6 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Utility;
 using System.Collections;
 using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.Reservoir;
@@ -60,7 +59,7 @@ namespace Welririx.AssetManagement.Reservoir
 			// possibly empty, table.
 			myCollects = new Hashtable();
 
-			oResult = oLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir","REMBServiceInspectionTypeObSeverity.ObservationDefinitionKey",out oCDB);
+			oResult = oLoader.GenerateSchemaByCommonID("AssetManagement.Reservoir","REMBServiceInspectionTypeObSeverity.ObservationDefinitionKey",ref oCDB);
 
 			if(oResult.IsSuccess)
 				oResult = ds.Init(oCDB,this.GetProvider());

@@ -1,8 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.ServerInterfaces;
 using System;
 
 namespace Welririx.AssetManagement.Reservoir {

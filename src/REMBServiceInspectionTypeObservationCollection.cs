@@ -1,10 +1,8 @@
-using Welririx.Core.ServerInterfaces;
 using Welririx.Core;
 using Welririx.Core.Data;
 using System;
 using System.Collections;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 using System.Data;
 
 namespace Welririx.AssetManagement.Reservoir
@@ -47,7 +45,7 @@ namespace Welririx.AssetManagement.Reservoir
                 result = myData.Init(schema, GetProvider());
 
             if (result.IsSuccess)
-                result = myData.Select_AsSingleTable(selCol, opCol, ref myPager);
+                result = myData.Select_AsSingleTable(selCol, opCol, out myPager);
 
             if (result.IsSuccess)
             {

@@ -1,0 +1,18 @@
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Reservoir
+{
+  /// <summary>
+  /// The generated members of a link between an embankment and a component.
+  /// </summary>
+  public partial interface IREMBLinkComponentBase : ILinkComponent
+  {
+  }
+
+  /// <summary>
+  /// A link between an embankment and a component.
+  /// </summary>
+  public partial interface IREMBLinkComponent : IREMBLinkComponentBase
+  {
+  }
+}
