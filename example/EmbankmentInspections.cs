@@ -88,6 +88,10 @@ namespace ReservoirExample
       PrintTable( indexes );
 
       // Inspect an embankment.
+      AssetType embankments = (AssetType)ServerApplication.NewComponent( "Welririx.AssetManagement.AssetType", new UserInfo() );
+      ( (IAssetTypeBase)embankments ).AssetType = 105;
+      embankments.Description = "Embankment";
+      Print( "add asset type 105 Embankment", embankments.Add() );
       ReservoirEmbankment embankment = NewEmbankment( "EMB-I1", "E" );
       Print( "add embankment EMB-I1", embankment.Add() );
       REMBServiceInspection inspection = (REMBServiceInspection)New( "REMBServiceInspection" );
@@ -144,8 +148,11 @@ namespace ReservoirExample
       history.Inspection = inspection.InspectionNumber;
       Print( "create index history", history.CreateIndexHistory() );
       Console.WriteLine( $"  index value {history.IndexValue}" );
-      Print( "update inspection", inspection.UpdateInsp() );
+      inspection.Priority = "1";
+      Print( "update inspection, priority 1", inspection.UpdateInsp() );
       Console.WriteLine( $"  asset record priority {AssetRecord( inspection ).Priority}, embankment inspections {Loaded( embankment.ServiceInspections )}" );
+      history.IndexValue = 75;
+      Print( "update index value to 75", history.UpdateIndex() );
 
       // Error paths.
       REMBServiceInspection orphan = (REMBServiceInspection)New( "REMBServiceInspection" );

@@ -5,28 +5,28 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// The generated members of a component type code of an embankment service inspection.
   /// </summary>
-  public partial interface IREMBComponentTypeBase : IComponentCode
+  public interface IREMBComponentTypeBase : IComponentCode
   {
   }
 
   /// <summary>
   /// A component type code of an embankment service inspection.
   /// </summary>
-  public partial interface IREMBComponentType : IREMBComponentTypeBase
+  public interface IREMBComponentType : IREMBComponentTypeBase
   {
   }
 
   /// <summary>
   /// The generated members of a collection of the component type code of an embankment service inspection: its filter columns.
   /// </summary>
-  public partial interface IREMBComponentTypeCollectionBase : IComponentCodeCollection
+  public interface IREMBComponentTypeCollectionBase : IComponentCodeCollection
   {
   }
 
   /// <summary>
   /// A collection of the component type code of an embankment service inspection.
   /// </summary>
-  public partial interface IREMBComponentTypeCollection : IREMBComponentTypeCollectionBase
+  public interface IREMBComponentTypeCollection : IREMBComponentTypeCollectionBase
   {
   }
 }

@@ -5,28 +5,28 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// The generated members of an index history row of an embankment.
   /// </summary>
-  public partial interface IREMBIndexHistoryBase : ILinkComponent
+  public interface IREMBIndexHistoryBase : ILinkComponent
   {
   }
 
   /// <summary>
   /// An index history row of an embankment.
   /// </summary>
-  public partial interface IREMBIndexHistory : IREMBIndexHistoryBase
+  public interface IREMBIndexHistory : IREMBIndexHistoryBase
   {
   }
 
   /// <summary>
   /// The generated members of a collection of the index history row of an embankment: its filter columns.
   /// </summary>
-  public partial interface IREMBIndexHistoryCollectionBase : ILinkComponentCollection
+  public interface IREMBIndexHistoryCollectionBase : ILinkComponentCollection
   {
   }
 
   /// <summary>
   /// A collection of the index history row of an embankment.
   /// </summary>
-  public partial interface IREMBIndexHistoryCollection : IREMBIndexHistoryCollectionBase
+  public interface IREMBIndexHistoryCollection : IREMBIndexHistoryCollectionBase
   {
   }
 }

@@ -5,7 +5,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// The generated members of a sample unit of an embankment service inspection.
   /// </summary>
-  public partial interface IREMBInspectionSampleUnitBase : IComponent
+  public interface IREMBInspectionSampleUnitBase : IComponent
   {
     /// <summary>The key of the sample unit, column CONDSAMPLEUNITKEY.</summary>
     int InspectionSampleUnitKey { get; set; }
@@ -14,21 +14,21 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// A sample unit of an embankment service inspection.
   /// </summary>
-  public partial interface IREMBInspectionSampleUnit : IREMBInspectionSampleUnitBase
+  public interface IREMBInspectionSampleUnit : IREMBInspectionSampleUnitBase
   {
   }
 
   /// <summary>
   /// The generated members of a collection of the sample unit of an embankment service inspection: its filter columns.
   /// </summary>
-  public partial interface IREMBInspectionSampleUnitCollectionBase : IComponentCollection
+  public interface IREMBInspectionSampleUnitCollectionBase : IComponentCollection
   {
   }
 
   /// <summary>
   /// A collection of the sample unit of an embankment service inspection.
   /// </summary>
-  public partial interface IREMBInspectionSampleUnitCollection : IREMBInspectionSampleUnitCollectionBase
+  public interface IREMBInspectionSampleUnitCollection : IREMBInspectionSampleUnitCollectionBase
   {
   }
 }

@@ -5,14 +5,14 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// The generated members of a link between an embankment and a component.
   /// </summary>
-  public partial interface IREMBLinkComponentBase : ILinkComponent
+  public interface IREMBLinkComponentBase : ILinkComponent
   {
   }
 
   /// <summary>
   /// A link between an embankment and a component.
   /// </summary>
-  public partial interface IREMBLinkComponent : IREMBLinkComponentBase
+  public interface IREMBLinkComponent : IREMBLinkComponentBase
   {
   }
 }

@@ -5,7 +5,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// The generated members of an embankment service inspection.
   /// </summary>
-  public partial interface IREMBServiceInspectionBase : IComponent
+  public interface IREMBServiceInspectionBase : IComponent
   {
     /// <summary>The key of the inspection, column INSPKEY.</summary>
     int InspectionNumber { get; set; }
@@ -14,7 +14,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// An embankment service inspection.
   /// </summary>
-  public partial interface IREMBServiceInspection : IREMBServiceInspectionBase
+  public interface IREMBServiceInspection : IREMBServiceInspectionBase
   {
   }
 }

@@ -5,7 +5,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// The generated members of a service inspection detail.
   /// </summary>
-  public partial interface IREMBServiceInspectionDetailBase : IComponent
+  public interface IREMBServiceInspectionDetailBase : IComponent
   {
     /// <summary>The key of the service inspection detail, column SERVICEINSPDETAILKEY.</summary>
     int ServiceInspDetailKey { get; set; }
@@ -14,21 +14,21 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// A service inspection detail.
   /// </summary>
-  public partial interface IREMBServiceInspectionDetail : IREMBServiceInspectionDetailBase
+  public interface IREMBServiceInspectionDetail : IREMBServiceInspectionDetailBase
   {
   }
 
   /// <summary>
   /// The generated members of a collection of the service inspection detail: its filter columns.
   /// </summary>
-  public partial interface IREMBServiceInspectionDetailCollectionBase : IComponentCollection
+  public interface IREMBServiceInspectionDetailCollectionBase : IComponentCollection
   {
   }
 
   /// <summary>
   /// A collection of the service inspection detail.
   /// </summary>
-  public partial interface IREMBServiceInspectionDetailCollection : IREMBServiceInspectionDetailCollectionBase
+  public interface IREMBServiceInspectionDetailCollection : IREMBServiceInspectionDetailCollectionBase
   {
   }
 }

@@ -3,25 +3,25 @@ using Welririx.Core.Business;
 namespace Welririx.AssetManagement.Reservoir
 {
   /// <summary>
-  /// The generated members of a observation recorded on an embankment service inspection.
+  /// The generated members of an observation recorded on an embankment service inspection.
   /// </summary>
-  public partial interface IREMBServiceInspectionObservationBase : IComponent
+  public interface IREMBServiceInspectionObservationBase : IComponent
   {
     /// <summary>The key of the observation, column OBSKEY.</summary>
     int ObservationKey { get; set; }
   }
 
   /// <summary>
-  /// A observation recorded on an embankment service inspection.
+  /// An observation recorded on an embankment service inspection.
   /// </summary>
-  public partial interface IREMBServiceInspectionObservation : IREMBServiceInspectionObservationBase
+  public interface IREMBServiceInspectionObservation : IREMBServiceInspectionObservationBase
   {
   }
 
   /// <summary>
   /// The generated members of a collection of the observation recorded on an embankment service inspection: its filter columns.
   /// </summary>
-  public partial interface IREMBServiceInspectionObservationCollectionBase : IComponentCollection
+  public interface IREMBServiceInspectionObservationCollectionBase : IComponentCollection
   {
     /// <summary>The observation definition the observations are filtered by, column OBKEY.</summary>
     int ObservationDefinition { get; set; }
@@ -32,7 +32,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// A collection of the observation recorded on an embankment service inspection.
   /// </summary>
-  public partial interface IREMBServiceInspectionObservationCollection : IREMBServiceInspectionObservationCollectionBase
+  public interface IREMBServiceInspectionObservationCollection : IREMBServiceInspectionObservationCollectionBase
   {
   }
 }

@@ -5,7 +5,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// The generated members of an embankment service inspection type.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeBase : IComponent
+  public interface IREMBServiceInspectionTypeBase : IComponent
   {
     /// <summary>The key of the inspection type, column INSPTYPEKEY.</summary>
     int InspectionTypeKey { get; set; }
@@ -20,21 +20,21 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// An embankment service inspection type.
   /// </summary>
-  public partial interface IREMBServiceInspectionType : IREMBServiceInspectionTypeBase
+  public interface IREMBServiceInspectionType : IREMBServiceInspectionTypeBase
   {
   }
 
   /// <summary>
   /// The generated members of a collection of the embankment service inspection type: its filter columns.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeCollectionBase : IComponentCollection
+  public interface IREMBServiceInspectionTypeCollectionBase : IComponentCollection
   {
   }
 
   /// <summary>
   /// A collection of the embankment service inspection type.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeCollection : IREMBServiceInspectionTypeCollectionBase
+  public interface IREMBServiceInspectionTypeCollection : IREMBServiceInspectionTypeCollectionBase
   {
   }
 }

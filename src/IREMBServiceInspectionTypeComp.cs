@@ -5,21 +5,21 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// The generated members of a link between an embankment service inspection type and a component type.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeCompBase : ILinkComponent
+  public interface IREMBServiceInspectionTypeCompBase : ILinkComponent
   {
   }
 
   /// <summary>
   /// A link between an embankment service inspection type and a component type.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeComp : IREMBServiceInspectionTypeCompBase
+  public interface IREMBServiceInspectionTypeComp : IREMBServiceInspectionTypeCompBase
   {
   }
 
   /// <summary>
   /// The generated members of a collection of the link between an embankment service inspection type and a component type: its filter columns.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeCompCollectionBase : ILinkComponentCollection
+  public interface IREMBServiceInspectionTypeCompCollectionBase : ILinkComponentCollection
   {
   }
 }

@@ -5,28 +5,28 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// The generated members of a link between an embankment service inspection type and an inspection index.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeIndexBase : ILinkComponent
+  public interface IREMBServiceInspectionTypeIndexBase : ILinkComponent
   {
   }
 
   /// <summary>
   /// A link between an embankment service inspection type and an inspection index.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeIndex : IREMBServiceInspectionTypeIndexBase
+  public interface IREMBServiceInspectionTypeIndex : IREMBServiceInspectionTypeIndexBase
   {
   }
 
   /// <summary>
   /// The generated members of a collection of the link between an embankment service inspection type and an inspection index: its filter columns.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeIndexCollectionBase : ILinkComponentCollection
+  public interface IREMBServiceInspectionTypeIndexCollectionBase : ILinkComponentCollection
   {
   }
 
   /// <summary>
   /// A collection of the link between an embankment service inspection type and an inspection index.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeIndexCollection : IREMBServiceInspectionTypeIndexCollectionBase
+  public interface IREMBServiceInspectionTypeIndexCollection : IREMBServiceInspectionTypeIndexCollectionBase
   {
   }
 }

@@ -5,7 +5,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// The generated members of a severity (degree) of an embankment service inspection type observation.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeObSeverityBase : IComponent
+  public interface IREMBServiceInspectionTypeObSeverityBase : IComponent
   {
     /// <summary>The key of the severity, column OBSEVKEY.</summary>
     int ObservationSeverityKey { get; set; }
@@ -14,14 +14,14 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// A severity (degree) of an embankment service inspection type observation.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeObSeverity : IREMBServiceInspectionTypeObSeverityBase
+  public interface IREMBServiceInspectionTypeObSeverity : IREMBServiceInspectionTypeObSeverityBase
   {
   }
 
   /// <summary>
   /// The generated members of a collection of the severity (degree) of an embankment service inspection type observation: its filter columns.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
+  public interface IREMBServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
   {
     /// <summary>The observation definition whose severities the collection holds, column OBKEY.</summary>
     int ObservationDefinitionKey { get; set; }
@@ -30,7 +30,7 @@ namespace Welririx.AssetManagement.Reservoir
   /// <summary>
   /// A collection of the severity (degree) of an embankment service inspection type observation.
   /// </summary>
-  public partial interface IREMBServiceInspectionTypeObSeverityCollection : IREMBServiceInspectionTypeObSeverityCollectionBase
+  public interface IREMBServiceInspectionTypeObSeverityCollection : IREMBServiceInspectionTypeObSeverityCollectionBase
   {
   }
 }

@@ -11,7 +11,7 @@ namespace Welririx.AssetManagement.Reservoir
 {
     #region Class
     /// <summary>
-    /// Concrete type for reservoir component type codes. Each save method runs its internal work in
+    /// Concrete type for embankment component type codes. Each save method runs its internal work in
     /// its own named transaction.
     /// </summary>
     [Serializable()]
