@@ -78,14 +78,14 @@ namespace ReservoirExample
       Print( "get inspection types", types.GetServiceInspTypes() );
       Console.WriteLine( $"  {types.Count} types" );
       Print( "get inspection types, excluding expired", types.GetServiceInspTypes( true, out Hashtable current ) );
-      PrintTable( current );
+      Console.WriteLine( "  " + Pairs( current ) );
       Print( "observations of VISUAL", ( (REMBServiceInspectionTypeObservationCollection)New( "REMBServiceInspectionTypeObservationCollection" ) ).GetObservationsByInspKey( type.InspectionTypeKey, out Hashtable observations ) );
-      PrintTable( observations );
+      Console.WriteLine( "  " + Pairs( observations ) );
       DBOperativeCollection ofCrack = new DBOperativeCollection { new IDOperativeByCommonID( "AssetManagement.Reservoir", "REMBServiceInspectionTypeObSeverity.ObservationDefinitionKey", crack.ObservationDefinitionKey ) };
       Print( "severities of CRACK", ( (REMBServiceInspectionTypeObSeverityCollection)New( "REMBServiceInspectionTypeObSeverityCollection" ) ).GetObservationDegreesByObsKey( ofCrack, out Hashtable degrees ) );
-      PrintTable( degrees );
+      Console.WriteLine( "  " + Pairs( degrees ) );
       Print( "indexes of VISUAL", ( (REMBServiceInspectionTypeIndexCollection)New( "REMBServiceInspectionTypeIndexCollection" ) ).GetIndexByInspKey( type.InspectionTypeKey, out Hashtable indexes ) );
-      PrintTable( indexes );
+      Console.WriteLine( "  " + Pairs( indexes ) );
 
       // Inspect an embankment.
       AssetType embankments = (AssetType)ServerApplication.NewComponent( "Welririx.AssetManagement.AssetType", new UserInfo() );
@@ -177,13 +177,6 @@ namespace ReservoirExample
       Print( "delete inspection type OLD", expired.DeleteInspType() );
     }
 
-    private static void PrintTable( Hashtable table )
-    {
-      foreach ( DictionaryEntry entry in table )
-      {
-        Console.WriteLine( $"  {entry.Key}: {entry.Value}" );
-      }
-    }
 
     private static string Loaded( IComponentCollection collection )
     {

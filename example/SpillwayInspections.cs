@@ -86,14 +86,14 @@ namespace ReservoirExample
         Console.WriteLine( $"  {type.InspectionTypeKey}: {type.InspectionType}" );
       }
       Print( "inspection types not expired", types.GetServiceInspTypes( true, out Hashtable current ) );
-      PrintTable( current );
+      Console.WriteLine( "  " + Pairs( current ) );
       Print( "observations of Annual", ( (IRSPLServiceInspectionTypeObservationCollection)New( "RSPLServiceInspectionTypeObservationCollection" ) ).GetObservationsByInspKey( annual.InspectionTypeKey, out Hashtable observations ) );
-      PrintTable( observations );
+      Console.WriteLine( "  " + Pairs( observations ) );
       DBOperativeCollection ofCrack = new DBOperativeCollection { new IDOperativeByCommonID( "AssetManagement.Reservoir", "RSPLServiceInspectionTypeObSeverity.ObservationDefinitionKey", crack.ObservationDefinitionKey ) };
       Print( "degrees of CRK", ( (IRSPLServiceInspectionTypeObSeverityCollection)New( "RSPLServiceInspectionTypeObSeverityCollection" ) ).GetObservationDegreesByObsKey( ofCrack, out Hashtable degrees ) );
-      PrintTable( degrees );
+      Console.WriteLine( "  " + Pairs( degrees ) );
       Print( "indexes of Annual", ( (IRSPLServiceInspectionTypeIndexCollection)New( "RSPLServiceInspectionTypeIndexCollection" ) ).GetIndexByInspKey( annual.InspectionTypeKey, out Hashtable indexes ) );
-      PrintTable( indexes );
+      Console.WriteLine( "  " + Pairs( indexes ) );
 
       // 3. Inspect the spillway.
       IRSPLServiceInspection inspection = (IRSPLServiceInspection)New( "RSPLServiceInspection" );
@@ -189,12 +189,5 @@ namespace ReservoirExample
       Print( "delete inspection type Old", old.DeleteInspType() );
     }
 
-    private static void PrintTable( Hashtable table )
-    {
-      foreach ( DictionaryEntry entry in table )
-      {
-        Console.WriteLine( $"  {entry.Key}: {entry.Value}" );
-      }
-    }
   }
 }
