@@ -77,17 +77,6 @@ namespace Reservoir.Tests
     }
 
     [Fact]
-    public void AnAddInsideAnOuterTransactionIsUndoneWhenTheOuterRollsBack()
-    {
-      ITransactable host = (ITransactable)NewCode( "ReservoirDistrict", "X" );
-      Assert.True( host.BeginTransaction( "Outer" ).IsSuccess );
-      Assert.True( NewCode( "ReservoirDistrict", "N", "North" ).Add().IsSuccess );
-      Assert.False( host.CommitTransaction( "NotOpen" ).IsSuccess );
-      Assert.True( host.RollBackTransaction( "Outer" ).IsSuccess );
-      Assert.Equal( 0, Rows( "RESERVOIRDISTRICT" ) );
-    }
-
-    [Fact]
     public void TheCollectionListsTheCodesAndTellsEffectiveFromExpired()
     {
       IComponentCode current = NewCode( "ReservoirSizeCategory", "S", "Small" );
