@@ -303,14 +303,6 @@ namespace Welririx.AssetManagement
       SetDefaultValues();
     }
 
-    public Asset( SerializationInfo info, StreamingContext context )
-      : base( info, context )
-    {
-      m_sTableName = AssetTable;
-      KeyColumns.Add( new DBRef( m_sTableName, "COMPKEY" ) );
-      SetDefaultValues();
-    }
-
     public override IComponentData UnderlyingDataStore => _assetData;
 
     internal static void EnsureAssetTable() => new Asset().EnsureTable();

@@ -1,7 +1,6 @@
 // Stand-in for the platform's asset layer (Welririx.AssetManagement): the link between an asset and
 // a street address it is installed at, table COMPADDR, keyed by the asset and the address.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -29,15 +28,6 @@ namespace Welririx.AssetManagement
     private readonly AssetAddressData _assetAddressData = new AssetAddressData();
 
     public AssetAddress()
-    {
-      m_sTableName = Table;
-      KeyColumns.Add( new DBRef( m_sTableName, "COMPKEY" ) );
-      KeyColumns.Add( new DBRef( m_sTableName, "ADDRKEY" ) );
-      SetDefaultValues();
-    }
-
-    public AssetAddress( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = Table;
       KeyColumns.Add( new DBRef( m_sTableName, "COMPKEY" ) );

@@ -2,7 +2,6 @@
 // table ASSETGROUPITEM, one row for each asset in a group.
 using System;
 using System.Collections.Generic;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -23,15 +22,6 @@ namespace Welririx.AssetManagement
     private readonly AssetGroupItemData _assetGroupItemData = new AssetGroupItemData();
 
     public AssetGroupItem()
-    {
-      m_sTableName = Table;
-      KeyColumns.Add( new DBRef( m_sTableName, "GROUPKEY" ) );
-      KeyColumns.Add( new DBRef( m_sTableName, "COMPKEY" ) );
-      _assetGroupItemData.Clear();
-    }
-
-    public AssetGroupItem( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = Table;
       KeyColumns.Add( new DBRef( m_sTableName, "GROUPKEY" ) );
@@ -129,15 +119,6 @@ namespace Welririx.AssetManagement
     private readonly AssetGroupItem.AssetGroupItemData _filter = new AssetGroupItem.AssetGroupItemData();
 
     public AssetGroupItemCollection()
-    {
-      m_sTableName = AssetGroupItem.Table;
-      KeyColumns.Add( new DBRef( m_sTableName, "GROUPKEY" ) );
-      KeyColumns.Add( new DBRef( m_sTableName, "COMPKEY" ) );
-      _filter.Clear();
-    }
-
-    public AssetGroupItemCollection( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = AssetGroupItem.Table;
       KeyColumns.Add( new DBRef( m_sTableName, "GROUPKEY" ) );

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -17,8 +16,7 @@ namespace Welririx.AssetManagement
   /// <summary>Where a general asset-inspection record comes from. REMB's service inspections write source 83 by number.</summary>
   public enum AssetInspectionSource
   {
-    None = 0,
-    Service,
+    Service = 1,
     ServiceInspection,
     RmsService,
     AssetServiceInspection,
@@ -71,17 +69,6 @@ namespace Welririx.AssetManagement
 
     public AssetInspection()
     {
-      Init();
-    }
-
-    public AssetInspection( SerializationInfo info, StreamingContext context )
-      : base( info, context )
-    {
-      Init();
-    }
-
-    private void Init()
-    {
       m_sTableName = Table;
       KeyColumns.Add( new DBRef( Table, "ASSETINSPKEY" ) );
       IDColumns.Add( new DBRef( Table, "INSPKEY" ) );
@@ -93,13 +80,6 @@ namespace Welririx.AssetManagement
     public override IComponentData UnderlyingDataStore => _assetInspectionData;
 
     #region Columns
-
-    /// <summary>Column ASSETINSPKEY.</summary>
-    public virtual int AssetInspectionKey
-    {
-      get { return _assetInspectionData.ASSETINSPKEY; }
-      set { SetDataValue( "ASSETINSPKEY", value ); }
-    }
 
     /// <summary>The inspected asset, column COMPKEY.</summary>
     public virtual IAsset Asset => Child<IAsset>( "Welririx.AssetManagement.Asset", "Asset", "COMPKEY", a => a.AssetKey, ( a, key ) => a.AssetKey = (int)key );

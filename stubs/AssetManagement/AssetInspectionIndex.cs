@@ -3,7 +3,6 @@
 // event handler that calculates it) and AssetIndex, which adds an index history row of a module with
 // its value calculated.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -43,14 +42,6 @@ namespace Welririx.AssetManagement
     private readonly AssetInspectionIndexData _assetInspectionIndexData = new AssetInspectionIndexData();
 
     public AssetInspectionIndex()
-    {
-      m_sTableName = "ASSETINSPINDEX";
-      KeyColumns.Add( new DBRef( m_sTableName, "INSPNDXKEY" ) );
-      _assetInspectionIndexData.Clear();
-    }
-
-    public AssetInspectionIndex( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = "ASSETINSPINDEX";
       KeyColumns.Add( new DBRef( m_sTableName, "INSPNDXKEY" ) );

@@ -1,7 +1,6 @@
 // Stand-in for the platform's asset layer (Welririx.AssetManagement): the asset types, a table of
 // type numbers and their descriptions, and the type numbers the reservoir assets are added with.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -41,14 +40,6 @@ namespace Welririx.AssetManagement
     private readonly AssetTypeData _assetTypeData = new AssetTypeData();
 
     public AssetType()
-    {
-      m_sTableName = Table;
-      KeyColumns.Add( new DBRef( m_sTableName, "COMPTYPE" ) );
-      SetDefaultValues();
-    }
-
-    public AssetType( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = Table;
       KeyColumns.Add( new DBRef( m_sTableName, "COMPTYPE" ) );

@@ -2,7 +2,6 @@
 // inspections of several assets done as one. A small component on the same database, table
 // GROUPINSP, keyed by the group inspection key.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -26,14 +25,6 @@ namespace Welririx.AssetManagement
     private readonly GroupInspectionData _groupInspectionData = new GroupInspectionData();
 
     public GroupInspection()
-    {
-      m_sTableName = "GROUPINSP";
-      KeyColumns.Add( new DBRef( m_sTableName, "GROUPINSPKEY" ) );
-      _groupInspectionData.Clear();
-    }
-
-    public GroupInspection( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = "GROUPINSP";
       KeyColumns.Add( new DBRef( m_sTableName, "GROUPINSPKEY" ) );

@@ -2,7 +2,6 @@
 // service inspection family refers to: the observation groups of inspection types (table
 // InspTypeObGroup) and who is responsible for an inspection (table RESPONSIBILITY).
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -23,11 +22,6 @@ namespace Welririx.AssetManagement
   {
     public InspectionTypeObservationGroup()
       : base( "InspTypeObGroup", "InspectionTypeObservationGroup" )
-    {
-    }
-
-    public InspectionTypeObservationGroup( SerializationInfo info, StreamingContext context )
-      : base( "InspTypeObGroup", "InspectionTypeObservationGroup", info, context )
     {
     }
 
@@ -54,11 +48,6 @@ namespace Welririx.AssetManagement
   {
     public Responsibility()
       : base( "RESPONSIBILITY", "Responsibility" )
-    {
-    }
-
-    public Responsibility( SerializationInfo info, StreamingContext context )
-      : base( "RESPONSIBILITY", "Responsibility", info, context )
     {
     }
 

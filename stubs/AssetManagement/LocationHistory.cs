@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -28,14 +27,6 @@ namespace Welririx.AssetManagement
     private readonly LocationHistoryData _locationHistoryData = new LocationHistoryData();
 
     public LocationHistory()
-    {
-      m_sTableName = Table;
-      KeyColumns.Add( new DBRef( m_sTableName, "HISTKEY" ) );
-      SetDefaultValues();
-    }
-
-    public LocationHistory( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = Table;
       KeyColumns.Add( new DBRef( m_sTableName, "HISTKEY" ) );

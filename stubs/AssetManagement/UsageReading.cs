@@ -1,7 +1,6 @@
 // Stand-in for the platform's asset layer (Welririx.AssetManagement): the usage readings of an asset
 // (a meter value read at a time, optionally during an inspection), table USAGEREADING.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -38,14 +37,6 @@ namespace Welririx.AssetManagement
     private readonly UsageReadingData _usageReadingData = new UsageReadingData();
 
     public UsageReading()
-    {
-      m_sTableName = Table;
-      KeyColumns.Add( new DBRef( Table, "READINGKEY" ) );
-      _usageReadingData.Clear();
-    }
-
-    public UsageReading( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = Table;
       KeyColumns.Add( new DBRef( Table, "READINGKEY" ) );

@@ -1,7 +1,6 @@
 // Stand-in for the platform (Welririx.Core): the base of the stand-in's own code tables (neighbouring
 // modules' codes): code, description, effective and expiry dates, and the blank null record.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -13,13 +12,6 @@ namespace Welririx.Core
     private readonly CodeTableRowData _codeTableRowData = new CodeTableRowData();
 
     protected CodeTableRow( string table, string commonId )
-    {
-      Init( table, commonId, "CODE", "DESCRIPT", "EFFDATE", "EXPDATE" );
-      _componentCodeData = _codeTableRowData;
-    }
-
-    protected CodeTableRow( string table, string commonId, SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       Init( table, commonId, "CODE", "DESCRIPT", "EFFDATE", "EXPDATE" );
       _componentCodeData = _codeTableRowData;

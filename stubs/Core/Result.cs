@@ -21,7 +21,6 @@ namespace Welririx.Core
     Error,
     ERROR,
     kError,
-    Error_Level_,
     ResultSeverity_Error,
     ValidationError,
     Int_Error,
@@ -36,7 +35,6 @@ namespace Welririx.Core
     ErrorSevere,
     Critical,
     Fatal,
-    FATAL,
     FatalError,
     FATAL_ERROR,
     Error_Level_1,
@@ -51,13 +49,11 @@ namespace Welririx.Core
       Code = code;
       Severity = severity;
       Message = message ?? exception?.Message ?? string.Empty;
-      Exception = exception;
     }
 
     public long Code { get; }
     public ResultSeverity Severity { get; }
     public string Message { get; }
-    public Exception Exception { get; }
 
     public bool IsSuccess => Severity <= ResultSeverity.Information;
 

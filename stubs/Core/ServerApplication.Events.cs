@@ -18,7 +18,7 @@ namespace Welririx.Core
     public static DateTime GetDateToday() => DateTime.Today;
 
     /// <summary>The schema loader that works on the provider's database.</summary>
-    public static SchemaLoader GetSchemaLoader( DataProvider provider ) => new SchemaLoader( provider );
+    public static SchemaLoader GetSchemaLoader( DataProvider provider ) => new SchemaLoader();
 
     /// <summary>Registers the code that runs for the handler key; the host does this.</summary>
     public static void RegisterSpecificEvent( int handlerKey, SpecificEventHandler handler )

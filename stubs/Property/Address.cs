@@ -1,7 +1,6 @@
 // Stand-in for the neighbouring module Welririx.Property (addresses), as far as the reservoir module uses them:
 // a small component of its own on the same database, table ADDRESS.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -20,14 +19,6 @@ namespace Welririx.Property
     private readonly AddressBaseData _addressBaseData = new AddressBaseData();
 
     public Address()
-    {
-      m_sTableName = "ADDRESS";
-      KeyColumns.Add( new DBRef( m_sTableName, "ADDRKEY" ) );
-      SetDefaultValues();
-    }
-
-    public Address( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = "ADDRESS";
       KeyColumns.Add( new DBRef( m_sTableName, "ADDRKEY" ) );

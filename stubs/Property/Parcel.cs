@@ -1,7 +1,6 @@
 // Stand-in for the neighbouring module Welririx.Property (parcels), as far as the reservoir module uses them:
 // a small component of its own on the same database, table PARCEL.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -21,14 +20,6 @@ namespace Welririx.Property
     private readonly ParcelBaseData _parcelBaseData = new ParcelBaseData();
 
     public Parcel()
-    {
-      m_sTableName = "PARCEL";
-      KeyColumns.Add( new DBRef( m_sTableName, "PRCLKEY" ) );
-      SetDefaultValues();
-    }
-
-    public Parcel( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = "PARCEL";
       KeyColumns.Add( new DBRef( m_sTableName, "PRCLKEY" ) );

@@ -2,7 +2,6 @@
 // a small component of its own on the same database, table BUDGETNUMBER; its null record (key 1) stands
 // for "none".
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -25,14 +24,6 @@ namespace Welririx.Resources
     private readonly BudgetNumberData _data = new BudgetNumberData();
 
     public BudgetNumber()
-    {
-      m_sTableName = "BUDGETNUMBER";
-      KeyColumns.Add( new DBRef( m_sTableName, "BUDGETNUMBERKEY" ) );
-      _data.Clear();
-    }
-
-    public BudgetNumber( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = "BUDGETNUMBER";
       KeyColumns.Add( new DBRef( m_sTableName, "BUDGETNUMBERKEY" ) );

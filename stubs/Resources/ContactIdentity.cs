@@ -2,7 +2,6 @@
 // a small component of its own on the same database, table CNTCTID; its null record (key 1) stands
 // for "none".
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -25,14 +24,6 @@ namespace Welririx.Resources
     private readonly ContactIdentityData _data = new ContactIdentityData();
 
     public ContactIdentity()
-    {
-      m_sTableName = "CNTCTID";
-      KeyColumns.Add( new DBRef( m_sTableName, "IDKEY" ) );
-      _data.Clear();
-    }
-
-    public ContactIdentity( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = "CNTCTID";
       KeyColumns.Add( new DBRef( m_sTableName, "IDKEY" ) );

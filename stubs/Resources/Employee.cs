@@ -1,7 +1,6 @@
 // Stand-in for the neighbouring module Welririx.Resources (employees), as far as the inspections use
 // them: a small component of its own on the same database, table EMPLOYEE, keyed by the employee id.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -25,14 +24,6 @@ namespace Welririx.Resources
     private readonly EmployeeData _employeeData = new EmployeeData();
 
     public Employee()
-    {
-      m_sTableName = "EMPLOYEE";
-      KeyColumns.Add( new DBRef( m_sTableName, "EMPID" ) );
-      _employeeData.Clear();
-    }
-
-    public Employee( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = "EMPLOYEE";
       KeyColumns.Add( new DBRef( m_sTableName, "EMPID" ) );

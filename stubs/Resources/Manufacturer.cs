@@ -2,7 +2,6 @@
 // a small component of its own on the same database, table MFG; its null record (key 1) stands
 // for "none".
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -25,14 +24,6 @@ namespace Welririx.Resources
     private readonly ManufacturerData _data = new ManufacturerData();
 
     public Manufacturer()
-    {
-      m_sTableName = "MFG";
-      KeyColumns.Add( new DBRef( m_sTableName, "MFGKEY" ) );
-      _data.Clear();
-    }
-
-    public Manufacturer( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = "MFG";
       KeyColumns.Add( new DBRef( m_sTableName, "MFGKEY" ) );

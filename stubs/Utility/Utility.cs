@@ -5,23 +5,15 @@ namespace Welririx
 {
   public static class Utility
   {
-    /// <summary>A long text value (a column of type L).</summary>
+    /// <summary>A long text value (a column of type L); the callers only test for it, none makes one.</summary>
     public sealed class LongString
     {
-      public LongString( string text )
-      {
-        Text = text;
-      }
-
-      public string Text { get; }
-
-      public override string ToString() => Text;
     }
 
     public static class Convert
     {
-      /// <summary>The text of a string or a long text value, as a column of type L holds it.</summary>
-      public static string ToLongString( object value ) => value is LongString text ? text.Text : (string)value;
+      /// <summary>The text of a string, as a column of type L holds it.</summary>
+      public static string ToLongString( object value ) => (string)value;
     }
   }
 }

@@ -2,7 +2,6 @@
 // inspections use them: a small component of its own on the same database, table HISTORY, keyed by
 // the work order number.
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -26,14 +25,6 @@ namespace Welririx.WorkManagement
     private readonly WorkOrderData _workOrderData = new WorkOrderData();
 
     public WorkOrder()
-    {
-      m_sTableName = "HISTORY";
-      KeyColumns.Add( new DBRef( m_sTableName, "HISTKEY" ) );
-      _workOrderData.Clear();
-    }
-
-    public WorkOrder( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = "HISTORY";
       KeyColumns.Add( new DBRef( m_sTableName, "HISTKEY" ) );

@@ -2,7 +2,6 @@
 // a small component of its own on the same database, table BLDGFLOR; its null record (key 1) stands
 // for "none".
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -25,14 +24,6 @@ namespace Welririx.AssetManagement.Building
     private readonly BuildingFloorData _data = new BuildingFloorData();
 
     public BuildingFloor()
-    {
-      m_sTableName = "BLDGFLOR";
-      KeyColumns.Add( new DBRef( m_sTableName, "BLDGDTLKEY" ) );
-      _data.Clear();
-    }
-
-    public BuildingFloor( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = "BLDGFLOR";
       KeyColumns.Add( new DBRef( m_sTableName, "BLDGDTLKEY" ) );

@@ -2,7 +2,6 @@
 // a small component of its own on the same database, table BLDGROOM; its null record (key 1) stands
 // for "none".
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -25,14 +24,6 @@ namespace Welririx.AssetManagement.Building
     private readonly BuildingRoomData _data = new BuildingRoomData();
 
     public BuildingRoom()
-    {
-      m_sTableName = "BLDGROOM";
-      KeyColumns.Add( new DBRef( m_sTableName, "BLDGDTLKEY" ) );
-      _data.Clear();
-    }
-
-    public BuildingRoom( SerializationInfo info, StreamingContext context )
-      : base( info, context )
     {
       m_sTableName = "BLDGROOM";
       KeyColumns.Add( new DBRef( m_sTableName, "BLDGDTLKEY" ) );

@@ -36,14 +36,6 @@ namespace Welririx.Core.Attachments
       _attachmentData.Clear();
     }
 
-    public Attachment( SerializationInfo info, StreamingContext context )
-      : base( info, context )
-    {
-      m_sTableName = "ATTCHMT";
-      KeyColumns.Add( new DBRef( m_sTableName, "ATTCHMTKEY" ) );
-      _attachmentData.Clear();
-    }
-
     public override IComponentData UnderlyingDataStore => _attachmentData;
 
     public virtual int AttachmentKey

@@ -4,7 +4,6 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
@@ -12,15 +11,6 @@ namespace Welririx.Core.Business
   [Serializable]
   public abstract class RowComponent : Component
   {
-    protected RowComponent()
-    {
-    }
-
-    protected RowComponent( SerializationInfo info, StreamingContext context )
-      : base( info, context )
-    {
-    }
-
     public override object GetDataValue( string name )
     {
       if ( CanAutoLoad( name ) )

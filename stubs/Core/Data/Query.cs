@@ -51,7 +51,6 @@ namespace Welririx.Core.Data
   /// <summary>How a condition joins the ones before it.</summary>
   public enum Concatinator
   {
-    None,
     And,
     Or,
 
@@ -115,27 +114,18 @@ namespace Welririx.Core.Data
   /// <summary>The schema a select starts from: the table that a CommonID path begins with.</summary>
   public class CDBSchema
   {
-    internal CDBSchema( string productFamily, string commonId, SchemaRegistry.Entry root )
+    internal CDBSchema( string productFamily, SchemaRegistry.Entry root )
     {
       ProductFamily = productFamily;
-      CommonID = commonId;
       Root = root;
     }
 
     public string ProductFamily { get; }
-    public string CommonID { get; }
     internal SchemaRegistry.Entry Root { get; }
   }
 
   public class SchemaLoader
   {
-    public SchemaLoader( DataProvider provider )
-    {
-      Provider = provider;
-    }
-
-    public DataProvider Provider { get; }
-
     /// <summary>The schema for a CommonID path: its first table, with every table the path leads through checked.</summary>
     public Result GenerateSchemaByCommonID( string productFamily, string commonId, ref CDBSchema schema )
     {
@@ -145,7 +135,7 @@ namespace Welririx.Core.Data
       {
         return new Result( ResultCode.DatabaseError, ResultSeverity.Error, $"No table has the CommonID {productFamily}.{root}." );
       }
-      CDBSchema generated = new CDBSchema( productFamily, commonId, entry );
+      CDBSchema generated = new CDBSchema( productFamily, entry );
       Result result = new SelectBuilder( generated ).Resolve( productFamily, commonId, out _, out _ );
       if ( result.IsSuccess )
       {

@@ -118,8 +118,6 @@ namespace Welririx.Core.Data
       _ordered.Add( column );
     }
 
-    public bool ContainsKey( string name ) => _byName.ContainsKey( name );
-
     public SchemaColumn this[string name] => _byName.TryGetValue( name, out SchemaColumn c ) ? c : null;
 
     public IEnumerable<SchemaColumn> Values => _ordered;
@@ -157,11 +155,9 @@ namespace Welririx.Core.Data
   {
     public DBRef( string table, string column )
     {
-      Table = table;
       Column = column;
     }
 
-    public string Table { get; }
     public string Column { get; }
   }
 
@@ -171,14 +167,7 @@ namespace Welririx.Core.Data
   {
     public DBParentLinkage( string column, string parentColumn, string parentTable )
     {
-      Column = column;
-      ParentColumn = parentColumn;
-      ParentTable = parentTable;
     }
-
-    public string Column { get; }
-    public string ParentColumn { get; }
-    public string ParentTable { get; }
   }
 
   /// <summary>A foreign-key relation between two tables.</summary>
