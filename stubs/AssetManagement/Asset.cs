@@ -300,19 +300,12 @@ namespace Welririx.AssetManagement
     {
       m_sTableName = AssetTable;
       KeyColumns.Add( new DBRef( m_sTableName, "COMPKEY" ) );
-      SetDefaultValues();
+      _assetData.Clear();
     }
 
     public override IComponentData UnderlyingDataStore => _assetData;
 
     internal static void EnsureAssetTable() => new Asset().EnsureTable();
-
-    public override void SetDefaultValues()
-    {
-      _assetData.COMPKEY = NullDefault.IntDefault;
-      _assetData.COMPTYPE = NullDefault.IntDefault;
-      base.SetDefaultValues();
-    }
 
     public override object GetDataValue( string name )
     {
@@ -323,82 +316,21 @@ namespace Welririx.AssetManagement
       return base.GetDataValue( name );
     }
 
-    public override Result SetDataValue( string name, object value )
-    {
-      switch ( name.ToUpperInvariant() )
-      {
-        case "COMPKEY":
-        case "COMPTYPE":
-          if ( !( value is int number ) )
-          {
-            return new Result( 28011L, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
-          }
-          if ( name.ToUpperInvariant() == "COMPKEY" )
-          {
-            if ( number != _assetData.COMPKEY )
-            {
-              IsLoaded = false;
-            }
-            _assetData.COMPKEY = number;
-          }
-          else
-          {
-            _assetData.COMPTYPE = number;
-          }
-          _assetData.SetDirty( name );
-          if ( IsEmptyValue( value ) )
-          {
-            _assetData.SetNull( name );
-          }
-          else
-          {
-            _assetData.SetNotNull( name );
-          }
-          InternalOnPropertyChanged( name, value );
-          return Result.Success;
-        default:
-          return base.SetDataValue( name, value );
-      }
-    }
-
     /// <summary>The type is the row's own COMPTYPE column.</summary>
     protected override int StoredAssetType() => (int)GetDataValue( "COMPTYPE" );
 
     protected override Result GetTheSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = AssetTable, CommonID = "Asset", ProductFamily = "AssetManagement", HasNullRec = true, Moniker = GetType().FullName };
-      oTable.Columns.Add( "COMPKEY", new SchemaColumn { Name = "COMPKEY", CommonID = "AssetKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
-      oTable.Columns.Add( "COMPTYPE", new SchemaColumn { Name = "COMPTYPE", CommonID = "AssetType", DataType = "I", ParentObject = oTable } );
-      oTable.PrimaryKeyColl.Add( "COMPKEY" );
+      oTable = StandInSchema.Table( AssetTable, "AssetManagement", "Asset", GetType().FullName, true, "COMPKEY:AssetKey:I", "COMPTYPE:AssetType:I" );
       return Result.Success;
     }
 
     /// <summary>The row of COMP.</summary>
     [Serializable]
-    public class AssetData : ComponentData<AssetData>
+    public class AssetData : RowData<AssetData>
     {
       public int COMPKEY;
       public int COMPTYPE;
-
-      public AssetData() : base( 2 )
-      {
-      }
-
-      public override int GetColumnIndex( string name )
-      {
-        switch ( name.ToUpperInvariant() )
-        {
-          case "COMPKEY": return 0;
-          case "COMPTYPE": return 1;
-          default: return -1;
-        }
-      }
-
-      protected override void Copy( AssetData from, AssetData to )
-      {
-        to.COMPKEY = from.COMPKEY;
-        to.COMPTYPE = from.COMPTYPE;
-      }
     }
   }
 }

@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement
 
   /// <summary>A row of ASSETGROUPITEM: an asset in a group.</summary>
   [Serializable]
-  public class AssetGroupItem : Component
+  public class AssetGroupItem : RowComponent
   {
     internal const string Table = "ASSETGROUPITEM";
     private readonly AssetGroupItemData _assetGroupItemData = new AssetGroupItemData();
@@ -35,77 +35,28 @@ namespace Welririx.AssetManagement
     public virtual int AssetGroupKey
     {
       get { return _assetGroupItemData.GROUPKEY; }
-      set { _assetGroupItemData.Set( "GROUPKEY", value ); IsLoaded = false; }
+      set { SetDataValue( "GROUPKEY", value ); }
     }
 
     /// <summary>The asset, column COMPKEY.</summary>
     public virtual int AssetKey
     {
       get { return _assetGroupItemData.COMPKEY; }
-      set { _assetGroupItemData.Set( "COMPKEY", value ); IsLoaded = false; }
+      set { SetDataValue( "COMPKEY", value ); }
     }
 
     protected override Result GetTheSchemaTable( out SchemaTable oTable ) => AssetGroupItemData.GetSchemaTable( out oTable );
 
     [Serializable]
-    public class AssetGroupItemData : ComponentData<AssetGroupItemData>
+    public class AssetGroupItemData : RowData<AssetGroupItemData>
     {
       public int GROUPKEY;
       public int COMPKEY;
 
-      public AssetGroupItemData() : base( 2 )
-      {
-      }
-
-      public override int GetColumnIndex( string name )
-      {
-        switch ( name.ToUpperInvariant() )
-        {
-          case "GROUPKEY": return 0;
-          case "COMPKEY": return 1;
-          default: return -1;
-        }
-      }
-
-      protected override void Copy( AssetGroupItemData from, AssetGroupItemData to )
-      {
-        to.GROUPKEY = from.GROUPKEY;
-        to.COMPKEY = from.COMPKEY;
-      }
-
-      internal void Clear()
-      {
-        GROUPKEY = NullDefault.IntDefault;
-        COMPKEY = NullDefault.IntDefault;
-      }
-
-      internal void Set( string column, int value )
-      {
-        if ( column == "GROUPKEY" )
-        {
-          GROUPKEY = value;
-        }
-        else
-        {
-          COMPKEY = value;
-        }
-        SetDirty( column );
-        if ( Component.IsEmptyValue( value ) )
-        {
-          SetNull( column );
-        }
-        else
-        {
-          SetNotNull( column );
-        }
-      }
-
       internal static Result GetSchemaTable( out SchemaTable oTable )
       {
-        oTable = new SchemaTable { Name = Table, CommonID = "AssetGroupItem", ProductFamily = "AssetManagement", Moniker = typeof( AssetGroupItem ).FullName };
-        oTable.Columns.Add( "GROUPKEY", new SchemaColumn { Name = "GROUPKEY", CommonID = "AssetGroup", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
-        oTable.Columns.Add( "COMPKEY", new SchemaColumn { Name = "COMPKEY", CommonID = "Asset", DataType = "I", Key = "PRIMARY", FKey = "AssetManagement.COMP", FKeyColName = "COMPKEY", ParentObject = oTable } );
-        oTable.PrimaryKeyColl.Add( "GROUPKEY" );
+        oTable = StandInSchema.Table( Table, "AssetManagement", "AssetGroupItem", typeof( AssetGroupItem ).FullName, false, "GROUPKEY:AssetGroup:I", "COMPKEY:Asset:I" )
+          .Refers( "COMPKEY", "AssetManagement.COMP", null, "COMPKEY" );
         oTable.PrimaryKeyColl.Add( "COMPKEY" );
         return Result.Success;
       }

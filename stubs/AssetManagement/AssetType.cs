@@ -34,7 +34,7 @@ namespace Welririx.AssetManagement
 
   /// <summary>A row of the asset type table ASSETTYPE: the type number and its description.</summary>
   [Serializable]
-  public class AssetType : Component, IAssetType
+  public class AssetType : RowComponent, IAssetType
   {
     private const string Table = "ASSETTYPE";
     private readonly AssetTypeData _assetTypeData = new AssetTypeData();
@@ -43,7 +43,7 @@ namespace Welririx.AssetManagement
     {
       m_sTableName = Table;
       KeyColumns.Add( new DBRef( m_sTableName, "COMPTYPE" ) );
-      SetDefaultValues();
+      _assetTypeData.Clear();
     }
 
     public override IComponentData UnderlyingDataStore => _assetTypeData;
@@ -52,95 +52,27 @@ namespace Welririx.AssetManagement
     int IAssetTypeBase.AssetType
     {
       get { return _assetTypeData.COMPTYPE; }
-      set
-      {
-        if ( value != _assetTypeData.COMPTYPE )
-        {
-          _assetTypeData.SetDirty( "COMPTYPE" );
-          _assetTypeData.COMPTYPE = value;
-          IsLoaded = false;
-        }
-        if ( IsEmptyValue( value ) )
-        {
-          _assetTypeData.SetNull( "COMPTYPE" );
-        }
-        else
-        {
-          _assetTypeData.SetNotNull( "COMPTYPE" );
-        }
-      }
+      set { SetDataValue( "COMPTYPE", value ); }
     }
 
     /// <summary>The description of the type, column DESCRIPT, read from the table when first asked for.</summary>
     public virtual string Description
     {
-      get
-      {
-        if ( CanAutoLoad( "DESCRIPT" ) )
-        {
-          LoadByKey();
-        }
-        return _assetTypeData.DESCRIPT;
-      }
-      set
-      {
-        if ( value != _assetTypeData.DESCRIPT )
-        {
-          _assetTypeData.SetDirty( "DESCRIPT" );
-          _assetTypeData.DESCRIPT = value;
-        }
-        if ( IsEmptyValue( value ) )
-        {
-          _assetTypeData.SetNull( "DESCRIPT" );
-        }
-        else
-        {
-          _assetTypeData.SetNotNull( "DESCRIPT" );
-        }
-      }
-    }
-
-    public override void SetDefaultValues()
-    {
-      _assetTypeData.COMPTYPE = NullDefault.IntDefault;
-      _assetTypeData.DESCRIPT = NullDefault.StringDefault;
-      base.SetDefaultValues();
+      get { return Value<string>( "DESCRIPT" ); }
+      set { SetDataValue( "DESCRIPT", value ); }
     }
 
     protected override Result GetTheSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = Table, CommonID = "AssetType", ProductFamily = "AssetManagement", Moniker = GetType().FullName };
-      oTable.Columns.Add( "COMPTYPE", new SchemaColumn { Name = "COMPTYPE", CommonID = "AssetType", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
-      oTable.Columns.Add( "DESCRIPT", new SchemaColumn { Name = "DESCRIPT", CommonID = "Description", DataType = "V", Length = 60, ParentObject = oTable } );
-      oTable.PrimaryKeyColl.Add( "COMPTYPE" );
+      oTable = StandInSchema.Table( Table, "AssetManagement", "AssetType", GetType().FullName, false, "COMPTYPE:AssetType:I", "DESCRIPT:Description:V" );
       return Result.Success;
     }
 
     [Serializable]
-    public class AssetTypeData : ComponentData<AssetTypeData>
+    public class AssetTypeData : RowData<AssetTypeData>
     {
       public int COMPTYPE;
       public string DESCRIPT;
-
-      public AssetTypeData() : base( 2 )
-      {
-      }
-
-      public override int GetColumnIndex( string name )
-      {
-        switch ( name.ToUpperInvariant() )
-        {
-          case "COMPTYPE": return 0;
-          case "DESCRIPT": return 1;
-          default: return -1;
-        }
-      }
-
-      protected override void Copy( AssetTypeData from, AssetTypeData to )
-      {
-        to.COMPTYPE = from.COMPTYPE;
-        to.DESCRIPT = from.DESCRIPT;
-      }
     }
   }
 }

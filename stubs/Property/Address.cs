@@ -14,7 +14,7 @@ namespace Welririx.Property
 
   /// <summary>A row of ADDRESS.</summary>
   [Serializable]
-  public class Address : Component, IAddress
+  public class Address : RowComponent, IAddress
   {
     private readonly AddressBaseData _addressBaseData = new AddressBaseData();
 
@@ -22,7 +22,7 @@ namespace Welririx.Property
     {
       m_sTableName = "ADDRESS";
       KeyColumns.Add( new DBRef( m_sTableName, "ADDRKEY" ) );
-      SetDefaultValues();
+      _addressBaseData.Clear();
     }
 
     public override IComponentData UnderlyingDataStore => _addressBaseData;
@@ -30,54 +30,13 @@ namespace Welririx.Property
     /// <summary>Column ADDRKEY.</summary>
     public virtual int AddressKey
     {
-      get
-      {
-        return _addressBaseData.ADDRKEY;
-      }
+      get { return _addressBaseData.ADDRKEY; }
       set { SetDataValue( "ADDRKEY", value ); }
-    }
-
-    public override void SetDefaultValues()
-    {
-      _addressBaseData.ADDRKEY = NullDefault.IntDefault;
-      base.SetDefaultValues();
-    }
-
-    public override Result SetDataValue( string name, object value )
-    {
-      switch ( name.ToUpperInvariant() )
-      {
-        case "ADDRKEY":
-          if ( !( value is int ) )
-          {
-            return new Result( 28011L, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
-          }
-          if ( (int)value != _addressBaseData.ADDRKEY )
-          {
-            _addressBaseData.SetDirty( "ADDRKEY" );
-            _addressBaseData.ADDRKEY = (int)value;
-            IsLoaded = false;
-            InternalOnPropertyChanged( "ADDRKEY", value );
-          }
-          if ( IsEmptyValue( value ) )
-          {
-            _addressBaseData.SetNull( "ADDRKEY" );
-          }
-          else
-          {
-            _addressBaseData.SetNotNull( "ADDRKEY" );
-          }
-          return Result.Success;
-        default:
-          return base.SetDataValue( name, value );
-      }
     }
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "ADDRESS", CommonID = "Property.Address", ProductFamily = "Property", HasNullRec = true, Moniker = "Welririx.Property.Address" };
-      oTable.Columns.Add( "ADDRKEY", new SchemaColumn { Name = "ADDRKEY", CommonID = "AddressKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
-      oTable.PrimaryKeyColl.Add( "ADDRKEY" );
+      oTable = StandInSchema.Table( "ADDRESS", "Property", "Property.Address", "Welririx.Property.Address", true, "ADDRKEY:AddressKey:I" );
       return Result.Success;
     }
 
@@ -85,27 +44,9 @@ namespace Welririx.Property
 
     /// <summary>The columns of a row of ADDRESS.</summary>
     [Serializable]
-    public class AddressBaseData : ComponentData<AddressBaseData>
+    public class AddressBaseData : RowData<AddressBaseData>
     {
       public int ADDRKEY;
-
-      public AddressBaseData() : base( 1 )
-      {
-      }
-
-      public override int GetColumnIndex( string name )
-      {
-        switch ( name.ToUpperInvariant() )
-        {
-          case "ADDRKEY": return 0;
-          default: return -1;
-        }
-      }
-
-      protected override void Copy( AddressBaseData from, AddressBaseData to )
-      {
-        to.ADDRKEY = from.ADDRKEY;
-      }
     }
   }
 }

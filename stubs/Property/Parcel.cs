@@ -15,7 +15,7 @@ namespace Welririx.Property
 
   /// <summary>A row of PARCEL.</summary>
   [Serializable]
-  public class Parcel : Component, IParcel
+  public class Parcel : RowComponent, IParcel
   {
     private readonly ParcelBaseData _parcelBaseData = new ParcelBaseData();
 
@@ -23,7 +23,7 @@ namespace Welririx.Property
     {
       m_sTableName = "PARCEL";
       KeyColumns.Add( new DBRef( m_sTableName, "PRCLKEY" ) );
-      SetDefaultValues();
+      _parcelBaseData.Clear();
     }
 
     public override IComponentData UnderlyingDataStore => _parcelBaseData;
@@ -31,90 +31,20 @@ namespace Welririx.Property
     /// <summary>Column PRCLKEY.</summary>
     public virtual int ParcelKey
     {
-      get
-      {
-        return _parcelBaseData.PRCLKEY;
-      }
+      get { return _parcelBaseData.PRCLKEY; }
       set { SetDataValue( "PRCLKEY", value ); }
     }
 
     /// <summary>Column PARCELID.</summary>
     public virtual string ParcelID
     {
-      get
-      {
-        if ( CanAutoLoad( "PARCELID" ) )
-        {
-          LoadByKey();
-        }
-        return _parcelBaseData.PARCELID;
-      }
+      get { return Value<string>( "PARCELID" ); }
       set { SetDataValue( "PARCELID", value ); }
-    }
-
-    public override void SetDefaultValues()
-    {
-      _parcelBaseData.PRCLKEY = NullDefault.IntDefault;
-      _parcelBaseData.PARCELID = NullDefault.StringDefault;
-      base.SetDefaultValues();
-    }
-
-    public override Result SetDataValue( string name, object value )
-    {
-      switch ( name.ToUpperInvariant() )
-      {
-        case "PRCLKEY":
-          if ( !( value is int ) )
-          {
-            return new Result( 28011L, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
-          }
-          if ( (int)value != _parcelBaseData.PRCLKEY )
-          {
-            _parcelBaseData.SetDirty( "PRCLKEY" );
-            _parcelBaseData.PRCLKEY = (int)value;
-            IsLoaded = false;
-            InternalOnPropertyChanged( "PRCLKEY", value );
-          }
-          if ( IsEmptyValue( value ) )
-          {
-            _parcelBaseData.SetNull( "PRCLKEY" );
-          }
-          else
-          {
-            _parcelBaseData.SetNotNull( "PRCLKEY" );
-          }
-          return Result.Success;
-        case "PARCELID":
-          if ( !( value is string ) )
-          {
-            return new Result( 28011L, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
-          }
-          if ( (string)value != _parcelBaseData.PARCELID )
-          {
-            _parcelBaseData.SetDirty( "PARCELID" );
-            _parcelBaseData.PARCELID = (string)value;
-            InternalOnPropertyChanged( "PARCELID", value );
-          }
-          if ( IsEmptyValue( value ) )
-          {
-            _parcelBaseData.SetNull( "PARCELID" );
-          }
-          else
-          {
-            _parcelBaseData.SetNotNull( "PARCELID" );
-          }
-          return Result.Success;
-        default:
-          return base.SetDataValue( name, value );
-      }
     }
 
     public static Result GetSchemaTable( out SchemaTable oTable )
     {
-      oTable = new SchemaTable { Name = "PARCEL", CommonID = "Property.Parcel", ProductFamily = "Property", HasNullRec = true, Moniker = "Welririx.Property.Parcel" };
-      oTable.Columns.Add( "PRCLKEY", new SchemaColumn { Name = "PRCLKEY", CommonID = "ParcelKey", DataType = "I", Key = "PRIMARY", ParentObject = oTable } );
-      oTable.Columns.Add( "PARCELID", new SchemaColumn { Name = "PARCELID", CommonID = "ParcelID", DataType = "V", Length = 30, ParentObject = oTable } );
-      oTable.PrimaryKeyColl.Add( "PRCLKEY" );
+      oTable = StandInSchema.Table( "PARCEL", "Property", "Property.Parcel", "Welririx.Property.Parcel", true, "PRCLKEY:ParcelKey:I", "PARCELID:ParcelID:V" );
       return Result.Success;
     }
 
@@ -122,30 +52,10 @@ namespace Welririx.Property
 
     /// <summary>The columns of a row of PARCEL.</summary>
     [Serializable]
-    public class ParcelBaseData : ComponentData<ParcelBaseData>
+    public class ParcelBaseData : RowData<ParcelBaseData>
     {
       public int PRCLKEY;
       public string PARCELID;
-
-      public ParcelBaseData() : base( 2 )
-      {
-      }
-
-      public override int GetColumnIndex( string name )
-      {
-        switch ( name.ToUpperInvariant() )
-        {
-          case "PRCLKEY": return 0;
-          case "PARCELID": return 1;
-          default: return -1;
-        }
-      }
-
-      protected override void Copy( ParcelBaseData from, ParcelBaseData to )
-      {
-        to.PRCLKEY = from.PRCLKEY;
-        to.PARCELID = from.PARCELID;
-      }
     }
   }
 }
