@@ -149,49 +149,16 @@ namespace Welririx.AssetManagement
     protected bool HasColumn( string column ) => DataStoreColumns.Of( UnderlyingDataStore ).ContainsKey( column );
 
     /// <summary>An integer column of the data store; the null value when it is null or missing.</summary>
-    protected int KeyOf( string column )
-    {
-      return GetDataValue( column ) is int key ? key : NullDefault.IntDefault;
-    }
+    protected int KeyOf( string column ) => IntKey( GetDataValue( column ) );
 
-    /// <summary>
-    /// The asset that an integer column refers to, kept as the named child: a new child takes the
-    /// column's key, and a key changed on the child since is written back to the column.
-    /// </summary>
-    protected IAsset AssetChild( string name, string column )
-    {
-      IComponent child = null;
-      Result result = GetChild( AssetMoniker, name, ref child, true );
-      if ( child == null )
-      {
-        return null;
-      }
-      IAssetBase asset = (IAssetBase)child;
-      if ( result[0].Code == ResultCode.LAZY_LOAD_CREATE )
-      {
-        asset.AssetKey = KeyOf( column );
-      }
-      else if ( asset.AssetKey != KeyOf( column ) )
-      {
-        SetDataValue( column, asset.AssetKey );
-      }
-      return (IAsset)child;
-    }
+    /// <summary>An integer key; the null value for anything else (a column that is missing).</summary>
+    protected static int IntKey( object value ) => value is int key ? key : NullDefault.IntDefault;
+
+    /// <summary>The asset that an integer column refers to, kept as the named child.</summary>
+    protected IAsset AssetChild( string name, string column ) => Child<IAsset>( AssetMoniker, name, column, a => a.AssetKey, ( a, key ) => a.AssetKey = IntKey( key ) );
 
     /// <summary>Keeps the given asset as the named child and its key in the column; null clears both.</summary>
-    protected void SetAssetChild( string name, string column, IAsset value )
-    {
-      if ( value == null )
-      {
-        RemoveChild( AssetMoniker, name );
-        SetDataValue( column, NullDefault.IntDefault );
-      }
-      else
-      {
-        SetChild( AssetMoniker, name, value );
-        SetDataValue( column, value.AssetKey );
-      }
-    }
+    protected void SetAssetChild( string name, string column, IAsset value ) => SetChild( AssetMoniker, name, column, value, a => a.AssetKey );
 
     /// <summary>The type that the asset's row in COMP holds; the null value before the row exists.</summary>
     protected virtual int StoredAssetType()
@@ -221,13 +188,7 @@ namespace Welririx.AssetManagement
       {
         return base.AddInternal();
       }
-      const string transaction = "BaseAsset.AddInternal";
-      Result result = BeginTransaction( transaction );
-      if ( !result.IsSuccess )
-      {
-        return result;
-      }
-      try
+      return Database.InTransaction( "BaseAsset.AddInternal", () =>
       {
         if ( IsNull( "COMPKEY" ) || KeyOf( "COMPKEY" ) == NullDefault.IntDefault )
         {
@@ -235,7 +196,7 @@ namespace Welririx.AssetManagement
           object max = Database.Scalar( $"SELECT MAX(COMPKEY) FROM {Database.Quote( AssetTable )}", new Dictionary<string, object>() );
           SetDataValue( "COMPKEY", max == null ? 1 : Convert.ToInt32( max ) + 1 );
         }
-        result = base.AddInternal();
+        Result result = base.AddInternal();
         if ( result.IsSuccess )
         {
           Asset row = new Asset { UserInfo = UserInfo };
@@ -243,13 +204,8 @@ namespace Welririx.AssetManagement
           row.SetDataValue( "COMPTYPE", AssetType.AssetType );
           result = result.Add( row.Add() );
         }
-        return result.Add( result.IsSuccess ? CommitTransaction( transaction ) : RollBackTransaction( transaction ) );
-      }
-      catch
-      {
-        RollBackTransaction( transaction );
-        throw;
-      }
+        return result;
+      } );
     }
 
     /// <summary>Removes the asset's own row and its row in COMP; both or neither.</summary>
@@ -259,29 +215,18 @@ namespace Welririx.AssetManagement
       {
         return base.DeleteInternal();
       }
-      const string transaction = "BaseAsset.DeleteInternal";
-      Result result = BeginTransaction( transaction );
-      if ( !result.IsSuccess )
-      {
-        return result;
-      }
-      try
+      return Database.InTransaction( "BaseAsset.DeleteInternal", () =>
       {
         int key = AssetKey;
-        result = base.DeleteInternal();
+        Result result = base.DeleteInternal();
         if ( result.IsSuccess )
         {
           Asset row = new Asset { UserInfo = UserInfo };
           row.AssetKey = key;
           result = result.Add( row.Delete() );
         }
-        return result.Add( result.IsSuccess ? CommitTransaction( transaction ) : RollBackTransaction( transaction ) );
-      }
-      catch
-      {
-        RollBackTransaction( transaction );
-        throw;
-      }
+        return result;
+      } );
     }
 
     #endregion

@@ -87,64 +87,13 @@ namespace Welririx.AssetManagement
     public virtual IAsset Asset => this;
 
     /// <summary>The street address the equipment is installed at, column ADDRKEY.</summary>
-    public virtual IAddress Address
-    {
-      get
-      {
-        IComponent child = null;
-        Result result = GetChild( "Welririx.Property.Address", "Address", ref child, true );
-        if ( child == null )
-        {
-          return null;
-        }
-        IAddress address = (IAddress)child;
-        if ( result[0].Code == ResultCode.LAZY_LOAD_CREATE )
-        {
-          address.AddressKey = KeyOf( "ADDRKEY" );
-        }
-        else if ( address.AddressKey != KeyOf( "ADDRKEY" ) )
-        {
-          SetDataValue( "ADDRKEY", address.AddressKey );
-        }
-        return address;
-      }
-    }
+    public virtual IAddress Address => Child<IAddress>( "Welririx.Property.Address", "Address", "ADDRKEY", a => a.AddressKey, ( a, key ) => a.AddressKey = IntKey( key ) );
 
     /// <summary>The parcel the equipment is on, column PRCLKEY.</summary>
     public virtual IParcel Parcel
     {
-      get
-      {
-        IComponent child = null;
-        Result result = GetChild( "Welririx.Property.Parcel", "Parcel", ref child, true );
-        if ( child == null )
-        {
-          return null;
-        }
-        IParcel parcel = (IParcel)child;
-        if ( result[0].Code == ResultCode.LAZY_LOAD_CREATE )
-        {
-          parcel.ParcelKey = KeyOf( "PRCLKEY" );
-        }
-        else if ( parcel.ParcelKey != KeyOf( "PRCLKEY" ) )
-        {
-          SetDataValue( "PRCLKEY", parcel.ParcelKey );
-        }
-        return parcel;
-      }
-      set
-      {
-        if ( value == null )
-        {
-          RemoveChild( "Welririx.Property.Parcel", "Parcel" );
-          SetDataValue( "PRCLKEY", NullDefault.IntDefault );
-        }
-        else
-        {
-          SetChild( "Welririx.Property.Parcel", "Parcel", value );
-          SetDataValue( "PRCLKEY", value.ParcelKey );
-        }
-      }
+      get { return Child<IParcel>( "Welririx.Property.Parcel", "Parcel", "PRCLKEY", p => p.ParcelKey, ( p, key ) => p.ParcelKey = IntKey( key ) ); }
+      set { SetChild( "Welririx.Property.Parcel", "Parcel", "PRCLKEY", value, p => p.ParcelKey ); }
     }
 
     /// <summary>The complex the equipment belongs to, column COMPLEXKEY.</summary>

@@ -139,22 +139,7 @@ namespace Welririx.AssetManagement
         }
       }
 
-      const string transaction = "AssetIndex.Add";
-      result = history.BeginTransaction( transaction );
-      if ( !result.IsSuccess )
-      {
-        return result;
-      }
-      try
-      {
-        result = history.AddRow();
-        return result.Add( result.IsSuccess ? history.CommitTransaction( transaction ) : history.RollBackTransaction( transaction ) );
-      }
-      catch
-      {
-        history.RollBackTransaction( transaction );
-        throw;
-      }
+      return Database.InTransaction( "AssetIndex.Add", history.AddRow );
     }
   }
 }

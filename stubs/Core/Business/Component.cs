@@ -697,6 +697,44 @@ namespace Welririx.Core.Business
       return Result.Success;
     }
 
+    /// <summary>
+    /// The row that a column refers to, kept as the named child: a new child takes the column's
+    /// value as its key, and a key changed on the child since is written back to the column.
+    /// </summary>
+    protected TChild Child<TChild>( string moniker, string name, string column, Func<TChild, object> key, Action<TChild, object> setKey ) where TChild : class
+    {
+      IComponent child = null;
+      Result result = GetChild( moniker, name, ref child, true );
+      if ( !( child is TChild typed ) )
+      {
+        return null;
+      }
+      if ( result[0].Code == ResultCode.LAZY_LOAD_CREATE )
+      {
+        setKey( typed, GetDataValue( column ) );
+      }
+      else if ( !Equals( key( typed ), GetDataValue( column ) ) )
+      {
+        SetDataValue( column, key( typed ) );
+      }
+      return typed;
+    }
+
+    /// <summary>Keeps the given row as the named child and its key in the column; null clears both.</summary>
+    protected void SetChild<TChild>( string moniker, string name, string column, TChild value, Func<TChild, object> key ) where TChild : class, IComponent
+    {
+      if ( value == null )
+      {
+        RemoveChild( moniker, name );
+        SetDataValue( column, DataStoreColumns.NullValue( GetPropertyType( column ) ) );
+      }
+      else
+      {
+        SetChild( moniker, name, value );
+        SetDataValue( column, key( value ) );
+      }
+    }
+
     private void Adopt( string name, IComponent child )
     {
       _children[name] = child;

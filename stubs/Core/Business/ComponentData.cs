@@ -157,7 +157,7 @@ namespace Welririx.Core.Business
       }
     }
 
-    /// <summary>The value that stands for null in a field of this type.</summary>
+    /// <summary>The value that stands for null in a field of this type; null when there is no field.</summary>
     public static object NullValue( Type type )
     {
       if ( type == typeof( string ) ) return NullDefault.StringDefault;
@@ -165,7 +165,7 @@ namespace Welririx.Core.Business
       if ( type == typeof( short ) ) return NullDefault.ShortDefault;
       if ( type == typeof( double ) ) return NullDefault.DoubleDefault;
       if ( type == typeof( DateTime ) ) return NullDefault.DateTimeDefault;
-      return type.IsValueType ? Activator.CreateInstance( type ) : null;
+      return type != null && type.IsValueType ? Activator.CreateInstance( type ) : null;
     }
   }
 }

@@ -71,62 +71,62 @@ namespace Welririx.Core.Data
     }
 
     /// <summary>Commits the innermost transaction, which must carry the given name; the outermost commit ends the database transaction.</summary>
-    public static Result CommitTransaction( string name )
-    {
-      Result check = CheckInnermost( name );
-      if ( !check.IsSuccess )
-      {
-        return check;
-      }
-      int level = s_transactionNames.Count - 1;
-      s_transactionNames.RemoveAt( level );
-      if ( level == 0 )
-      {
-        s_transaction.Commit();
-        s_transaction.Dispose();
-        s_transaction = null;
-      }
-      else
-      {
-        s_transaction.Release( SavepointName( level ) );
-      }
-      return Result.Success;
-    }
+    public static Result CommitTransaction( string name ) => EndTransaction( name, true );
 
     /// <summary>Rolls back the innermost transaction, which must carry the given name; only the outermost one ends the database transaction.</summary>
-    public static Result RollBackTransaction( string name )
-    {
-      Result check = CheckInnermost( name );
-      if ( !check.IsSuccess )
-      {
-        return check;
-      }
-      int level = s_transactionNames.Count - 1;
-      s_transactionNames.RemoveAt( level );
-      if ( level == 0 )
-      {
-        // Tables made inside the transaction are gone with it.
-        s_knownTables.Clear();
-        s_transaction.Rollback();
-        s_transaction.Dispose();
-        s_transaction = null;
-      }
-      else
-      {
-        s_transaction.Rollback( SavepointName( level ) );
-        s_transaction.Release( SavepointName( level ) );
-      }
-      return Result.Success;
-    }
+    public static Result RollBackTransaction( string name ) => EndTransaction( name, false );
 
-    private static Result CheckInnermost( string name )
+    private static Result EndTransaction( string name, bool commit )
     {
       if ( s_transactionNames.Count == 0 || s_transactionNames[s_transactionNames.Count - 1] != name )
       {
         return new Result( ResultCode.InvalidTransaction, ResultSeverity.Error,
           $"Transaction '{name}' is not the innermost open transaction." );
       }
+      int level = s_transactionNames.Count - 1;
+      s_transactionNames.RemoveAt( level );
+      if ( level > 0 )
+      {
+        if ( !commit )
+        {
+          s_transaction.Rollback( SavepointName( level ) );
+        }
+        s_transaction.Release( SavepointName( level ) );
+        return Result.Success;
+      }
+      if ( commit )
+      {
+        s_transaction.Commit();
+      }
+      else
+      {
+        // Tables made inside the transaction are gone with it.
+        s_knownTables.Clear();
+        s_transaction.Rollback();
+      }
+      s_transaction.Dispose();
+      s_transaction = null;
       return Result.Success;
+    }
+
+    /// <summary>Runs the work in a named transaction: committed when it succeeds, rolled back when it fails or throws.</summary>
+    public static Result InTransaction( string name, Func<Result> work )
+    {
+      Result result = BeginTransaction( name );
+      if ( !result.IsSuccess )
+      {
+        return result;
+      }
+      try
+      {
+        result = work();
+        return result.Add( result.IsSuccess ? CommitTransaction( name ) : RollBackTransaction( name ) );
+      }
+      catch
+      {
+        RollBackTransaction( name );
+        throw;
+      }
     }
 
     private static string SavepointName( int level ) => "level" + level.ToString( CultureInfo.InvariantCulture );
