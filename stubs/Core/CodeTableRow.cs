@@ -38,11 +38,6 @@ namespace Welririx.Core
       return base.GetDataValue( name );
     }
 
-    public override Result SetDataValue( string name, object value )
-    {
-      return RowComponent.SetColumn( this, name, value ) ?? base.SetDataValue( name, value );
-    }
-
     /// <summary>The schema of a code table with a blank null record.</summary>
     protected static SchemaTable CodeSchema( string table, string productFamily, string commonId, string moniker )
     {

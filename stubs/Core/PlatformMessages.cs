@@ -24,7 +24,8 @@ namespace Welririx.Core
     /// <summary>The text for the key with its arguments; the key itself when there is no text.</summary>
     public static string Format( string key, params string[] args )
     {
-      if ( !s_texts.TryGetValue( key ?? string.Empty, out string text ) )
+      string text = Text( key );
+      if ( text == null )
       {
         return args == null || args.Length == 0 ? key : key + ": " + string.Join( ", ", args );
       }

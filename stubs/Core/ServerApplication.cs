@@ -51,13 +51,18 @@ namespace Welririx.Core
     /// <summary>The server's date and time.</summary>
     public static DateTime GetDateNow() => DateTime.Now;
 
-    private static Type FindType( string moniker )
+    /// <summary>The type of that full name in the loaded assemblies; null when there is none.</summary>
+    internal static Type FindType( string moniker )
     {
+      if ( string.IsNullOrEmpty( moniker ) )
+      {
+        return null;
+      }
       lock ( s_types )
       {
         if ( !s_types.TryGetValue( moniker, out Type type ) )
         {
-          type = Search( moniker );
+          type = AppDomain.CurrentDomain.GetAssemblies().Select( a => a.GetType( moniker, false ) ).FirstOrDefault( t => t != null );
           if ( type != null )
           {
             s_types[moniker] = type;
@@ -65,13 +70,6 @@ namespace Welririx.Core
         }
         return type;
       }
-    }
-
-    private static Type Search( string moniker )
-    {
-      return AppDomain.CurrentDomain.GetAssemblies()
-        .Select( a => a.GetType( moniker, false ) )
-        .FirstOrDefault( t => t != null );
     }
   }
 }

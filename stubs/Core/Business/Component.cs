@@ -395,11 +395,7 @@ namespace Welririx.Core.Business
       ComponentStatus = ComponentProcessStatus.Insert;
       try
       {
-        Result result = CheckAllRequired();
-        if ( result.IsSuccess )
-        {
-          result = result.Add( CheckChildrenInDatabase() );
-        }
+        Result result = CheckBeforeWrite();
         if ( !result.IsSuccess )
         {
           return result;
@@ -445,11 +441,7 @@ namespace Welririx.Core.Business
       ComponentStatus = ComponentProcessStatus.Update;
       try
       {
-        Result result = CheckAllRequired();
-        if ( result.IsSuccess )
-        {
-          result = result.Add( CheckChildrenInDatabase() );
-        }
+        Result result = CheckBeforeWrite();
         if ( !result.IsSuccess )
         {
           return result;
@@ -617,6 +609,13 @@ namespace Welririx.Core.Business
 
     /// <summary>Checks that referenced rows exist; the generated classes add their own checks.</summary>
     protected virtual Result CheckChildrenInDatabase() => Result.Success;
+
+    /// <summary>The checks before a row is written: required values, then referenced rows.</summary>
+    private Result CheckBeforeWrite()
+    {
+      Result result = CheckAllRequired();
+      return result.IsSuccess ? result.Add( CheckChildrenInDatabase() ) : result;
+    }
 
     private Dictionary<string, object> KeyParameters( out string where )
     {

@@ -110,10 +110,9 @@ namespace Welririx.Core.Data
       foreach ( string column in columns )
       {
         string[] parts = column.Split( ':' );
-        table.Columns.Add( parts[0], new SchemaColumn { Name = parts[0], CommonID = parts[1], DataType = parts[2], ParentObject = table } );
+        table.Columns.Add( parts[0], new SchemaColumn { Name = parts[0], CommonID = parts[1], DataType = parts[2] } );
       }
       table.PrimaryKeyColl.Add( columns[0].Split( ':' )[0] );
-      table.Columns[table.PrimaryKeyColl[0]].Key = "PRIMARY";
       return table;
     }
 

@@ -482,7 +482,7 @@ namespace Welririx.Core.Data
 
     public static Entry ByCommonID( string productFamily, string commonId )
     {
-      Type type = FindType( "Welririx." + productFamily + "." + commonId );
+      Type type = ServerApplication.FindType( "Welririx." + productFamily + "." + commonId );
       if ( type != null && TrySchema( type, true, out SchemaTable table ) )
       {
         return new Entry { Table = table, Type = type };
@@ -543,7 +543,7 @@ namespace Welririx.Core.Data
         {
           continue;
         }
-        Entry entry = new Entry { Table = table, Type = FindType( table.Moniker ) ?? type };
+        Entry entry = new Entry { Table = table, Type = ServerApplication.FindType( table.Moniker ) ?? type };
         string family = table.ProductFamily + ".";
         if ( !s_byName.ContainsKey( family + table.Name ) || entry.Type == type )
         {
@@ -595,15 +595,6 @@ namespace Welririx.Core.Data
         table = null;
       }
       return table != null;
-    }
-
-    private static Type FindType( string moniker )
-    {
-      if ( string.IsNullOrEmpty( moniker ) )
-      {
-        return null;
-      }
-      return AppDomain.CurrentDomain.GetAssemblies().Select( a => a.GetType( moniker, false ) ).FirstOrDefault( t => t != null );
     }
   }
 }
