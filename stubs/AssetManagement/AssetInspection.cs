@@ -164,13 +164,7 @@ namespace Welririx.AssetManagement
         parameters["@id" + i] = IsNull( c.Column ) ? null : DataStoreColumns.Get( _assetInspectionData, DataStoreColumns.Of( _assetInspectionData )[c.Column] );
         return Database.Quote( c.Column ) + " = @id" + i;
       } ) );
-      DataTable rows = Database.Query( $"SELECT * FROM {Database.Quote( Table )} WHERE {where} ORDER BY ASSETINSPKEY", parameters );
-      if ( rows.Rows.Count == 0 )
-      {
-        return Result.NoDataFound;
-      }
-      Fill( rows.Rows[0] );
-      return Result.Success;
+      return FillFirst( Database.Query( $"SELECT * FROM {Database.Quote( Table )} WHERE {where} ORDER BY ASSETINSPKEY", parameters ) );
     }
 
     /// <summary>

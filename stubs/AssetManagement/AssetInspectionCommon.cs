@@ -3,7 +3,6 @@
 // positions that reports place it by) are worked out. The stand-in keeps no markers or observation
 // sheets to measure from, so an observation's relative distances are its distances from the start of
 // the inspection.
-using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 

@@ -2,7 +2,6 @@
 // equipment, table LOCHIST, one row for each period an asset was installed at an address.
 using System;
 using System.Collections.Generic;
-using System.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -66,14 +65,8 @@ namespace Welririx.AssetManagement
     public Result GetInstalledAssetHistory( int assetKey )
     {
       EnsureTable();
-      DataTable rows = Database.Query( $"SELECT * FROM {Database.Quote( Table )} WHERE COMPKEY = @key AND REMDATE IS NULL ORDER BY INSTDATE DESC, HISTKEY DESC",
-        new Dictionary<string, object> { ["@key"] = assetKey } );
-      if ( rows.Rows.Count == 0 )
-      {
-        return Result.NoDataFound;
-      }
-      Fill( rows.Rows[0] );
-      return Result.Success;
+      return FillFirst( Database.Query( $"SELECT * FROM {Database.Quote( Table )} WHERE COMPKEY = @key AND REMDATE IS NULL ORDER BY INSTDATE DESC, HISTKEY DESC",
+        new Dictionary<string, object> { ["@key"] = assetKey } ) );
     }
 
     public Result UpdateLocationHistory() => Update();

@@ -79,16 +79,7 @@ namespace Welririx.AssetManagement
       {
         result = source.Select_AsSingleTable( new DBOperativeCollection(), where, out pager );
       }
-      if ( !result.IsSuccess )
-      {
-        return result;
-      }
-      if ( pager.Tables[0].Rows.Count == 0 )
-      {
-        return Result.NoDataFound;
-      }
-      Fill( pager.Tables[0].Rows[0] );
-      return Result.Success;
+      return result.IsSuccess ? FillFirst( pager.Tables[0] ) : result;
     }
 
     public virtual Result AddOrUpdateUsage() => IsLoaded ? Update() : Add();

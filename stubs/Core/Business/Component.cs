@@ -508,13 +508,21 @@ namespace Welririx.Core.Business
     public virtual Result LoadByKey()
     {
       _loadTried = true;
-      List<MemberInfo> columns = PersistedColumns();
+      DataTable rows = RowsByKey();
+      return rows == null ? Result.NoDataFound : FillFirst( rows );
+    }
+
+    /// <summary>The rows (none or one) that the component's key selects; null when the key is not set.</summary>
+    private DataTable RowsByKey()
+    {
+      PersistedColumns();
       Dictionary<string, object> parameters = KeyParameters( out string where );
-      if ( where == null )
-      {
-        return Result.NoDataFound;
-      }
-      DataTable rows = Database.Query( $"SELECT * FROM {Database.Quote( TableName )} WHERE {where}", parameters );
+      return where == null ? null : Database.Query( $"SELECT * FROM {Database.Quote( TableName )} WHERE {where}", parameters );
+    }
+
+    /// <summary>Puts the first of the rows into the data store; NoDataFound when there is none.</summary>
+    internal Result FillFirst( DataTable rows )
+    {
       if ( rows.Rows.Count == 0 )
       {
         return Result.NoDataFound;
@@ -563,19 +571,10 @@ namespace Welririx.Core.Business
     /// </summary>
     private void ReadRowUnderChanges()
     {
-      if ( _isLoaded )
+      DataTable rows = _isLoaded ? null : RowsByKey();
+      if ( rows != null && rows.Rows.Count > 0 )
       {
-        return;
-      }
-      PersistedColumns();
-      Dictionary<string, object> parameters = KeyParameters( out string where );
-      if ( where != null )
-      {
-        DataTable rows = Database.Query( $"SELECT * FROM {Database.Quote( TableName )} WHERE {where}", parameters );
-        if ( rows.Rows.Count > 0 )
-        {
-          Fill( rows.Rows[0], true );
-        }
+        Fill( rows.Rows[0], true );
       }
     }
 

@@ -4,7 +4,6 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
 {
