@@ -21,7 +21,7 @@ namespace Welririx.AssetManagement
   public class InspectionTypeObservationGroup : CodeTableRow, IInspectionTypeObservationGroup
   {
     public InspectionTypeObservationGroup()
-      : base( "InspTypeObGroup", "InspectionTypeObservationGroup" )
+      : base( "InspTypeObGroup" )
     {
     }
 
@@ -47,7 +47,7 @@ namespace Welririx.AssetManagement
   public class Responsibility : CodeTableRow, IResponsibility
   {
     public Responsibility()
-      : base( "RESPONSIBILITY", "Responsibility" )
+      : base( "RESPONSIBILITY" )
     {
     }
 

@@ -11,9 +11,9 @@ namespace Welririx.Core
   {
     private readonly CodeTableRowData _codeTableRowData = new CodeTableRowData();
 
-    protected CodeTableRow( string table, string commonId )
+    protected CodeTableRow( string table )
     {
-      Init( table, commonId, "CODE", "DESCRIPT", "EFFDATE", "EXPDATE" );
+      Init( table, null, "CODE", "DESCRIPT", "EFFDATE", "EXPDATE" );
       _componentCodeData = _codeTableRowData;
     }
 

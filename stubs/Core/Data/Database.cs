@@ -110,7 +110,7 @@ namespace Welririx.Core.Data
     }
 
     /// <summary>Runs the work in a named transaction: committed when it succeeds, rolled back when it fails or throws.</summary>
-    public static Result InTransaction( string name, Func<Result> work )
+    internal static Result InTransaction( string name, Func<Result> work )
     {
       Result result = BeginTransaction( name );
       if ( !result.IsSuccess )
