@@ -73,7 +73,12 @@ namespace ReservoirExample
       }
     }
 
-    private static void Print( string what, Result result ) => Console.WriteLine( $"{what}: {( result.IsSuccess ? "ok" : "FAILED" )} [{result}]" );
+    /// <summary>Prints what was done and how it went; a plain success is just "ok".</summary>
+    private static void Print( string what, Result result )
+    {
+      bool plain = result.IsSuccess && result.Count == 1 && result[0].Code == ResultCode.Success;
+      Console.WriteLine( $"{what}: {( result.IsSuccess ? "ok" : "FAILED" )}{( plain ? "" : $" [{result}]" )}" );
+    }
 
     /// <summary>A code table: add a code, load it back, list the table, delete the code.</summary>
     private static void CodeTable()

@@ -176,7 +176,7 @@ namespace ReservoirExample
       foreach ( IRESServiceInspectionObservation o in reread.Observations )
       {
         Console.WriteLine( $"  {o.ObservationKey}: {o.ObservationDefinition.ObservationCode} {o.ObservationSeverity.ObservationSeverity}, unit {o.SampleUnit.UnitNumber}, " +
-          $"'{o.Comments}', {o.InspectionAttachments.Load()}" );
+          $"'{o.Comments}', attachments loaded: {o.InspectionAttachments.Load().IsSuccess}" );
       }
       Print( "load the inspection's attachments", reread.InspectionAttachments.Load() );
       Print( "load the inspection's sample units", reread.SampleUnits.Load() );

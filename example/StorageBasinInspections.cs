@@ -84,6 +84,9 @@ namespace ReservoirExample
       PrintTable( "indexes of the type", indexes.GetIndexByInspKey( type.InspectionTypeKey, out Hashtable names ), names );
 
       // 3. Inspect a storage basin.
+      AssetType basinType = new AssetType { UserInfo = new UserInfo(), Description = "Storage basin" };
+      ( (IAssetTypeBase)basinType ).AssetType = 103;
+      Print( "add asset type 103 Storage basin", basinType.Add() );
       IReservoirStorageBasin basin = (IReservoirStorageBasin)New( "ReservoirStorageBasin" );
       basin.SetDataValue( "UNITID", "SB-200" );
       Print( "add storage basin SB-200", basin.Add() );
