@@ -226,7 +226,7 @@ namespace Welririx.AssetManagement.Reservoir
                     }
                     else
                     {
-                        result = new Result(0x6dfbL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        result = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
 
@@ -237,7 +237,7 @@ namespace Welririx.AssetManagement.Reservoir
                     }
                     if (!(value is DateTime))
                     {
-                        result = new Result(0x6dfbL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        result = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     else
                     {
@@ -281,7 +281,7 @@ namespace Welririx.AssetManagement.Reservoir
                     }
                     else
                     {
-                        result = new Result(0x6dfbL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        result = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
 
@@ -309,7 +309,7 @@ namespace Welririx.AssetManagement.Reservoir
                     }
                     else
                     {
-                        result = new Result(0x6dfbL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        result = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
 
@@ -320,7 +320,7 @@ namespace Welririx.AssetManagement.Reservoir
                     }
                     if (!(value is DateTime))
                     {
-                        result = new Result(0x6dfbL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        result = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     else
                     {
@@ -348,7 +348,7 @@ namespace Welririx.AssetManagement.Reservoir
                     }
                     if (!(value is DateTime))
                     {
-                        result = new Result(0x6dfbL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        result = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     else
                     {
@@ -393,7 +393,7 @@ namespace Welririx.AssetManagement.Reservoir
                     }
                     else
                     {
-                        result = new Result(0x6dfbL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        result = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
 
@@ -404,7 +404,7 @@ namespace Welririx.AssetManagement.Reservoir
                     }
                     if (!(value is DateTime))
                     {
-                        result = new Result(0x6dfbL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        result = new Result(0x6d6bL, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     else
                     {

@@ -108,6 +108,7 @@ namespace Reservoir.Tests
       IComponentCode district = NewCode( "ReservoirDistrict", "N", "North" );
       Result wrongType = district.SetDataValue( "EFFDATE", "yesterday" );
       Assert.False( wrongType.IsSuccess );
+      Assert.Equal( 28011, wrongType[0].Code );
       Assert.Equal( NullDefault.DateTimeDefault, district.EffectiveDate );
 
       // Every class reports a wrong value as a failure, whichever severity name it gives it.
