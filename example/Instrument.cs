@@ -64,7 +64,10 @@ namespace ReservoirExample
       Print( "exchange PZ-1 for PZ-2", loaded.ExchangeAsset( second ) );
       IReservoirInstrument placed = LoadInstrument( second.AssetKey );
       IReservoirInstrument taken = LoadInstrument( first.AssetKey );
-      Console.WriteLine( $"  PZ-2 installed {placed.InstalledDate:yyyy-MM-dd} at address {placed.Address.AddressKey}; PZ-1 at address {taken.Address.AddressKey}, installed {taken.InstalledDate != NullDefault.DateTimeDefault}" );
+      Console.WriteLine( $"  PZ-2 installed {placed.InstalledDate:yyyy-MM-dd} at address {placed.Address.AddressKey}, area '{placed.Area.Code}'; PZ-1 at address {taken.Address.AddressKey}, installed {taken.InstalledDate != NullDefault.DateTimeDefault}, area '{taken.Area.Code}'" );
+      second.SerialNumber = "SN-300";
+      Print( "update PZ-2's serial number", second.Update() );
+      Console.WriteLine( $"  PZ-2 reloaded: serial {LoadInstrument( second.AssetKey ).SerialNumber}, area '{LoadInstrument( second.AssetKey ).Area.Code}'" );
       Print( "remove PZ-2", placed.RemoveAsset( new DateTime( 2024, 6, 1 ) ) );
 
       IReservoirInstConst constant = (IReservoirInstConst)New( "ReservoirInstConst" );
@@ -85,6 +88,12 @@ namespace ReservoirExample
 
       Print( "serial number 42", placed.SetDataValue( "SERIALNO", 42 ) );
       Print( "delete PZ-1", LoadInstrument( first.AssetKey ).Delete() );
+      Print( "delete PZ-2, the newest", LoadInstrument( second.AssetKey ).Delete() );
+      IReservoirInstrument third = (IReservoirInstrument)New( "ReservoirInstrument" );
+      third.SetDataValue( "UNITID", "PZ-3" );
+      third.UnitType = piezometer;
+      Print( "add instrument PZ-3", third.Add() );
+      Console.WriteLine( $"  PZ-3 has key {third.AssetKey}; PZ-1 had {first.AssetKey}, PZ-2 {second.AssetKey}" );
     }
   }
 }

@@ -184,6 +184,13 @@ namespace ReservoirExample
       Print( "delete sample unit", unit.Delete() );
       Print( "delete inspection", inspection.DeleteInsp() );
       Print( "spillway's inspections after", reloaded.ServiceInspections.Load() );
+      IRSPLServiceInspection next = (IRSPLServiceInspection)New( "RSPLServiceInspection" );
+      next.Asset.AssetKey = spillway.AssetKey;
+      next.InspectionType = annual;
+      next.StartDateTime = DateTime.Today;
+      Print( "create the next inspection", next.CreateInsp() );
+      Console.WriteLine( $"  inspection {next.InspectionNumber}; the deleted one was {inspection.InspectionNumber}" );
+      Print( "delete it", next.DeleteInsp() );
       Print( "delete detail link and detail", detailLink.DeleteServiceInspTypeDetailLink() + detail.DeleteServiceInspDetail() );
       Print( "delete GATE link", appliesTo.DeleteComponentInspLink() );
       Print( "delete inspection type Old", old.DeleteInspType() );

@@ -151,6 +151,9 @@ namespace ReservoirExample
       units.InspectionKey = inspection.InspectionNumber;
       Print( "load the inspection's sample units", units.Load() );
       Console.WriteLine( $"  sample units: {Count( units )}, measured in {unit.Units}" );
+      UserInfo metric = new UserInfo();
+      metric.Preferences.Set( "Meters", "Welririx8", "ShortUnitPreferences" );
+      Console.WriteLine( $"  for a user who prefers meters: {( (IRSBInspectionSampleUnit)ServerApplication.NewComponent( Module + "RSBInspectionSampleUnit", metric ) ).Units}" );
 
       depth.Title = "Water depth at the inlet";
       Print( "update detail", depth.UpdateServiceInspDetail() );

@@ -184,20 +184,27 @@ namespace Reservoir.Tests
     public void ExchangePutsTheIncomingInstrumentInThePlaceOfTheOldOne()
     {
       IReservoirInstrument old = Installed7( "PZ-1" );
+      old.SubArea = Code<IReservoirSubArea>( "ReservoirSubArea", "N1" );
+      old.District = Code<IReservoirDistrict>( "ReservoirDistrict", "W" );
+      old.Location = Code<IReservoirLocation>( "ReservoirLocation", "CREST" );
+      Assert.True( old.Update().IsSuccess );
       Assert.True( new AssetGroupItem { AssetGroupKey = 9, AssetKey = old.AssetKey }.Add().IsSuccess );
       IReservoirInstrument incoming = NewInstrument( "PZ-2" );
       Assert.True( incoming.Add().IsSuccess );
       incoming.InstalledDate = new DateTime( 2024, 3, 1 );
 
       Assert.True( old.ExchangeAsset( incoming ).IsSuccess );
+      incoming.SerialNumber = "SN-2";
+      Assert.True( incoming.Update().IsSuccess );
 
       IReservoirInstrument placed = Load( incoming.AssetKey );
       Assert.Equal( new DateTime( 2024, 3, 1 ), placed.InstalledDate );
       Assert.Equal( 7, placed.Address.AddressKey );
-      Assert.Equal( "N", placed.Area.Code );
+      Assert.Equal( new[] { "SN-2", "N", "N1", "W", "CREST" }, new[] { placed.SerialNumber, placed.Area.Code, placed.SubArea.Code, placed.District.Code, placed.Location.Code } );
       IReservoirInstrument taken = Load( old.AssetKey );
       Assert.Equal( NullDefault.DateTimeDefault, taken.InstalledDate );
       Assert.Equal( 1, taken.Address.AddressKey );
+      Assert.Equal( new[] { " ", " ", " ", " " }, new[] { taken.Area.Code, taken.SubArea.Code, taken.District.Code, taken.Location.Code } );
       Assert.Equal( new[] { $"COMPKEY={incoming.AssetKey} ADDRKEY=7" }, Table( "SELECT COMPKEY, ADDRKEY FROM COMPADDR" ) );
       Assert.Equal( new[] { $"GROUPKEY=9 COMPKEY={incoming.AssetKey}" }, Table( "SELECT * FROM ASSETGROUPITEM" ) );
       Assert.Equal( new[]
@@ -260,6 +267,31 @@ namespace Reservoir.Tests
       Assert.True( constants.Load().IsSuccess );
       Assert.Equal( "C", ( (IReservoirInstConst)Assert.Single( constants ) ).CalculationConstantType.Code );
       Assert.Equal( 2, Rows( "INSCONST" ) );
+    }
+
+    [Fact]
+    public void ADeletedAssetsKeyIsNotGivenAgain()
+    {
+      IReservoirInstrument first = NewInstrument( "PZ-1" );
+      Assert.True( first.Add().IsSuccess );
+      IReservoirInstrument newest = Installed7( "PZ-2" );
+      Assert.Equal( first.AssetKey + 1, newest.AssetKey );
+      IReservoirInstConst constant = New<IReservoirInstConst>( "ReservoirInstConst" );
+      constant.Asset = newest;
+      constant.CalculationConstantType = Code<IReservoirCalcConstantType>( "ReservoirCalcConstantType", "K" );
+      Assert.True( constant.Add().IsSuccess );
+      Assert.True( Load( newest.AssetKey ).Delete().IsSuccess );
+
+      IReservoirMiscellaneous third = New<IReservoirMiscellaneous>( "ReservoirMiscellaneous" );
+      Assert.True( third.SetDataValue( "UNITID", "MX-1" ).IsSuccess );
+      third.UnitType = Code<IReservoirMiscType>( "ReservoirMiscType", "GATE" );
+      Assert.True( third.Add().IsSuccess );
+      Assert.Equal( newest.AssetKey + 1, third.AssetKey );
+      IReservoirInstConstCollection constants = New<IReservoirInstConstCollection>( "ReservoirInstConstCollection" );
+      constants.Asset = third.AssetKey;
+      Assert.True( constants.Load().IsSuccess );
+      Assert.Empty( constants );
+      Assert.Empty( Table( $"SELECT * FROM LOCHIST WHERE COMPKEY = {third.AssetKey}" ) );
     }
 
     [Fact]

@@ -386,6 +386,15 @@ namespace Reservoir.Tests
     }
 
     [Fact]
+    public void ASampleUnitIsMeasuredInTheUsersShortUnitsOrElseInFeet()
+    {
+      UserInfo user = new UserInfo();
+      user.Preferences.Set( "Meters", "Welririx8", "ShortUnitPreferences" );
+      Assert.Equal( "Meters", ( (IRESInspectionSampleUnit)ServerApplication.NewComponent( Module + "RESInspectionSampleUnit", user ) ).Units );
+      Assert.Equal( "Feet", New<IRESInspectionSampleUnit>( "RESInspectionSampleUnit" ).Units );
+    }
+
+    [Fact]
     public void InspectionAttachmentAndComponentLinkAreAddedListedAndRemoved()
     {
       IReservoir reservoir = NewReservoir();

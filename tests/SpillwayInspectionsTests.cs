@@ -414,6 +414,28 @@ namespace Reservoir.Tests
     }
 
     [Fact]
+    public void ADeletedInspectionsNumberIsNotGivenAgain()
+    {
+      IReservoirSpillway spillway = Spillway( "SPL-1" );
+      IRSPLServiceInspectionType type = Type( "Annual" );
+      IRSPLServiceInspection first = Inspection( spillway, type );
+      IRSPLServiceInspection newest = Inspection( spillway, type );
+      Assert.Equal( first.InspectionNumber + 1, newest.InspectionNumber );
+      IRSPLIndexHistory history = New<IRSPLIndexHistory>( "RSPLIndexHistory" );
+      history.Asset = spillway;
+      history.Index = ConditionIndex( "Spillway condition", 0 );
+      history.Inspection = newest.InspectionNumber;
+      Assert.True( history.CreateIndexHistory().IsSuccess );
+      Assert.True( newest.DeleteInsp().IsSuccess );
+
+      IRSPLServiceInspection third = Inspection( spillway, type );
+      Assert.Equal( newest.InspectionNumber + 1, third.InspectionNumber );
+      IRSPLIndexHistoryCollection histories = New<IRSPLIndexHistoryCollection>( "RSPLIndexHistoryCollection" );
+      histories.Inspection = third.InspectionNumber;
+      Assert.Empty( Loaded( histories ) );
+    }
+
+    [Fact]
     public void AnInspectionOfAMissingTypeOrAValueOfTheWrongTypeIsRefusedAndWritesNothing()
     {
       IReservoirSpillway spillway = Spillway( "SPL-1" );

@@ -193,8 +193,7 @@ namespace Welririx.AssetManagement
         if ( IsNull( "COMPKEY" ) || KeyOf( "COMPKEY" ) == NullDefault.IntDefault )
         {
           Asset.EnsureAssetTable();
-          object max = Database.Scalar( $"SELECT MAX(COMPKEY) FROM {Database.Quote( AssetTable )}", new Dictionary<string, object>() );
-          SetDataValue( "COMPKEY", max == null ? 1 : Convert.ToInt32( max ) + 1 );
+          SetDataValue( "COMPKEY", Database.NextKey( AssetTable, "COMPKEY" ) );
         }
         Result result = base.AddInternal();
         if ( result.IsSuccess )

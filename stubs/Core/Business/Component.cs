@@ -389,7 +389,7 @@ namespace Welririx.Core.Business
 
     public virtual Result Delete() => DeleteInternal();
 
-    /// <summary>Checks the component and inserts its non-null columns; an empty integer key gets the next value.</summary>
+    /// <summary>Checks the component and inserts its non-null columns; an empty integer key gets the next value never given before.</summary>
     protected virtual Result AddInternal()
     {
       ComponentStatus = ComponentProcessStatus.Insert;
@@ -407,8 +407,7 @@ namespace Welririx.Core.Business
           MemberInfo member = columns.FirstOrDefault( m => string.Equals( m.Name, key.Column, StringComparison.OrdinalIgnoreCase ) );
           if ( member != null && DataStoreColumns.TypeOf( member ) == typeof( int ) && ( store.IsNull( member.Name ) || IsEmptyValue( DataStoreColumns.Get( store, member ) ) ) )
           {
-            object max = Database.Scalar( $"SELECT MAX({Database.Quote( member.Name )}) FROM {Database.Quote( TableName )}", new Dictionary<string, object>() );
-            DataStoreColumns.Set( store, member, max == null ? 1 : Convert.ToInt32( max ) + 1 );
+            DataStoreColumns.Set( store, member, Database.NextKey( TableName, member.Name ) );
             store.SetNotNull( member.Name );
           }
         }
@@ -678,10 +677,13 @@ namespace Welririx.Core.Business
       return new Result( ResultCode.LAZY_LOAD_CREATE, ResultSeverity.Success, "Child created" );
     }
 
-    /// <summary>Keeps the given component as the named child.</summary>
+    /// <summary>
+    /// Keeps the given component as the named child. A child that another component holds stays
+    /// that one's: this one keeps only the key its caller writes, and makes its own child when asked.
+    /// </summary>
     protected Result SetChild( string moniker, string name, IComponent child )
     {
-      if ( child == null )
+      if ( child == null || child is Component held && held.Parent != null && held.Parent != this )
       {
         return RemoveChild( moniker, name );
       }

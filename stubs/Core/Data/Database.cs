@@ -180,6 +180,21 @@ namespace Welririx.Core.Data
       return names;
     }
 
+    /// <summary>
+    /// The next value of a table's integer key column: one past both the highest value it holds and
+    /// the last one given (kept in KEYSOURCE), so a deleted record's key is not given again.
+    /// </summary>
+    public static int NextKey( string table, string column )
+    {
+      Execute( "CREATE TABLE IF NOT EXISTS KEYSOURCE (TABLENAME TEXT COLLATE NOCASE NOT NULL, COLUMNNAME TEXT COLLATE NOCASE NOT NULL, " +
+        "LASTKEY INTEGER NOT NULL, PRIMARY KEY (TABLENAME, COLUMNNAME))", new Dictionary<string, object>() );
+      Dictionary<string, object> parameters = new Dictionary<string, object> { ["@table"] = table, ["@column"] = column };
+      parameters["@key"] = Convert.ToInt32( Scalar( $"SELECT MAX(IFNULL((SELECT MAX({Quote( column )}) FROM {Quote( table )}), 0), " +
+        "IFNULL((SELECT LASTKEY FROM KEYSOURCE WHERE TABLENAME = @table AND COLUMNNAME = @column), 0)) + 1", parameters ) );
+      Execute( "INSERT OR REPLACE INTO KEYSOURCE (TABLENAME, COLUMNNAME, LASTKEY) VALUES (@table, @column, @key)", parameters );
+      return (int)parameters["@key"];
+    }
+
     /// <summary>The key of a null record: 1 for an integer key, a blank for a text key.</summary>
     public static object NullRecordKey( string dataType )
     {

@@ -1,15 +1,21 @@
 // Stand-in for the platform (Welririx.Core.Prefs): a user's preferences, values kept by a path of
-// names (e.g. "Welririx8", "ShortUnitPreferences"). Neither the module nor the host sets any, so
-// none is kept.
+// names (e.g. "Welririx8", "ShortUnitPreferences"). The host sets them on the user's UserInfo; they
+// are kept in memory for that user.
 using System;
+using System.Collections.Generic;
 
 namespace Welririx.Core.Prefs
 {
   [Serializable]
   public class ObjectPreferences
   {
-    /// <summary>The value kept under the path; nothing sets one, so null.</summary>
-    public object Get( params string[] path ) => null;
+    private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
+    /// <summary>The value kept under the path, or null when none is.</summary>
+    public object Get( params string[] path ) => _values.TryGetValue( string.Join( "/", path ), out object value ) ? value : null;
+
+    /// <summary>Keeps the value under the path.</summary>
+    public void Set( object value, params string[] path ) => _values[string.Join( "/", path )] = value;
   }
 
   [Serializable]
