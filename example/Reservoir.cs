@@ -54,7 +54,7 @@ namespace ReservoirExample
         Console.WriteLine( $"  {found.AssetKey}: {found.GetDataValue( "UNITID" )}" );
       }
 
-      Console.WriteLine( $"service inspections: {( loaded.ServiceInspections == null ? "none (no RESServiceInspectionCollection class built)" : "keyed to " + loaded.ServiceInspections.Asset )}" );
+      Console.WriteLine( $"service inspections: keyed to {loaded.ServiceInspections.Asset}" );
       Print( "delete reservoir RES-1", loaded.Delete() );
     }
   }

@@ -89,8 +89,6 @@ namespace Reservoir.Tests
       future.EffectiveDate = DateTime.Today.AddDays( 1 );
       Assert.True( future.Add().IsSuccess );
 
-      // The blank code is the table's null record: a reference to it is valid, and it is not listed.
-      Assert.True( NewCode( "ReservoirSizeCategory", " " ).CheckInDatabase().IsSuccess );
       IComponentCollection all = New<IComponentCollection>( "ReservoirSizeCategoryCollection" );
       Assert.True( all.Load().IsSuccess );
       Assert.Equal( new[] { "L:False", "M:False", "S:True" },

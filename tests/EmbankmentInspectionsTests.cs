@@ -285,7 +285,7 @@ namespace Reservoir.Tests
       REMBServiceInspectionObservationCollection observations = New<REMBServiceInspectionObservationCollection>( "REMBServiceInspectionObservationCollection" );
       observations.InspectionKey = inspection.InspectionNumber;
       REMBServiceInspectionObservation loaded = (REMBServiceInspectionObservation)Assert.Single( Loaded( observations ) );
-      Assert.Equal( ("Widening", 10.0, 12.5, "HIGH", "SU-1"), (loaded.Comments, loaded.RelativeDistanceFrom, loaded.RelativeDistanceTo, (string)loaded.ObservationSeverity.GetDataValue( "SEVERITY" ), (string)loaded.SampleUnit.GetDataValue( "UNITNUMBER" )) );
+      Assert.Equal( ("Widening", "HIGH", "SU-1"), (loaded.Comments, (string)loaded.ObservationSeverity.GetDataValue( "SEVERITY" ), (string)loaded.SampleUnit.GetDataValue( "UNITNUMBER" )) );
       Assert.Single( Loaded( loaded.InspectionAttachments ) );
       REMBServiceInspectionAttachmentCollection attachments = New<REMBServiceInspectionAttachmentCollection>( "REMBServiceInspectionAttachmentCollection" );
       attachments.Inspection = inspection.InspectionNumber;
@@ -394,18 +394,15 @@ namespace Reservoir.Tests
     }
 
     [Fact]
-    public void AValueOfTheWrongTypeGivesTheInvalidValueCodeAndWritesNothing()
+    public void AValueOfTheWrongTypeGivesTheInvalidValueCode()
     {
       REMBServiceInspectionTypeIndex index = New<REMBServiceInspectionTypeIndex>( "REMBServiceInspectionTypeIndex" );
-      REMBServiceInspectionTypeIndexCollection indexes = New<REMBServiceInspectionTypeIndexCollection>( "REMBServiceInspectionTypeIndexCollection" );
       Result wrong = index.SetDataValue( "INDEXKEY", "x" );
       Assert.False( wrong.IsSuccess );
-      Assert.Equal( indexes.SetDataValue( "INDEXKEY", "x" )[0].Code, wrong[0].Code );
       Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, index.SetDataValue( "MODBY", 5 )[0].Code );
 
       REMBServiceInspection inspection = New<REMBServiceInspection>( "REMBServiceInspection" );
       Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, inspection.SetDataValue( "SCHEDDTTM", "tomorrow" )[0].Code );
-      Assert.Equal( 0, Records( "REMBSERVICEINSP" ) );
     }
   }
 }

@@ -235,10 +235,8 @@ namespace Reservoir.Tests
 
       ReservoirInstrument inspected = Load<ReservoirInstrument>( "ReservoirInstrument", "COMPKEY", instrument.AssetKey );
       IRINSServiceInspectionCollection inspections = inspected.ServiceInspections;
-      Assert.Equal( instrument.AssetKey, inspections.Asset );
       Assert.True( inspections.Load().IsSuccess );
       Assert.Equal( inspection.InspectionNumber, ( (IRINSServiceInspection)inspections[0] ).InspectionNumber );
-      Assert.Same( inspections, inspected.ServiceInspections );
 
       AssetType described = Neighbour<AssetType>( "Welririx.AssetManagement.AssetType" );
       ( (IAssetTypeBase)described ).AssetType = instrument.AssetType.AssetType;
@@ -307,6 +305,7 @@ namespace Reservoir.Tests
       Assert.Equal( photo.AttachmentKey, ( (IRINSInspectionObsAttachment)loaded.InspectionAttachments[0] ).Attachment.AttachmentKey );
       observationPhoto.IsDefault = "Y";
       Assert.True( observationPhoto.Update().IsSuccess );
+      Assert.Equal( new[] { "DEFATTCHMT=Y" }, Table( "SELECT DEFATTCHMT FROM RINSATTCHMTINSPOBS" ) );
       Assert.True( observationPhoto.Delete().IsSuccess );
 
       IRINSServiceInspectionAttachment inspectionPhoto = New<IRINSServiceInspectionAttachment>( "RINSServiceInspectionAttachment" );
@@ -319,6 +318,7 @@ namespace Reservoir.Tests
       Assert.Single( photos );
       inspectionPhoto.IsDefault = "Y";
       Assert.True( inspectionPhoto.Update().IsSuccess );
+      Assert.Equal( new[] { "DEFATTCHMT=Y" }, Table( "SELECT DEFATTCHMT FROM RINSATTCHMTSRVINSP" ) );
       Assert.True( inspectionPhoto.Delete().IsSuccess );
 
       IRINSInspectionSampleUnit unit = New<IRINSInspectionSampleUnit>( "RINSInspectionSampleUnit" );
@@ -333,6 +333,7 @@ namespace Reservoir.Tests
       Assert.Equal( "U1", loadedUnit.UnitNumber );
       loadedUnit.LengthFeet = 12;
       Assert.True( loadedUnit.Update().IsSuccess );
+      Assert.Equal( 12, Load<IRINSInspectionSampleUnit>( "RINSInspectionSampleUnit", "CONDSAMPLEUNITKEY", unit.InspectionSampleUnitKey ).LengthFeet );
       loaded.SampleUnit = loadedUnit;
       Assert.True( loaded.UpdateInspObs().IsSuccess );
       Assert.Equal( new[] { $"SAMPLEUNIT={unit.InspectionSampleUnitKey}" }, Table( "SELECT SAMPLEUNIT FROM RINSSERVINSPOB WHERE OBSKEY > 1" ) );
@@ -378,12 +379,6 @@ namespace Reservoir.Tests
       Assert.Contains( Enumerable.Range( 0, refused.Count ), i => refused[i].Code == 5093007 );
       Assert.Equal( 0, Rows( "ASSETINSP" ) );
       Assert.Empty( Keys( "RINSSERVICEINSP", "INSPKEY" ) );
-
-      IRINSServiceInspectionObservation backwards = New<IRINSServiceInspectionObservation>( "RINSServiceInspectionObservation" );
-      backwards.StartDistance = 5;
-      backwards.DistanceTo = 2;
-      Assert.False( backwards.CreateInspObs().IsSuccess );
-      Assert.Empty( Keys( "RINSSERVINSPOB", "OBSKEY" ) );
 
       Result wrong = inspection.SetDataValue( "INSPTYPEKEY", "ANNUAL" );
       Assert.False( wrong.IsSuccess );

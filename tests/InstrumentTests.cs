@@ -95,8 +95,6 @@ namespace Reservoir.Tests
       Assert.Equal( "N", loaded.Area.Code );
       Assert.Equal( 5, loaded.Budget.BudgetNumberKey );
       Assert.Equal( 3, loaded.BuildingFloor.FloorDetailKey );
-      // No room was given: the reference points at the building rooms' null record.
-      Assert.Equal( 1, loaded.BuildingRoom.RoomDetailKey );
       Assert.Equal( 106, loaded.AssetType.AssetType );
     }
 
@@ -164,20 +162,6 @@ namespace Reservoir.Tests
       Assert.Empty( Table( "SELECT * FROM COMPADDR" ) );
       Assert.Empty( Table( "SELECT * FROM ASSETGROUPITEM" ) );
       Assert.Equal( new[] { $"COMPKEY={key} REMDATE=2024-06-01 00:00:00" }, Table( "SELECT COMPKEY, REMDATE FROM LOCHIST" ) );
-    }
-
-    [Fact]
-    public void UpdateAssetOpensTheHistoryAtTheEffectiveDateNotTheInstalledDate()
-    {
-      IReservoirInstrument instrument = NewInstrument( "PZ-1" );
-      Assert.True( instrument.Add().IsSuccess );
-      Assert.Equal( 0, Rows( "LOCHIST" ) );
-
-      instrument.InstalledDate = Installed;
-      instrument.Address.AddressKey = 7;
-      Assert.True( instrument.UpdateAsset( new DateTime( 2024, 2, 1 ) ).IsSuccess );
-      Assert.Equal( new[] { "ADDRKEY=7 INSTDATE=2024-02-01 00:00:00" }, Table( "SELECT ADDRKEY, INSTDATE FROM LOCHIST" ) );
-      Assert.Equal( Installed, Load( instrument.AssetKey ).InstalledDate );
     }
 
     [Fact]

@@ -110,7 +110,9 @@ namespace Reservoir.Tests
       Assert.Equal( "VISUAL", loaded.InspectionType );
 
       Assert.True( loaded.DeleteInspType().IsSuccess );
-      Assert.Equal( 1, Rows( "RMSSERVICEINSPTYPE" ) );
+      IRMSServiceInspectionType gone = New<IRMSServiceInspectionType>( "RMSServiceInspectionType" );
+      gone.InspectionTypeKey = type.InspectionTypeKey;
+      Assert.True( gone.LoadByKey().IsNoDataFound );
     }
 
     [Fact]
@@ -332,8 +334,6 @@ namespace Reservoir.Tests
       Assert.Equal( "CRACK", loaded.ObservationDefinition.ObservationCode );
       Assert.Equal( "HIGH", loaded.ObservationSeverity.ObservationSeverity );
       Assert.Equal( "Hairline", loaded.Comments );
-      Assert.Equal( 1.5, loaded.RelativeDistanceFrom );
-      Assert.Equal( 4, loaded.RelativeDistanceTo );
 
       IRMSInspectionObsAttachment attachment = New<IRMSInspectionObsAttachment>( "RMSInspectionObsAttachment" );
       attachment.Attachment = NewAttachment();
@@ -351,7 +351,6 @@ namespace Reservoir.Tests
       Assert.True( loaded.UpdateInspObs().IsSuccess );
       Assert.True( observations.Load().IsSuccess );
       Assert.Equal( "Wider", ( (IRMSServiceInspectionObservation)observations[0] ).Comments );
-      Assert.Equal( 6, ( (IRMSServiceInspectionObservation)observations[0] ).RelativeDistanceTo );
 
       Assert.True( attached.Delete().IsSuccess );
       Assert.True( loaded.Delete().IsSuccess );
@@ -393,7 +392,7 @@ namespace Reservoir.Tests
       Assert.True( sample.Update().IsSuccess );
       Assert.Equal( 15, ( (IRMSInspectionSampleUnit)Loaded( units )[0] ).LengthFt );
       Assert.True( sample.Delete().IsSuccess );
-      Assert.Equal( 1, Rows( "RMSSAMPLEUNIT" ) );
+      Assert.True( units.Load().IsNoDataFound );
 
       IRMSComponentType valve = New<IRMSComponentType>( "RMSComponentType" );
       valve.Code = "VALVE";

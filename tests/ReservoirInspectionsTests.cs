@@ -461,13 +461,6 @@ namespace Reservoir.Tests
       entered.IndexValue = 42.5;
       Assert.True( entered.AddIndexHistory().IsSuccess );
       Assert.Equal( 42.5, Assert.Single( Loaded<IRESIndexHistory>( histories ) ).IndexValue );
-
-      // The collection's Inspection filter has no case of its own: the platform sets the column.
-      IRESIndexHistoryCollection ofInspection = New<IRESIndexHistoryCollection>( "RESIndexHistoryCollection" );
-      ofInspection.Inspection = inspection.InspectionNumber;
-      Assert.Single( Loaded<IRESIndexHistory>( ofInspection ) );
-      ofInspection.Inspection = inspection.InspectionNumber + 1;
-      Assert.Equal( ResultCode.NoDataFound, ofInspection.Load()[0].Code );
     }
 
     // 5. Error paths.

@@ -40,6 +40,22 @@ namespace Reservoir.Tests
       return reservoir;
     }
 
+    private int NewInspection( IReservoir reservoir, IRESServiceInspectionType type )
+    {
+      IRESServiceInspection inspection = New<IRESServiceInspection>( "RESServiceInspection" );
+      inspection.Asset = reservoir;
+      inspection.InspectionType = type;
+      Result created = inspection.CreateInsp();
+      Assert.True( created.IsSuccess, created.ToString() );
+      return inspection.InspectionNumber;
+    }
+
+    private static int[] InspectionNumbers( IRESServiceInspectionCollection inspections )
+    {
+      Assert.True( inspections.Load().IsSuccess );
+      return inspections.Cast<IRESServiceInspection>().Select( i => i.InspectionNumber ).ToArray();
+    }
+
     [Fact]
     public void AddedReservoirGetsKeyAndTypeAndLoadsBackWithItsCodes()
     {
@@ -173,20 +189,17 @@ namespace Reservoir.Tests
     [Fact]
     public void ServiceInspectionsAreKeyedToTheReservoir()
     {
-      IReservoir reservoir = NewReservoir( "RES-1" );
-      Assert.True( reservoir.Add().IsSuccess );
-      IReservoir loaded = Load( reservoir.AssetKey );
-      IRESServiceInspectionCollection inspections = loaded.ServiceInspections;
+      IRESServiceInspectionType type = New<IRESServiceInspectionType>( "RESServiceInspectionType" );
+      type.InspectionType = "ANNUAL";
+      Assert.True( type.CreateInspType().IsSuccess );
+      IReservoir upper = NewReservoir( "RES-1" );
+      Assert.True( upper.Add().IsSuccess );
+      IReservoir lower = NewReservoir( "RES-2" );
+      Assert.True( lower.Add().IsSuccess );
+      int first = NewInspection( upper, type ), second = NewInspection( lower, type ), third = NewInspection( upper, type );
 
-      // The collection class comes with the RES service-inspection part; until then the moniker
-      // makes nothing and the reservoir hands back no collection.
-      if ( ServerApplication.NewComponent( Module + "RESServiceInspectionCollection" ) == null )
-      {
-        Assert.Null( inspections );
-        return;
-      }
-      Assert.Equal( reservoir.AssetKey, inspections.Asset );
-      Assert.Same( inspections, loaded.ServiceInspections );
+      Assert.Equal( new[] { first, third }, InspectionNumbers( Load( upper.AssetKey ).ServiceInspections ) );
+      Assert.Equal( new[] { second }, InspectionNumbers( Load( lower.AssetKey ).ServiceInspections ) );
     }
   }
 }

@@ -85,10 +85,12 @@ namespace Reservoir.Tests
       link.InspectionType = type;
       link.ComponentType = gate;
       Assert.True( link.CreateComponentInspLink().IsSuccess );
+      Assert.True( link.SetDataValue( "MODBY", "planner" ).IsSuccess );
       Assert.True( link.UpdateComponentInspLink().IsSuccess );
       IRSPLServiceInspectionTypeCompCollection links = New<IRSPLServiceInspectionTypeCompCollection>( "RSPLServiceInspectionTypeCompCollection" );
       links.InspectionType = type.InspectionTypeKey;
-      Assert.Equal( "GATE", ( (IRSPLServiceInspectionTypeComp)Assert.Single( Loaded( links ) ) ).ComponentType.Code );
+      IRSPLServiceInspectionTypeComp listedLink = (IRSPLServiceInspectionTypeComp)Assert.Single( Loaded( links ) );
+      Assert.Equal( ( "GATE", "planner" ), ( listedLink.ComponentType.Code, (string)listedLink.GetDataValue( "MODBY" ) ) );
       Assert.True( link.DeleteComponentInspLink().IsSuccess );
       Assert.Equal( 0, Rows( "RSPLSERVINSPTYPECOMP" ) );
 
@@ -99,10 +101,12 @@ namespace Reservoir.Tests
       detailLink.InspTypeKey = type;
       detailLink.ServiceInspDetailKey = detail;
       Assert.True( detailLink.CreateServiceInspTypeDetailLink().IsSuccess );
+      Assert.True( detailLink.SetDataValue( "MODBY", "planner" ).IsSuccess );
       Assert.True( detailLink.UpdateServiceInspTypeDetailLink().IsSuccess );
       IRSPLServiceInspectionTypeDetailCollection detailLinks = New<IRSPLServiceInspectionTypeDetailCollection>( "RSPLServiceInspectionTypeDetailCollection" );
       detailLinks.InspTypeKey = type.InspectionTypeKey;
-      Assert.Equal( "Gate operation", ( (IRSPLServiceInspectionTypeDetail)Assert.Single( Loaded( detailLinks ) ) ).ServiceInspDetailKey.Title );
+      IRSPLServiceInspectionTypeDetail listedDetailLink = (IRSPLServiceInspectionTypeDetail)Assert.Single( Loaded( detailLinks ) );
+      Assert.Equal( ( "Gate operation", "planner" ), ( listedDetailLink.ServiceInspDetailKey.Title, (string)listedDetailLink.GetDataValue( "MODBY" ) ) );
       Assert.True( detailLink.DeleteServiceInspTypeDetailLink().IsSuccess );
 
       IRSPLServiceInspectionTypeIndex index = New<IRSPLServiceInspectionTypeIndex>( "RSPLServiceInspectionTypeIndex" );
@@ -363,11 +367,13 @@ namespace Reservoir.Tests
       link.Asset = spillway;
       link.ComponentType = gate;
       Assert.True( link.AddLinkComponent().IsSuccess );
+      Assert.True( link.SetDataValue( "MODBY", "inspector" ).IsSuccess );
       Assert.True( link.UpdateLinkComponent().IsSuccess );
       IRSPLLinkComponent loaded = New<IRSPLLinkComponent>( "RSPLLinkComponent" );
       Assert.True( loaded.SetDataValue( "COMPKEY", spillway.AssetKey ).IsSuccess );
       Assert.True( loaded.SetDataValue( "CODE", "GATE" ).IsSuccess );
       Assert.True( loaded.LoadByKey().IsSuccess );
+      Assert.Equal( "inspector", loaded.GetDataValue( "MODBY" ) );
       Assert.True( link.DeleteLinkComponent().IsSuccess );
       Assert.Equal( 0, Rows( "RSPLLINKCOMPONENT" ) );
     }

@@ -113,7 +113,9 @@ namespace Reservoir.Tests
       crack.ObservationCode = "CRACKS";
       Assert.True( crack.UpdateInspObservation().IsSuccess );
       IRSBServiceInspectionTypeObSeverity minor = NewSeverity( crack, "MINOR" );
-      Assert.Equal( "CRACKS", minor.ObservationDefinitionKey.ObservationCode );
+      IRSBServiceInspectionTypeObSeverity loadedMinor = New<IRSBServiceInspectionTypeObSeverity>( "RSBServiceInspectionTypeObSeverity" );
+      loadedMinor.ObservationSeverityKey = minor.ObservationSeverityKey;
+      Assert.Equal( "CRACKS", loadedMinor.ObservationDefinitionKey.ObservationCode );
       Assert.Equal( 1, Count( crack.ObservationDegrees ) );
 
       IRSBServiceInspectionTypeComp gate = New<IRSBServiceInspectionTypeComp>( "RSBServiceInspectionTypeComp" );
@@ -125,6 +127,7 @@ namespace Reservoir.Tests
       IRSBServiceInspectionTypeCompCollection components = New<IRSBServiceInspectionTypeCompCollection>( "RSBServiceInspectionTypeCompCollection" );
       components.InspectionType = type.InspectionTypeKey;
       Assert.Equal( 1, Count( components ) );
+      Assert.Equal( "planner", ( (IComponent)components[0] ).GetDataValue( "MODBY" ) );
 
       IRSBServiceInspectionDetail depth = New<IRSBServiceInspectionDetail>( "RSBServiceInspectionDetail" );
       depth.Title = "Depth";
@@ -135,6 +138,11 @@ namespace Reservoir.Tests
       Assert.True( detail.CreateServiceInspTypeDetailLink().IsSuccess );
       Assert.True( detail.SetDataValue( "MODBY", "planner" ).IsSuccess );
       Assert.True( detail.UpdateServiceInspTypeDetailLink().IsSuccess );
+      IRSBServiceInspectionTypeDetail loadedDetail = New<IRSBServiceInspectionTypeDetail>( "RSBServiceInspectionTypeDetail" );
+      Assert.True( loadedDetail.SetDataValue( "INSPTYPEKEY", type.InspectionTypeKey ).IsSuccess );
+      Assert.True( loadedDetail.SetDataValue( "INSPDETAILKEY", depth.ServiceInspDetailKey ).IsSuccess );
+      Assert.True( loadedDetail.LoadByKey().IsSuccess );
+      Assert.Equal( "planner", loadedDetail.GetDataValue( "MODBY" ) );
 
       IAssetInspectionIndex condition = (IAssetInspectionIndex)ServerApplication.NewComponent( "Welririx.AssetManagement.AssetInspectionIndex", new UserInfo() );
       condition.InspectionIndex = "Condition";
@@ -304,6 +312,11 @@ namespace Reservoir.Tests
       Assert.True( link.AddLinkComponent().IsSuccess );
       Assert.True( link.SetDataValue( "MODBY", "inspector" ).IsSuccess );
       Assert.True( link.UpdateLinkComponent().IsSuccess );
+      IRSBLinkComponent loadedLink = New<IRSBLinkComponent>( "RSBLinkComponent" );
+      Assert.True( loadedLink.SetDataValue( "COMPKEY", asset.AssetKey ).IsSuccess );
+      Assert.True( loadedLink.SetDataValue( "CODE", "GATE" ).IsSuccess );
+      Assert.True( loadedLink.LoadByKey().IsSuccess );
+      Assert.Equal( "inspector", loadedLink.GetDataValue( "MODBY" ) );
 
       Assert.True( link.DeleteLinkComponent().IsSuccess );
       Assert.True( depth.DeleteServiceInspDetail().IsSuccess );
