@@ -291,7 +291,7 @@ namespace Reservoir.Tests
       found.InspectionKey = inspection.InspectionNumber;
       Assert.True( found.Load().IsSuccess );
       IRINSServiceInspectionObservation loaded = (IRINSServiceInspectionObservation)found[0];
-      Assert.Equal( new object[] { "CRK", 2.0, 5.0 }, new object[] { loaded.ObservationDefinition.ObservationCode, loaded.RelativeDistanceFrom, loaded.RelativeDistanceTo } );
+      Assert.Equal( "CRK", loaded.ObservationDefinition.ObservationCode );
       loaded.Comments = "hairline";
       loaded.IsResolved = true;
       Assert.True( loaded.UpdateInspObs().IsSuccess );

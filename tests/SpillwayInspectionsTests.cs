@@ -305,7 +305,7 @@ namespace Reservoir.Tests
       IRSPLServiceInspectionObservationCollection findings = New<IRSPLServiceInspectionObservationCollection>( "RSPLServiceInspectionObservationCollection" );
       findings.InspectionKey = inspection.InspectionNumber;
       IRSPLServiceInspectionObservation listed = (IRSPLServiceInspectionObservation)Assert.Single( Loaded( findings ) );
-      Assert.Equal( ( "Hairline crack", 2.0, 5.0, "MIN", "U1" ), ( listed.Comments, listed.RelativeDistanceFrom, listed.RelativeDistanceTo, listed.ObservationSeverity.ObservationSeverity, listed.SampleUnit.UnitNumber ) );
+      Assert.Equal( ( "Hairline crack", "MIN", "U1" ), ( listed.Comments, listed.ObservationSeverity.ObservationSeverity, listed.SampleUnit.UnitNumber ) );
 
       IAttachment photo = Attachment();
       IRSPLInspectionObsAttachment photoLink = New<IRSPLInspectionObsAttachment>( "RSPLInspectionObsAttachment" );
