@@ -358,8 +358,8 @@ public class REMBServiceInspection : REMBServiceInspectionBase, IREMBServiceInsp
     /// Relates to GPS location
     public double GPSFromDistance
     {
-        // Unlike the other GPS values this one uses the upper half of the range.
-        get { return double.MaxValue / 2; }
+        // Same no-value placeholder as the other GPS values.
+        get { return double.MinValue / 2; }
     } // GPSFromDistance
 
 
