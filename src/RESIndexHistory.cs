@@ -55,14 +55,22 @@ namespace Welririx.AssetManagement.Reservoir
             res += BeginTransaction("AddIndexHistory");
             if (res.IsSuccess)
             {
-				res += AddInternal();
-				if (res.IsSuccess)
+				try
 				{
-					res += CommitTransaction("AddIndexHistory");
+					res += AddInternal();
+					if (res.IsSuccess)
+					{
+						res += CommitTransaction("AddIndexHistory");
+					}
+					else
+					{
+						res += RollBackTransaction("AddIndexHistory");
+					}
 				}
-				else
-                {
-					res += RollBackTransaction("AddIndexHistory");
+				catch
+				{
+					RollBackTransaction("AddIndexHistory");
+					throw;
 				}
 			}
             return res;
@@ -82,14 +90,22 @@ namespace Welririx.AssetManagement.Reservoir
             {
 				// UpdateInternal is called directly, so this path skips the event handler
 				// recalculation that Update performs.
-				res += UpdateInternal();
-				if (res.IsSuccess)
+				try
 				{
-					res += CommitTransaction("UpdateNDXHistory");
+					res += UpdateInternal();
+					if (res.IsSuccess)
+					{
+						res += CommitTransaction("UpdateNDXHistory");
+					}
+					else
+					{
+						res += RollBackTransaction("UpdateNDXHistory");
+					}
 				}
-				else
-                {
-					res += RollBackTransaction("UpdateNDXHistory");
+				catch
+				{
+					RollBackTransaction("UpdateNDXHistory");
+					throw;
 				}
 			}
             return res;

@@ -24,6 +24,13 @@ namespace Reservoir.Tests
       ServerApplication.OpenDatabase( _path );
     }
 
+    /// <summary>Closes the database and opens it again, as a host does when it restarts: work not committed is lost.</summary>
+    protected void Reopen()
+    {
+      ServerApplication.CloseDatabase();
+      ServerApplication.OpenDatabase( _path );
+    }
+
     public void Dispose()
     {
       ServerApplication.CloseDatabase();

@@ -470,6 +470,18 @@ namespace Reservoir.Tests
       entered.IndexValue = 42.5;
       Assert.True( entered.AddIndexHistory().IsSuccess );
       Assert.Equal( 42.5, Assert.Single( Loaded<IRESIndexHistory>( histories ) ).IndexValue );
+
+      // An add that throws (the key is taken) leaves no transaction open, so later work is saved.
+      IRESIndexHistory taken = New<IRESIndexHistory>( "RESIndexHistory" );
+      taken.IndexHistoryKey = entered.IndexHistoryKey;
+      taken.Asset = reservoir;
+      taken.Index = condition;
+      taken.Inspection = inspection.InspectionNumber;
+      Assert.ThrowsAny<Exception>( () => taken.AddIndexHistory() );
+      entered.IndexValue = 43.5;
+      Assert.True( entered.UpdateIndex().IsSuccess );
+      Reopen();
+      Assert.Equal( 43.5, Assert.Single( Loaded<IRESIndexHistory>( histories ) ).IndexValue );
     }
 
     // 5. Error paths.
