@@ -401,11 +401,11 @@ namespace Welririx.AssetManagement.Reservoir
 		/// </summary>
 		public double GPSFromDistance
 		{
-			// This is a fixed value. Unlike the other GPS properties, it is based on
-			// double.MaxValue.
+			// This is a fixed value. Like the other GPS properties, it is based on
+			// double.MinValue.
 			get
 			{
-				return double.MaxValue / 2;
+				return double.MinValue / 2;
 			}
 		}
 
