@@ -384,9 +384,9 @@ namespace Welririx.AssetManagement.Reservoir
         /// <include file="DocumentationInclude.xml" path="Documentation/GuidanceLayer[@id='BusinessLayer']/Class[@name='RMSServiceInspection']/Properties[@name='GPSFromDistance']/*" />
 		public double GPSFromDistance
 		{
-			// Unlike the other distances this one uses half of double.MaxValue, a large positive
-			// value instead of a large negative one.
-			get { return double.MaxValue / 2; }
+			// Like the other distances this one uses half of Double.MinValue as the no-value
+			// marker.
+			get { return Double.MinValue / 2; }
 		}
 
         /// <include file="DocumentationInclude.xml" path="Documentation/GuidanceLayer[@id='BusinessLayer']/Class[@name='RMSServiceInspection']/Properties[@name='GPSToDistance']/*" />
