@@ -371,7 +371,7 @@ namespace Welririx.AssetManagement.Reservoir
 			get
 			{
 				// Not available.
-				return 8.988465674311579e+307;
+				return -8.988465674311579e+307;
 			}
 		}
 
