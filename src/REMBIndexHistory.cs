@@ -53,16 +53,24 @@ namespace Welririx.AssetManagement.Reservoir
 			oResult += base.BeginTransaction("AddIndexHistory");
 			if(oResult.IsSuccess)
 			{
-				// Rollback runs only when the insert reports failure; a failed BeginTransaction
+				// Rollback runs when the insert reports failure or throws; a failed BeginTransaction
 				// skips both the insert and any rollback.
-				oResult += this.AddInternal();
-				if(oResult.IsSuccess)
+				try
 				{
-					oResult += base.CommitTransaction("AddIndexHistory");
+					oResult += this.AddInternal();
+					if(oResult.IsSuccess)
+					{
+						oResult += base.CommitTransaction("AddIndexHistory");
+					}
+					else
+					{
+						oResult += base.RollBackTransaction("AddIndexHistory");
+					}
 				}
-				else
+				catch
 				{
-					oResult += base.RollBackTransaction("AddIndexHistory");
+					base.RollBackTransaction("AddIndexHistory");
+					throw;
 				}
 			}
 			return oResult;
@@ -80,14 +88,22 @@ namespace Welririx.AssetManagement.Reservoir
             oResult += base.BeginTransaction("UpdateNDXHistory");
             if (oResult.IsSuccess)
             {                
-                oResult += this.UpdateInternal();
-                if (oResult.IsSuccess)
+                try
                 {
-                    oResult += base.CommitTransaction("UpdateNDXHistory");
+                    oResult += this.UpdateInternal();
+                    if (oResult.IsSuccess)
+                    {
+                        oResult += base.CommitTransaction("UpdateNDXHistory");
+                    }
+                    else
+                    {
+                        oResult += base.RollBackTransaction("UpdateNDXHistory");
+                    }
                 }
-                else
+                catch
                 {
-                    oResult += base.RollBackTransaction("UpdateNDXHistory");
+                    base.RollBackTransaction("UpdateNDXHistory");
+                    throw;
                 }
             }
 

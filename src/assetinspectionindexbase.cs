@@ -71,14 +71,22 @@ namespace Welririx.AssetManagement.Reservoir
 			oResult += BeginTransaction("AddIndexHistory");
 			if (oResult.IsSuccess)
 			{
-				oResult += AddInternal();
-				if (oResult.IsSuccess)
+				try
 				{
-					oResult += CommitTransaction("AddIndexHistory");
+					oResult += AddInternal();
+					if (oResult.IsSuccess)
+					{
+						oResult += CommitTransaction("AddIndexHistory");
+					}
+					else
+					{
+						oResult += RollBackTransaction("AddIndexHistory");
+					}
 				}
-				else
+				catch
 				{
-					oResult += RollBackTransaction("AddIndexHistory");
+					RollBackTransaction("AddIndexHistory");
+					throw;
 				}
 			}
 			return oResult;
@@ -95,14 +103,22 @@ namespace Welririx.AssetManagement.Reservoir
 			oResult += BeginTransaction("UpdateNDXHistory");
 			if (oResult.IsSuccess)
 			{
-				oResult += UpdateInternal();
-				if (oResult.IsSuccess)
+				try
 				{
-					oResult += CommitTransaction("UpdateNDXHistory");
+					oResult += UpdateInternal();
+					if (oResult.IsSuccess)
+					{
+						oResult += CommitTransaction("UpdateNDXHistory");
+					}
+					else
+					{
+						oResult += RollBackTransaction("UpdateNDXHistory");
+					}
 				}
-				else
+				catch
 				{
-					oResult += RollBackTransaction("UpdateNDXHistory");
+					RollBackTransaction("UpdateNDXHistory");
+					throw;
 				}
 			}
 			return oResult;
