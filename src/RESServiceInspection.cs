@@ -394,8 +394,7 @@ namespace Welririx.AssetManagement.Reservoir
 		{
 			get
 			{
-				// Unlike the other coordinates, this value is positive.
-				return 8.988465674311579E+307;
+				return -8.988465674311579E+307;
 			}
 		}
 	

@@ -369,10 +369,9 @@ namespace Welririx.AssetManagement.Reservoir
         {
             get
             {
-                // GPSFromDistance is the only value that uses MaxValue; every other GPS property
-                // uses MinValue. Halving keeps the value finite: for example, double.MinValue / 2
-                // is about -8.99e307.
-                return double.MaxValue / 2;
+                // Like every other GPS property it uses MinValue. Halving keeps the value finite:
+                // for example, double.MinValue / 2 is about -8.99e307.
+                return double.MinValue / 2;
             }
         }
 
