@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
-using RESIndexHistoryIndex = global::Welririx.AssetManagement.AssetIndex;
 namespace Welririx.AssetManagement.Reservoir
 {
 	/// <summary>
@@ -119,7 +118,7 @@ namespace Welririx.AssetManagement.Reservoir
         {
 			// The shared asset index logic receives the monikers of the inspection component and
 			// the reservoir component.
-			return RESIndexHistoryIndex.Add(this, "Welririx.AssetManagement.Reservoir.RESServiceInspection", "Welririx.AssetManagement.Reservoir.Reservoir");
+			return AssetIndex.Add(this, "Welririx.AssetManagement.Reservoir.RESServiceInspection", "Welririx.AssetManagement.Reservoir.Reservoir");
         }
 
         /// <summary>

@@ -14,7 +14,6 @@ using Welririx.AssetManagement;
 using System.Runtime.CompilerServices;
 using Welririx.Core;
 using Welririx.Core.Attachments;
-using Extensions = System.Collections.IEnumerable;
 namespace Welririx.AssetManagement.Reservoir
 {
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -5,7 +5,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 
 using Welririx.AssetManagement;
-using sd = System.Data;
 
 namespace Welririx.AssetManagement.Reservoir
 {

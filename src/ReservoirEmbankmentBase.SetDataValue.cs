@@ -5,7 +5,6 @@ namespace Welririx.AssetManagement.Reservoir {
 	using Welririx.Core.Business;
 	using Welririx.AssetManagement.Reservoir;
 	using Welririx.AssetManagement;
-	using Business = Welririx.AssetManagement.Reservoir;
 
 	public abstract partial class ReservoirEmbankmentBase : SimpleAsset, IReservoirEmbankmentBase {
 		/// <summary>
