@@ -38,10 +38,10 @@ namespace Welririx.AssetManagement.Reservoir
 						// GetChild fills this ref parameter, which is cast without a null check.
 						IComponent component = null;
 			            Result result = base.GetChild("Welririx.AssetManagement.Reservoir.REMBServiceInspectionCollection", "ServiceInspections", ref component);
-						// A first entry code of 30 from GetChild is the only case where the
+						// A first entry code of LAZY_LOAD_CREATE from GetChild is the only case where the
 						// collection gets its Asset key set from this record's COMPKEY; any other
 						// code returns the component as it came back.
-						if ((((Result)result)[0].Code == 30))
+						if ((result[0].Code == ResultCode.LAZY_LOAD_CREATE))
 			            {
 							((IREMBServiceInspectionCollectionBase)((IREMBServiceInspectionCollection)(component))).Asset = ((int)(this.GetDataValue("COMPKEY")));
 			            }

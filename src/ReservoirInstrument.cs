@@ -39,8 +39,8 @@ namespace Welririx.AssetManagement.Reservoir
 				IComponent objComponent = null;
 				Welririx.Core.Result recordResult = this.GetChild("Welririx.AssetManagement.Reservoir.RINSServiceInspectionCollection","ServiceInspections",ref objComponent);
 				// The asset key is set on the collection only when the first result of GetChild
-				// carries code 30. Otherwise the component is returned as it came back.
-				if(recordResult[0].Code == 30)
+				// carries code LAZY_LOAD_CREATE. Otherwise the component is returned as it came back.
+				if(recordResult[0].Code == ResultCode.LAZY_LOAD_CREATE)
 				{
 					((IRINSServiceInspectionCollectionBase)objComponent).Asset = (int)this.GetDataValue("COMPKEY");
                 }

@@ -33,9 +33,9 @@ namespace Welririx.AssetManagement.Reservoir
 					"ServiceInspections", 
 					ref collection);
 
-				// Only when the first result code is 30 is the collection's Asset set from this
+				// Only when the first result code is LAZY_LOAD_CREATE is the collection's Asset set from this
 				// record's COMPKEY; any other code returns the collection unchanged.
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.LAZY_LOAD_CREATE)
 					((IRMSServiceInspectionCollection)collection).Asset = (int)GetDataValue("COMPKEY");
 
 				return (IRMSServiceInspectionCollection)collection; 

@@ -32,10 +32,10 @@ namespace Welririx.AssetManagement.Reservoir
             get {
                 IComponent child = null;
                 Welririx.Core.Result result = this.GetChild("Welririx.AssetManagement.Reservoir.RSPLServiceInspectionCollection", "ServiceInspections", ref child);
-                // Code 30 from GetChild marks a newly created child; only then is the collection
+                // Code LAZY_LOAD_CREATE from GetChild marks a newly created child; only then is the collection
                 // bound to this spillway's COMPKEY, so an already cached collection keeps its
                 // existing binding.
-                if ((result[0].Code == 30)) {
+                if ((result[0].Code == ResultCode.LAZY_LOAD_CREATE)) {
                     ((IRSPLServiceInspectionCollectionBase)(((IRSPLServiceInspectionCollection)(child)))).Asset = ((int)(this.GetDataValue("COMPKEY")));
                 }
                 return ((IRSPLServiceInspectionCollection)(child));

@@ -24,10 +24,10 @@ namespace Welririx.AssetManagement.Reservoir {
             get {
                 Welririx.Core.Business.IComponent obj = null;
                 Welririx.Core.Result result = this.GetChild("Welririx.AssetManagement.Reservoir.RSBServiceInspectionCollection", "ServiceInspections", ref obj);
-                // Code 30 from GetChild is the only case where the collection's Asset gets set to
+                // Code LAZY_LOAD_CREATE from GetChild is the only case where the collection's Asset gets set to
                 // this basin's COMPKEY; any other code returns obj as it came back, which may be
                 // null.
-                if (result[0].Code == 30) {
+                if (result[0].Code == Welririx.Core.ResultCode.LAZY_LOAD_CREATE) {
                     ((IRSBServiceInspectionCollectionBase)(((IRSBServiceInspectionCollection)(obj)))).Asset = ((int)(this.GetDataValue("COMPKEY")));
                 }
                 return ((IRSBServiceInspectionCollection)(obj));
