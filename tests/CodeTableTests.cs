@@ -61,7 +61,7 @@ namespace Reservoir.Tests
       // A second row with the same code fails inside AddInternal: the add's transaction rolls back.
       Result duplicate = NewCode( "ReservoirDistrict", "N", "Again" ).Add();
       Assert.False( duplicate.IsSuccess );
-      Assert.Contains( Enumerable.Range( 0, duplicate.Count ), i => duplicate[i].Code == 2031 );
+      Assert.Contains( Enumerable.Range( 0, duplicate.Count ), i => duplicate[i].Code == ResultCode.COMPONENT_ADD );
       Assert.Equal( 1, Codes( "RESERVOIRDISTRICT" ) );
       Assert.Equal( "North", NewCode( "ReservoirDistrict", "N" ).Description );
 
@@ -106,7 +106,7 @@ namespace Reservoir.Tests
       IComponentCode district = NewCode( "ReservoirDistrict", "N", "North" );
       Result wrongType = district.SetDataValue( "EFFDATE", "yesterday" );
       Assert.False( wrongType.IsSuccess );
-      Assert.Equal( 28011, wrongType[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, wrongType[0].Code );
       Assert.Equal( NullDefault.DateTimeDefault, district.EffectiveDate );
 
       // Every class reports a wrong value as a failure, whichever severity name it gives it.

@@ -389,7 +389,7 @@ namespace Reservoir.Tests
       REMBServiceInspection ofExpired = New<REMBServiceInspection>( "REMBServiceInspection" );
       ofExpired.Asset = embankment;
       ofExpired.InspectionType = NewType( "OLD", DateTime.Today.AddDays( -1 ) );
-      Assert.Equal( 2029, ofExpired.CreateInsp()[0].Code );
+      Assert.Equal( ResultCode.ComponentErrorNotEffective, ofExpired.CreateInsp()[0].Code );
       Assert.Equal( (0L, 0L), (Records( "REMBSERVICEINSP" ), Rows( "ASSETINSP" )) );
     }
 

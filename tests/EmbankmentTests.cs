@@ -125,7 +125,7 @@ namespace Reservoir.Tests
 
       Result text = embankment.SetDataValue( "EMBHT", "tall" );
       Assert.False( text.IsSuccess );
-      Assert.Equal( 28011, text[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, text[0].Code );
       Assert.Equal( 12.5, embankment.Height );
       Assert.False( New<ReservoirEmbankmentCollectionBase>( "ReservoirEmbankmentCollectionBase" ).SetDataValue( "DISTRICT", 5 ).IsSuccess );
 
@@ -153,7 +153,7 @@ namespace Reservoir.Tests
 
       Result expired = NewEmbankment( "EMB-1", "OLD" ).Add();
       Assert.False( expired.IsSuccess );
-      Assert.Contains( Enumerable.Range( 0, expired.Count ), i => expired[i].Code == 2029 );
+      Assert.Contains( Enumerable.Range( 0, expired.Count ), i => expired[i].Code == ResultCode.ComponentErrorNotEffective );
 
       // An embankment that kept its code while the code expired still saves its other changes.
       ReservoirEmbankment embankment = NewEmbankment( "EMB-2", "E" );

@@ -382,7 +382,7 @@ namespace Reservoir.Tests
 
       Result wrong = inspection.SetDataValue( "INSPTYPEKEY", "ANNUAL" );
       Assert.False( wrong.IsSuccess );
-      Assert.Equal( 28011, wrong[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, wrong[0].Code );
       Assert.Equal( 99, inspection.GetDataValue( "INSPTYPEKEY" ) );
     }
   }

@@ -283,10 +283,10 @@ namespace Reservoir.Tests
     {
       IReservoirInstrument instrument = NewInstrument( "PZ-1" );
       instrument.SerialNumber = "SN-100";
-      Assert.Equal( 28011, instrument.SetDataValue( "SERIALNO", 42 )[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, instrument.SetDataValue( "SERIALNO", 42 )[0].Code );
       Assert.Equal( "SN-100", instrument.SerialNumber );
       Assert.False( New<IComponent>( "ReservoirInstrumentCollectionBase" ).SetDataValue( "UNITTYPE", 42 ).IsSuccess );
-      Assert.Equal( 28011, New<IComponent>( "ReservoirInstConst" ).SetDataValue( "CONSTVAL", "high" )[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, New<IComponent>( "ReservoirInstConst" ).SetDataValue( "CONSTVAL", "high" )[0].Code );
 
       // A code that is not in its table, or one that has expired, is refused; neither row is written.
       IReservoirInstrument added = NewInstrument( "PZ-3" );
@@ -297,7 +297,7 @@ namespace Reservoir.Tests
       Assert.Equal( 2081000, instrument.Add()[0].Code );
       IReservoirInstrument expired = NewInstrument( "PZ-2" );
       expired.UnitType = Code<IReservoirInstrumentType>( "ReservoirInstrumentType", "OLD", DateTime.Today.AddDays( -1 ) );
-      Assert.Equal( 2029, expired.Add()[0].Code );
+      Assert.Equal( ResultCode.ComponentErrorNotEffective, expired.Add()[0].Code );
       Assert.Equal( new[] { "COMPKEY=1", $"COMPKEY={added.AssetKey}" }, Table( "SELECT COMPKEY FROM COMPRINS ORDER BY COMPKEY" ) );
       Assert.Equal( new[] { "COMPKEY=1", $"COMPKEY={added.AssetKey}" }, Table( "SELECT COMPKEY FROM COMP ORDER BY COMPKEY" ) );
 

@@ -451,7 +451,7 @@ namespace Reservoir.Tests
 
       Result wrongType = inspection.SetDataValue( "PROBLEM", 5 );
       Assert.False( wrongType.IsSuccess );
-      Assert.Equal( 28011, wrongType[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, wrongType[0].Code );
       Assert.Equal( "LEAK", inspection.Problem );
     }
   }

@@ -85,7 +85,7 @@ namespace Reservoir.Tests
       IReservoirMiscellaneous misc = NewMisc( "MISC-1", "NONE" );
       Result wrongType = misc.SetDataValue( "HT", "tall" );
       Assert.False( wrongType.IsSuccess );
-      Assert.Equal( 28011, wrongType[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, wrongType[0].Code );
       Assert.Equal( NullDefault.DoubleDefault, misc.Height );
 
       // A type code that is not in its table fails the add under the type's own code.
@@ -119,7 +119,7 @@ namespace Reservoir.Tests
       changed.Color = Code<IReservoirColor>( "ReservoirColor", "BLUE" );
       Result refused = changed.Update();
       Assert.False( refused.IsSuccess );
-      Assert.Equal( 2029, refused[0].Code );
+      Assert.Equal( ResultCode.ComponentErrorNotEffective, refused[0].Code );
       Assert.Equal( "RED", Load( misc.AssetKey ).Color.Code );
     }
   }

@@ -509,7 +509,7 @@ namespace Reservoir.Tests
       IRESServiceInspection inspection = NewInspection( NewReservoir(), NewType( "ANNUAL" ) );
       Result result = inspection.SetDataValue( "SCHEDDTTM", "tomorrow" );
       Assert.False( result.IsSuccess );
-      Assert.True( Has( result, 28011 ) );
+      Assert.True( Has( result, ErrorNumbers.Component_ErrorInvalidValue ) );
       Assert.True( inspection.UpdateInsp().IsSuccess );
       Assert.StartsWith( "2026-05-01", (string)GeneralRecord( inspection.InspectionNumber )["SCHEDDTTM"] );
     }

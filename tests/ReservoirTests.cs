@@ -146,7 +146,7 @@ namespace Reservoir.Tests
       IReservoir reservoir = NewReservoir( "RES-1" );
       Result wrong = reservoir.SetDataValue( "AREA", 5 );
       Assert.False( wrong.IsSuccess );
-      Assert.Equal( 28011, wrong[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, wrong[0].Code );
       Assert.False( reservoir.SetDataValue( "COMPDATE", "yesterday" ).IsSuccess );
       Assert.False( New<IReservoirCollection>( "ReservoirCollection" ).SetDataValue( "SITEKEY", "one" ).IsSuccess );
       Assert.True( ( (IStateManager)reservoir ).IsNull( "COMPDATE" ) );
@@ -182,7 +182,7 @@ namespace Reservoir.Tests
       IReservoir moved = Load( reservoir.AssetKey );
       moved.Area = Code<IReservoirArea>( "ReservoirArea", "OLD" );
       Result refused = moved.Update();
-      Assert.Contains( Enumerable.Range( 0, refused.Count ), i => refused[i].Code == 2029 );
+      Assert.Contains( Enumerable.Range( 0, refused.Count ), i => refused[i].Code == ResultCode.ComponentErrorNotEffective );
       Assert.Equal( "N", Load( reservoir.AssetKey ).Area.Code );
     }
 

@@ -452,7 +452,7 @@ namespace Reservoir.Tests
       Assert.Equal( ResultCode.NoDataFound, spillway.ServiceInspections.Load()[0].Code );
       Assert.Equal( 0, Rows( "ASSETINSP" ) );
 
-      Assert.Equal( 28011, inspection.SetDataValue( "STARTDTTM", "today" )[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, inspection.SetDataValue( "STARTDTTM", "today" )[0].Code );
       Assert.False( New<IRSPLServiceInspectionType>( "RSPLServiceInspectionType" ).SetDataValue( "EXPDATE", 5 ).IsSuccess );
     }
   }

@@ -146,7 +146,7 @@ namespace Reservoir.Tests
     {
       Assert.True( NewSpillway( "SPL-0", null ).Add().IsSuccess );
       IReservoirSpillway spillway = NewSpillway( "SPL-1", null );
-      Assert.Equal( 28011, spillway.SetDataValue( "CRESTLEN", "long" )[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, spillway.SetDataValue( "CRESTLEN", "long" )[0].Code );
 
       // A code that is not in its table fails the add with the link's own code; neither row is written.
       IReservoirSpillwayType missing = New<IReservoirSpillwayType>( "ReservoirSpillwayType" );

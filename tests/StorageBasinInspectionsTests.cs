@@ -372,7 +372,7 @@ namespace Reservoir.Tests
 
       Result result = seen.SetDataValue( "DISTFROM", "far" );
       Assert.False( result.IsSuccess );
-      Assert.Equal( 28011L, result[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, result[0].Code );
       Assert.False( type.SetDataValue( "EXPDATE", "soon" ).IsSuccess );
       Assert.True( seen.UpdateInspObs().IsSuccess );
       Assert.True( type.UpdateInspType().IsSuccess );

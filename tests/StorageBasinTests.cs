@@ -207,7 +207,7 @@ namespace Reservoir.Tests
       IReservoirStorageBasin basin = NewBasin( "SB-1" );
       Result wrongType = basin.SetDataValue( "TOTCAP", "a lot" );
       Assert.False( wrongType.IsSuccess );
-      Assert.Equal( 28011, wrongType[0].Code );
+      Assert.Equal( ErrorNumbers.Component_ErrorInvalidValue, wrongType[0].Code );
 
       // A code child that is not in its table fails the add; neither the basin nor its asset row is written.
       long assets = Rows( "COMP" );

@@ -37,7 +37,7 @@ namespace Welririx.Core.Business
       Type type = DataStoreColumns.TypeOf( member );
       if ( value == null ? type.IsValueType : !type.IsInstanceOfType( value ) )
       {
-        return new Result( 28011L, ResultSeverity.Error, component.LoadLocalString( "Component_ErrorInvalidValue", name, type.FullName, Convert.ToString( value ) ) );
+        return new Result( ErrorNumbers.Component_ErrorInvalidValue, ResultSeverity.Error, component.LoadLocalString( "Component_ErrorInvalidValue", name, type.FullName, Convert.ToString( value ) ) );
       }
       if ( !Equals( DataStoreColumns.Get( store, member ), value ) )
       {
