@@ -23,7 +23,7 @@ namespace ReservoirExample
       instrument.SetDataValue( "UNITID", "PZ-INSP" );
       Print( "add instrument PZ-INSP", instrument.Add() );
 
-      // 1. An inspection type, its observations with their severities, component types, details and index.
+      // An inspection type, its observations with their severities, component types, details and index.
       IRINSServiceInspectionType annual = (IRINSServiceInspectionType)New( "RINSServiceInspectionType" );
       annual.InspectionType = "ANNUAL";
       annual.ObservationSetting = "OBS";
@@ -74,7 +74,7 @@ namespace ReservoirExample
       index.InspectionType = annual;
       Print( "give ANNUAL the index CONDITION", index.CreateInspTypeIndex() );
 
-      // 2. Looking types up.
+      // Looking types up.
       IRINSServiceInspectionTypeCollection types = (IRINSServiceInspectionTypeCollection)New( "RINSServiceInspectionTypeCollection" );
       Print( $"all inspection types", types.GetServiceInspTypes() );
       Console.WriteLine( $"  {string.Join( ", ", types.Cast<IRINSServiceInspectionType>().Select( t => t.InspectionType ) )}" );
@@ -88,7 +88,7 @@ namespace ReservoirExample
       Print( "indexes of ANNUAL", ( (IRINSServiceInspectionTypeIndexCollection)New( "RINSServiceInspectionTypeIndexCollection" ) ).GetIndexByInspKey( annual.InspectionTypeKey, out Hashtable indexes ) );
       Console.WriteLine( $"  {Pairs( indexes )}" );
 
-      // 3. Inspecting the instrument.
+      // Inspecting the instrument.
       IRINSServiceInspection inspection = (IRINSServiceInspection)New( "RINSServiceInspection" );
       inspection.Asset = instrument;
       inspection.InspectionType = annual;
@@ -115,7 +115,7 @@ namespace ReservoirExample
       Print( "inspections of PZ-INSP", inspections.Load() );
       Console.WriteLine( $"  {string.Join( ", ", inspections.Cast<IRINSServiceInspection>().Select( i => $"{i.InspectionNumber} {i.InspectionType.InspectionType} priority {i.Priority}" ) )}" );
 
-      // 4. Recording what was found.
+      // Recording what was found.
       IRINSServiceInspectionObservation found = (IRINSServiceInspectionObservation)New( "RINSServiceInspectionObservation" );
       found.InspectionKey = inspection;
       found.ObservationDefinition = crack;
@@ -160,7 +160,7 @@ namespace ReservoirExample
       Print( "remove sample unit U1", unit.Delete() );
       Print( "remove the link of CASING to PZ-INSP", link.DeleteLinkComponent() );
 
-      // 5. An inspection of a type that does not exist is refused, and nothing is written.
+      // An inspection of a type that does not exist is refused, and nothing is written.
       IRINSServiceInspection orphan = (IRINSServiceInspection)New( "RINSServiceInspection" );
       orphan.Asset = instrument;
       orphan.SetDataValue( "INSPTYPEKEY", 99 );

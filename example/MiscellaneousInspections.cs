@@ -17,7 +17,7 @@ namespace ReservoirExample
 
     static partial void MiscellaneousInspections()
     {
-      // 1. An inspection type with an observation and its severity, a component, a detail and an index.
+      // An inspection type with an observation and its severity, a component, a detail and an index.
       IRMSServiceInspectionType type = (IRMSServiceInspectionType)New( "RMSServiceInspectionType" );
       type.InspectionType = "GATE CHECK";
       type.Description = "Gate walk-round";
@@ -71,7 +71,7 @@ namespace ReservoirExample
       index.Index = condition;
       Print( "link the index to the type", index.CreateInspTypeIndex() );
 
-      // 2. Look types up.
+      // Look types up.
       IRMSServiceInspectionTypeCollection types = (IRMSServiceInspectionTypeCollection)New( "RMSServiceInspectionTypeCollection" );
       Print( "get service inspection types", types.GetServiceInspTypes() );
       Console.WriteLine( $"  {types.Count} types" );
@@ -85,7 +85,7 @@ namespace ReservoirExample
       Print( "get indexes of the type", ( (IRMSServiceInspectionTypeIndexCollection)New( "RMSServiceInspectionTypeIndexCollection" ) ).GetIndexByInspKey( type.InspectionTypeKey, out Hashtable indexes ) );
       Console.WriteLine( "  " + Pairs( indexes ) );
 
-      // 3. Inspect a miscellaneous asset.
+      // Inspect a miscellaneous asset.
       IAssetType miscType = (IAssetType)ServerApplication.NewComponent( "Welririx.AssetManagement.AssetType", new UserInfo() );
       miscType.AssetType = AssetTypeType.Miscellaneous;
       ( (AssetType)miscType ).Description = "Reservoir miscellaneous";
@@ -114,7 +114,7 @@ namespace ReservoirExample
         Console.WriteLine( $"  inspection {found.InspectionNumber}: {found.InspectionType.InspectionType}, problem {found.Problem}" );
       }
 
-      // 4. Record what was found.
+      // Record what was found.
       IRMSServiceInspectionObservation observation = (IRMSServiceInspectionObservation)New( "RMSServiceInspectionObservation" );
       observation.InspectionKey = inspection;
       observation.ObservationDefinition = crack;
@@ -157,7 +157,7 @@ namespace ReservoirExample
         Console.WriteLine( $"  {seen.ObservationDefinition.ObservationCode} {seen.ObservationSeverity.ObservationSeverity} from {seen.RelativeDistanceFrom} to {seen.RelativeDistanceTo}: {seen.Comments}, {photos.Count} attachment(s)" );
       }
 
-      // 5. Error paths: a missing inspection type, a value of the wrong type.
+      // Error paths: a missing inspection type, a value of the wrong type.
       IRMSServiceInspectionType missing = (IRMSServiceInspectionType)New( "RMSServiceInspectionType" );
       missing.InspectionTypeKey = 99;
       IRMSServiceInspection refused = (IRMSServiceInspection)New( "RMSServiceInspection" );

@@ -17,7 +17,7 @@ namespace ReservoirExample
     /// </summary>
     static partial void ReservoirInspections()
     {
-      // 1. An inspection type, its observation with a severity, a component type, a detail and an index.
+      // An inspection type, its observation with a severity, a component type, a detail and an index.
       IRESServiceInspectionType type = (IRESServiceInspectionType)New( "RESServiceInspectionType" );
       type.InspectionType = "ANNUAL";
       type.InspectionTypeDescription = "Annual dam safety inspection";
@@ -75,7 +75,7 @@ namespace ReservoirExample
       typeIndex.Index = condition;
       Print( "give ANNUAL the index Condition", typeIndex.CreateInspTypeIndex() );
 
-      // 2. Look types up.
+      // Look types up.
       IRESServiceInspectionTypeCollection types = (IRESServiceInspectionTypeCollection)New( "RESServiceInspectionTypeCollection" );
       Print( "get inspection types", types.GetServiceInspTypes() );
       foreach ( IRESServiceInspectionType found in types )
@@ -94,7 +94,7 @@ namespace ReservoirExample
       PrintTable( "indexes of ANNUAL", ( (IRESServiceInspectionTypeIndexCollection)New( "RESServiceInspectionTypeIndexCollection" ) )
         .GetIndexByInspKey( type.InspectionTypeKey, out Hashtable indexes ), indexes );
 
-      // 3. Inspect a reservoir.
+      // Inspect a reservoir.
       AssetType reservoirType = new AssetType { UserInfo = new UserInfo(), Description = "Reservoir" };
       ( (IAssetTypeBase)reservoirType ).AssetType = AssetTypes.Reservoir;
       Print( "add asset type 101 Reservoir", reservoirType.Add() );
@@ -122,7 +122,7 @@ namespace ReservoirExample
         Console.WriteLine( $"  {found.InspectionNumber}: {found.InspectionType.InspectionType}, started {found.StartDateTime:d}, completed {found.CompletedDateTime:d}" );
       }
 
-      // 4. Record what was found.
+      // Record what was found.
       IRESInspectionSampleUnit unit = (IRESInspectionSampleUnit)New( "RESInspectionSampleUnit" );
       unit.InspectionKey = inspection;
       unit.UnitNumber = "U1";
@@ -181,7 +181,7 @@ namespace ReservoirExample
       Print( "load the inspection's attachments", reread.InspectionAttachments.Load() );
       Print( "load the inspection's sample units", reread.SampleUnits.Load() );
 
-      // 5. Error paths: a value of the wrong type, an inspection of a type that does not exist.
+      // Error paths: a value of the wrong type, an inspection of a type that does not exist.
       Print( "set SCHEDDTTM to text", inspection.SetDataValue( "SCHEDDTTM", "tomorrow" ) );
       IRESServiceInspectionType missing = (IRESServiceInspectionType)New( "RESServiceInspectionType" );
       missing.InspectionTypeKey = 999;

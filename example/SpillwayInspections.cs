@@ -26,7 +26,7 @@ namespace ReservoirExample
       ( (IAssetTypeBase)spillwayType ).AssetType = spillway.AssetType.AssetType;
       Print( $"add asset type {spillway.AssetType.AssetType} Spillway", spillwayType.Add() );
 
-      // 1. An inspection type with an observation, its degree, a component, a detail and an index.
+      // An inspection type with an observation, its degree, a component, a detail and an index.
       IRSPLServiceInspectionType annual = (IRSPLServiceInspectionType)New( "RSPLServiceInspectionType" );
       annual.InspectionType = "Annual";
       annual.ObservationSetting = "SEV";
@@ -78,7 +78,7 @@ namespace ReservoirExample
       typeIndex.Index = condition;
       Print( "link index to Annual", typeIndex.CreateInspTypeIndex() );
 
-      // 2. Look types up.
+      // Look types up.
       IRSPLServiceInspectionTypeCollection types = (IRSPLServiceInspectionTypeCollection)New( "RSPLServiceInspectionTypeCollection" );
       Print( "all inspection types", types.GetServiceInspTypes() );
       foreach ( IRSPLServiceInspectionType type in types )
@@ -95,7 +95,7 @@ namespace ReservoirExample
       Print( "indexes of Annual", ( (IRSPLServiceInspectionTypeIndexCollection)New( "RSPLServiceInspectionTypeIndexCollection" ) ).GetIndexByInspKey( annual.InspectionTypeKey, out Hashtable indexes ) );
       Console.WriteLine( "  " + Pairs( indexes ) );
 
-      // 3. Inspect the spillway.
+      // Inspect the spillway.
       IRSPLServiceInspection inspection = (IRSPLServiceInspection)New( "RSPLServiceInspection" );
       inspection.Asset.AssetKey = spillway.AssetKey;
       inspection.InspectionType = annual;
@@ -120,7 +120,7 @@ namespace ReservoirExample
         Console.WriteLine( $"  inspection {found.InspectionNumber} of type {found.InspectionType.InspectionType}" );
       }
 
-      // 4. What was found: a sample unit, an observation with an attachment, an inspection attachment, a link component, index history.
+      // What was found: a sample unit, an observation with an attachment, an inspection attachment, a link component, index history.
       IRSPLInspectionSampleUnit unit = (IRSPLInspectionSampleUnit)New( "RSPLInspectionSampleUnit" );
       unit.InspectionKey = inspection;
       unit.UnitNumber = "U1";
@@ -169,7 +169,7 @@ namespace ReservoirExample
       Print( "update index history", history.UpdateIndexHistory() );
       Console.WriteLine( $"  index value {history.IndexValue}" );
 
-      // 5. An inspection of a type that does not exist, and a value of the wrong type.
+      // An inspection of a type that does not exist, and a value of the wrong type.
       IRSPLServiceInspection wrong = (IRSPLServiceInspection)New( "RSPLServiceInspection" );
       wrong.Asset.AssetKey = spillway.AssetKey;
       wrong.InspectionType.InspectionTypeKey = 999;

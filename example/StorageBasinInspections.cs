@@ -16,7 +16,7 @@ namespace ReservoirExample
   {
     static partial void StorageBasinInspections()
     {
-      // 1. An inspection type, its observation with a severity, a component, a detail and an index.
+      // An inspection type, its observation with a severity, a component, a detail and an index.
       IRSBServiceInspectionType type = (IRSBServiceInspectionType)New( "RSBServiceInspectionType" );
       type.InspectionType = "Annual basin inspection";
       type.ObservationSetting = "ALL";
@@ -66,7 +66,7 @@ namespace ReservoirExample
       typeIndex.Index = condition;
       Print( "create type index", typeIndex.CreateInspTypeIndex() );
 
-      // 2. Look the types up.
+      // Look the types up.
       IRSBServiceInspectionTypeCollection types = (IRSBServiceInspectionTypeCollection)New( "RSBServiceInspectionTypeCollection" );
       Print( "get inspection types", types.GetServiceInspTypes() );
       foreach ( IRSBServiceInspectionType found in types )
@@ -83,7 +83,7 @@ namespace ReservoirExample
       IRSBServiceInspectionTypeIndexCollection indexes = (IRSBServiceInspectionTypeIndexCollection)New( "RSBServiceInspectionTypeIndexCollection" );
       PrintTable( "indexes of the type", indexes.GetIndexByInspKey( type.InspectionTypeKey, out Hashtable names ), names );
 
-      // 3. Inspect a storage basin.
+      // Inspect a storage basin.
       AssetType basinType = new AssetType { UserInfo = new UserInfo(), Description = "Storage basin" };
       ( (IAssetTypeBase)basinType ).AssetType = 103;
       Print( "add asset type 103 Storage basin", basinType.Add() );
@@ -111,7 +111,7 @@ namespace ReservoirExample
         Console.WriteLine( $"  inspection {found.InspectionNumber} of asset {found.Asset.AssetKey}, problem {found.Problem}" );
       }
 
-      // 4. What was found.
+      // What was found.
       IRSBServiceInspectionObservation seen = (IRSBServiceInspectionObservation)New( "RSBServiceInspectionObservation" );
       seen.InspectionKey = inspection;
       seen.ObservationDefinition = crack;
@@ -165,7 +165,7 @@ namespace ReservoirExample
       link.SetDataValue( "MODBY", "inspector" );
       Print( "update the link", link.UpdateLinkComponent() );
 
-      // 5. Error paths: an inspection of a type that does not exist, a value of the wrong type.
+      // Error paths: an inspection of a type that does not exist, a value of the wrong type.
       IRSBServiceInspectionType missing = (IRSBServiceInspectionType)New( "RSBServiceInspectionType" );
       missing.InspectionTypeKey = 999;
       IRSBServiceInspection orphan = (IRSBServiceInspection)New( "RSBServiceInspection" );

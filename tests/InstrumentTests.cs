@@ -98,7 +98,6 @@ namespace Reservoir.Tests
       Assert.Equal( 106, loaded.AssetType.AssetType );
     }
 
-#pragma warning disable CS0618 // AddAsset and UpdateAsset are obsolete by design; the job asks that they still work.
     [Fact]
     public void UpdateChangesFieldsAndACodeChildAndDeleteRemovesTheInstrument()
     {
@@ -122,7 +121,6 @@ namespace Reservoir.Tests
       Assert.Equal( ResultCode.NoDataFound, Load( instrument.AssetKey ).LoadByKey()[0].Code );
       Assert.Empty( Table( $"SELECT COMPKEY FROM COMP WHERE COMPKEY = {instrument.AssetKey}" ) );
     }
-#pragma warning restore CS0618
 
     [Fact]
     public void TheCollectionFindsInstrumentsByTypeAPageAtATime()

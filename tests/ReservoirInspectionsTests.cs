@@ -89,7 +89,7 @@ namespace Reservoir.Tests
 
     private static bool Has( Result result, long code ) => Enumerable.Range( 0, result.Count ).Any( i => result[i].Code == code );
 
-    // 1. Setting up an inspection type.
+    // Setting up an inspection type.
 
     [Fact]
     public void InspectionTypeIsCreatedUpdatedAndDeleted()
@@ -183,7 +183,7 @@ namespace Reservoir.Tests
       Assert.Equal( 2, Rows( "RESSERVICEINSPDETAIL" ) );
     }
 
-    // 2. Looking types up.
+    // Looking types up.
 
     [Fact]
     public void GetServiceInspTypesFillsTheCollectionOrSaysNoDataFound()
@@ -251,7 +251,7 @@ namespace Reservoir.Tests
       Assert.Empty( ofFlood );
     }
 
-    // 3. Inspecting the reservoir.
+    // Inspecting the reservoir.
 
     [Fact]
     public void CreateInspWritesTheInspectionAndItsGeneralRecord()
@@ -333,7 +333,7 @@ namespace Reservoir.Tests
       Assert.Throws<NotSupportedException>( () => inspection.GISToString( "GISSearchStreet" ) );
     }
 
-    // 4. Recording what was found.
+    // Recording what was found.
 
     [Fact]
     public void ObservationWithSampleUnitAndAttachmentIsRecordedLoadedChangedAndRemoved()
@@ -484,7 +484,7 @@ namespace Reservoir.Tests
       Assert.Equal( 43.5, Assert.Single( Loaded<IRESIndexHistory>( histories ) ).IndexValue );
     }
 
-    // 5. Error paths.
+    // Error paths.
 
     [Fact]
     public void InspectionOfATypeThatDoesNotExistWritesNothing()
