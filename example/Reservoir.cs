@@ -34,7 +34,7 @@ namespace ReservoirExample
       IReservoir loaded = (IReservoir)New( "Reservoir" );
       loaded.AssetKey = reservoir.AssetKey;
       Console.WriteLine( $"load reservoir {loaded.AssetKey}: {loaded.GetDataValue( "UNITID" )} '{loaded.GetDataValue( "UNITDESC" )}', " +
-        $"type {( (IAssetTypeBase)loaded.AssetType ).AssetType}, area {loaded.Area.Code} ({loaded.Area.Description})" );
+        $"type {loaded.AssetType.AssetType}, area {loaded.Area.Code} ({loaded.Area.Description})" );
 
       loaded.Area = Area( "S" );
       Print( "move reservoir to area S", loaded.Update() );

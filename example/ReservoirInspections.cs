@@ -130,20 +130,20 @@ namespace ReservoirExample
       unit.SampleDescription = "Left abutment";
       Print( "update sample unit U1", unit.Update() );
 
-      IRESServiceInspectionObservation found1 = (IRESServiceInspectionObservation)New( "RESServiceInspectionObservation" );
-      found1.InspectionKey = inspection;
-      found1.ObservationDefinition = crack;
-      found1.ObservationSeverity = minor;
-      found1.SampleUnit = unit;
-      found1.Comments = "Hairline crack";
-      Print( "record observation CRK", found1.CreateInspObs() );
-      found1.Comments = "Crack 2 mm wide";
-      Print( "update observation", found1.UpdateInspObs() );
+      IRESServiceInspectionObservation crackObservation = (IRESServiceInspectionObservation)New( "RESServiceInspectionObservation" );
+      crackObservation.InspectionKey = inspection;
+      crackObservation.ObservationDefinition = crack;
+      crackObservation.ObservationSeverity = minor;
+      crackObservation.SampleUnit = unit;
+      crackObservation.Comments = "Hairline crack";
+      Print( "record observation CRK", crackObservation.CreateInspObs() );
+      crackObservation.Comments = "Crack 2 mm wide";
+      Print( "update observation", crackObservation.UpdateInspObs() );
 
       IAttachment photo = (IAttachment)ServerApplication.NewComponent( "Welririx.Core.Attachments.Attachment", new UserInfo() );
       Print( "add attachment", photo.Add() );
       IRESInspectionObsAttachment obsPhoto = (IRESInspectionObsAttachment)New( "RESInspectionObsAttachment" );
-      obsPhoto.Observation = found1;
+      obsPhoto.Observation = crackObservation;
       obsPhoto.Attachment = photo;
       Print( "attach photo to the observation", obsPhoto.Add() );
       IRESServiceInspectionAttachment inspPhoto = (IRESServiceInspectionAttachment)New( "RESServiceInspectionAttachment" );
@@ -196,7 +196,7 @@ namespace ReservoirExample
       Print( "delete the component link", link.DeleteLinkComponent() );
       Print( "detach photo from the inspection", inspPhoto.Delete() );
       Print( "detach photo from the observation", obsPhoto.Delete() );
-      Print( "delete observation", found1.Delete() );
+      Print( "delete observation", crackObservation.Delete() );
       Print( "delete sample unit", unit.Delete() );
       Print( "delete inspection", inspection.DeleteInsp() );
       Console.WriteLine( $"  RESSERVICEINSP rows {Count( "RESSERVICEINSP" )} (null record included), ASSETINSP rows {Count( "ASSETINSP" )}" );

@@ -42,8 +42,8 @@ namespace Reservoir.Tests
       return instrument;
     }
 
-    /// <summary>An instrument added and installed at the given address.</summary>
-    private static IReservoirInstrument Installed7( string unitId )
+    /// <summary>An instrument added and installed at address 7.</summary>
+    private static IReservoirInstrument InstalledAtAddress7( string unitId )
     {
       IReservoirInstrument instrument = NewInstrument( unitId );
       instrument.Area = Code<IReservoirArea>( "ReservoirArea", "N" );
@@ -142,7 +142,7 @@ namespace Reservoir.Tests
     [Fact]
     public void InstallOpensTheHistoryAndLinksTheAddressAndRemoveUndoesBoth()
     {
-      IReservoirInstrument instrument = Installed7( "PZ-1" );
+      IReservoirInstrument instrument = InstalledAtAddress7( "PZ-1" );
       Assert.True( new AssetGroupItem { AssetGroupKey = 9, AssetKey = instrument.AssetKey }.Add().IsSuccess );
 
       IReservoirInstrument installed = Load( instrument.AssetKey );
@@ -165,7 +165,7 @@ namespace Reservoir.Tests
     [Fact]
     public void ExchangePutsTheIncomingInstrumentInThePlaceOfTheOldOne()
     {
-      IReservoirInstrument old = Installed7( "PZ-1" );
+      IReservoirInstrument old = InstalledAtAddress7( "PZ-1" );
       old.SubArea = Code<IReservoirSubArea>( "ReservoirSubArea", "N1" );
       old.District = Code<IReservoirDistrict>( "ReservoirDistrict", "W" );
       old.Location = Code<IReservoirLocation>( "ReservoirLocation", "CREST" );
@@ -199,7 +199,7 @@ namespace Reservoir.Tests
     [Fact]
     public void AFailedInstallOfTheIncomingInstrumentRollsBackTheWholeExchange()
     {
-      IReservoirInstrument old = Installed7( "PZ-1" );
+      IReservoirInstrument old = InstalledAtAddress7( "PZ-1" );
       IReservoirInstrument incoming = NewInstrument( "PZ-2" );
       Assert.True( incoming.Add().IsSuccess );
       incoming.InstalledDate = new DateTime( 2024, 3, 1 );
@@ -256,7 +256,7 @@ namespace Reservoir.Tests
     {
       IReservoirInstrument first = NewInstrument( "PZ-1" );
       Assert.True( first.Add().IsSuccess );
-      IReservoirInstrument newest = Installed7( "PZ-2" );
+      IReservoirInstrument newest = InstalledAtAddress7( "PZ-2" );
       Assert.Equal( first.AssetKey + 1, newest.AssetKey );
       IReservoirInstConst constant = New<IReservoirInstConst>( "ReservoirInstConst" );
       constant.Asset = newest;

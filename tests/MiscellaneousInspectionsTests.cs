@@ -165,7 +165,7 @@ namespace Reservoir.Tests
       IRMSServiceInspectionTypeCompCollection components = New<IRMSServiceInspectionTypeCompCollection>( "RMSServiceInspectionTypeCompCollection" );
       components.InspectionType = type.InspectionTypeKey;
       Assert.True( components.Load().IsSuccess );
-      Assert.Equal( "ANNE", ( (IComponent)components[0] ).GetDataValue( "MODBY" ) );
+      Assert.Equal( "ANNE", components[0].GetDataValue( "MODBY" ) );
       Assert.True( component.DeleteComponentInspLink().IsSuccess );
       Assert.Equal( 0, Rows( "RMSSERVINSPTYPECOMP" ) );
 

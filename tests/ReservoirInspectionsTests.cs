@@ -265,7 +265,7 @@ namespace Reservoir.Tests
       DataRow general = GeneralRecord( inspection.InspectionNumber );
       Assert.NotNull( general );
       Assert.Equal( (long)reservoir.AssetKey, general["COMPKEY"] );
-      Assert.Equal( (long)( (IAssetTypeBase)reservoir.AssetType ).AssetType, general["COMPTYPE"] );
+      Assert.Equal( (long)reservoir.AssetType.AssetType, general["COMPTYPE"] );
       Assert.Equal( (long)AssetInspectionSource.Service, general["SOURCE"] );
       Assert.Equal( "ANNUAL", general["INSPTYPE"] );
       Assert.Equal( "Seepage", general["PROBLEM"] );

@@ -79,7 +79,7 @@ namespace Reservoir.Tests
       Assert.Equal( "RES-1", loaded.GetDataValue( "UNITID" ) );
       Assert.Equal( "Upper lake", loaded.GetDataValue( "UNITDESC" ) );
       Assert.True( loaded.IsLoaded );
-      Assert.Equal( AssetTypes.Reservoir, ( (IAssetTypeBase)loaded.AssetType ).AssetType );
+      Assert.Equal( AssetTypes.Reservoir, loaded.AssetType.AssetType );
       Assert.Equal( "North", loaded.Area.Description );
       Assert.Equal( "District one", loaded.District.Description );
       Assert.Equal( "High", loaded.DownstreamHazardPotential.Description );
@@ -94,7 +94,7 @@ namespace Reservoir.Tests
       Code<IReservoirArea>( "ReservoirArea", "S", "South" );
       IReservoir reservoir = NewReservoir( "RES-1", "N" );
       Assert.True( reservoir.AddAsset().IsSuccess );
-      Assert.Equal( AssetTypes.Reservoir, ( (IAssetTypeBase)Load( reservoir.AssetKey ).AssetType ).AssetType );
+      Assert.Equal( AssetTypes.Reservoir, Load( reservoir.AssetKey ).AssetType.AssetType );
 
       IReservoir changed = Load( reservoir.AssetKey );
       changed.SetDataValue( "UNITDESC", "Renamed" );

@@ -127,7 +127,7 @@ namespace Reservoir.Tests
       IRSBServiceInspectionTypeCompCollection components = New<IRSBServiceInspectionTypeCompCollection>( "RSBServiceInspectionTypeCompCollection" );
       components.InspectionType = type.InspectionTypeKey;
       Assert.Equal( 1, Count( components ) );
-      Assert.Equal( "planner", ( (IComponent)components[0] ).GetDataValue( "MODBY" ) );
+      Assert.Equal( "planner", components[0].GetDataValue( "MODBY" ) );
 
       IRSBServiceInspectionDetail depth = New<IRSBServiceInspectionDetail>( "RSBServiceInspectionDetail" );
       depth.Title = "Depth";

@@ -165,9 +165,9 @@ namespace Reservoir.Tests
       Assert.True( levelLoaded.Update().IsSuccess );
 
       // Each collection lists the records of the basin it is given, and no other.
-      IReservoirStorageBasinCapacity capacity2 = New<IReservoirStorageBasinCapacity>( "ReservoirStorageBasinCapacity" );
-      capacity2.Asset = AssetOf( other );
-      Assert.True( capacity2.Add().IsSuccess );
+      IReservoirStorageBasinCapacity otherCapacity = New<IReservoirStorageBasinCapacity>( "ReservoirStorageBasinCapacity" );
+      otherCapacity.Asset = AssetOf( other );
+      Assert.True( otherCapacity.Add().IsSuccess );
       IReservoirStorageBasinCapacityCollection capacities = New<IReservoirStorageBasinCapacityCollection>( "ReservoirStorageBasinCapacityCollection" );
       capacities.Asset = key;
       Assert.True( capacities.Load().IsSuccess );
