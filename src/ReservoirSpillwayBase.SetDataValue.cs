@@ -10,8 +10,6 @@ namespace Welririx.AssetManagement.Reservoir
 	using Welririx.Core.Business;
 	
 	using Welririx.AssetManagement;
-	
-	using Welririx.AssetManagement;
 
 	#endregion
 
